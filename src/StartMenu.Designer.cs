@@ -1,0 +1,53 @@
+namespace RalneTra
+{
+    partial class StartMenu
+    {
+        private System.ComponentModel.IContainer components = null;
+        private System.Windows.Forms.Label titlelabel;
+        private System.Windows.Forms.Button toolpagebutton;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.titlelabel = new System.Windows.Forms.Label();
+            this.toolpagebutton = new System.Windows.Forms.Button();
+            this.SuspendLayout();
+            // 
+            // titlelabel
+            // 
+            this.titlelabel.Location = new System.Drawing.Point(12, 9);
+            this.titlelabel.Name = "titlelabel";
+            this.titlelabel.Size = new System.Drawing.Size(276, 23);
+            this.titlelabel.Text = "RalneTra: CNC G-code for the mill and the lathe";
+            // 
+            // toolpagebutton
+            // 
+            this.toolpagebutton.Location = new System.Drawing.Point(12, 140);
+            this.toolpagebutton.Name = "toolpagebutton";
+            this.toolpagebutton.Size = new System.Drawing.Size(276, 40);
+            this.toolpagebutton.TabIndex = 2;
+            this.toolpagebutton.Text = "Setup Sheet and Tool List";
+            this.toolpagebutton.Click += new System.EventHandler(this.toolpagebutton_Click);
+            // 
+            // StartMenu
+            // 
+            this.ClientSize = new System.Drawing.Size(300, 195);
+            this.Controls.Add(this.titlelabel);
+            this.Controls.Add(this.toolpagebutton);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
+            this.MaximizeBox = false;
+            this.Name = "StartMenu";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "RalneTra";
+            this.ResumeLayout(false);
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using System;
+using System.Windows.Forms;
+
+namespace RalneTra
+{
+    /// <summary>
+    /// The start window: opens each window of the program, handing on whether it runs as a trial.
+    /// Closing it ends the program.
+    /// </summary>
+    public partial class StartMenu : Form
+    {
+        private bool runExpired;
+
+        public StartMenu(bool runExpired)
+        {
+            InitializeComponent();
+            this.runExpired = runExpired;
+            if (runExpired)
+                this.Text = "RalneTra (trial)";
+        }
+
+        private void toolpagebutton_Click(object sender, EventArgs e)
+        {
+            Form x = new ToolPage();
+            x.Show();
+        }
+    }
+}

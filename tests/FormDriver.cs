@@ -1,0 +1,64 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace RalneTra.Tests
+{
+    /// <summary>Drives the program's forms as a user does: finds their controls and runs their handlers.</summary>
+    static class FormDriver
+    {
+        public static T Get<T>(object form, string name)
+        {
+            FieldInfo f = null;
+            for (Type t = form.GetType(); f == null && t != null; t = t.BaseType)
+                f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+            return (T)f.GetValue(form);
+        }
+
+        public static void Set(object form, string name, object value)
+        {
+            form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(form, value);
+        }
+
+        public static object Call(object form, string handler, params object[] args)
+        {
+            MethodInfo m = form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+            if (args.Length == 0 && m.GetParameters().Length == 2) args = new object[] { form, EventArgs.Empty };
+            try { return m.Invoke(form, args); }
+            catch (TargetInvocationException e) { throw e.InnerException; }
+        }
+
+        public static Control Find(Control parent, string name)
+        {
+            return parent.Controls.Find(name, true).FirstOrDefault();
+        }
+
+        /// <summary>Runs act on each modal form that opens (message boxes and dialogs) while body runs.</summary>
+        public static void OnModal(Func<Form, bool> act, Action body)
+        {
+            Timer timer = new Timer { Interval = 100 };
+            var seen = new System.Collections.Generic.List<Form>(Application.OpenForms.Cast<Form>());
+            timer.Tick += delegate
+            {
+                // Each new modal form is answered once, outside the tick, so that a message box
+                // it opens in turn gets its own answer.
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+                    if (!seen.Contains(f) && f.Visible && f.Modal)
+                    {
+                        seen.Add(f);
+                        Form form = f;
+                        form.BeginInvoke((Action)delegate { if (!act(form)) seen.Remove(form); });
+                    }
+            };
+            timer.Start();
+            try { body(); }
+            finally { timer.Stop(); timer.Dispose(); }
+        }
+
+        public static void Click(Form f, string name)
+        {
+            ((Button)Find(f, name)).PerformClick();
+        }
+    }
+}
