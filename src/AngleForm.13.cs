@@ -6,7 +6,6 @@ using OpenTK;
 using OpenTK.Input;
 using OpenTK.Graphics;
 using OpenTK.Graphics.OpenGL;
-using SerialBoxes;
 using Microsoft.VisualBasic;
 using System.Collections.Generic;
 using System.Linq;

@@ -10,7 +10,6 @@ using OpenTK.Graphics.OpenGL;
 
 namespace RalneTra
 {
-    [Serializable]
     public partial class AngleForm : Form
     {
         #region Ramping

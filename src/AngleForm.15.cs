@@ -18,7 +18,6 @@ using OpenTK.Graphics.OpenGL;
 #endregion
 namespace RalneTra
 {
-    [global::System.Serializable]
     public partial class AngleForm : Form
     {
 

@@ -10,12 +10,10 @@ using OpenTK.Graphics;
 using OpenTK.Graphics.OpenGL;
 using System.Xml.XPath;
 using System.Xml.Xsl;
-using System.ServiceProcess;
 
 
 using netDxf.Entities;
 using netDxf.Tables;
-using CNCCodeView;
 using Microsoft.VisualBasic;
 using System.Management;
 using System.Runtime.Serialization.Formatters.Binary;

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using SerialBoxes;
 using OpenTK.Graphics.OpenGL;
 using OpenTK;
 using System.Media;
@@ -818,7 +817,7 @@ namespace RalneTra
 
         }
 
-        private void AngleForm_KeyPress(object sender, KeyPressEventArgs e)
+        private void AngleForm_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
 
         }

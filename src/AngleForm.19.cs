@@ -8,7 +8,6 @@ namespace RalneTra
     using OpenTK.Graphics;
     using OpenTK.Graphics.OpenGL;
     using OpenTK.Platform;
-    using SerialBoxes;
     using System;
     using System.Drawing;
     using System.IO.Ports;

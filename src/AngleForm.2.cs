@@ -1,7 +1,6 @@
 using System;
 
 using System.Windows.Forms;
-using SerialBoxes;
 using System.Xml.Schema;
 using System.Drawing.Imaging;
 using System.Drawing.Printing;

@@ -6,7 +6,6 @@ using System.Management;
 using netDxf;
 using netDxf.Entities;
 using netDxf.Tables;
-using SerialBoxes;
 using System.Runtime.Serialization.Formatters.Binary;
 
 

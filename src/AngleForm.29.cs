@@ -11,14 +11,11 @@ using System.Management;             // this needs a ref to the SYstem.Managemen
 using Microsoft.VisualBasic;         // for getting a number and string box input.
 using System.Text;                   // for string builder.  Trying to insert a character in text box where the cursor is at
 
-using MillpwerFileCode;              // This is where the code reader is located for Mill-Power.
-using IfelFileCode;                  // This is for IfelTool
 using System.Text.RegularExpressions; // This is for finding numbers in a list boxes text.  Cutter compensation numbers.
 using Microsoft.Win32;
 
 namespace RalneTra
 {
-    [Serializable]
     public partial class AngleForm : Form
     {
 

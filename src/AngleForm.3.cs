@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using OpenTK;
 using OpenTK.Graphics;
 using OpenTK.Graphics.OpenGL;
-using MachineInteractions;
 using System.Xml.Serialization;
 
 namespace RalneTra {

@@ -10,7 +10,6 @@ using System.Drawing.Drawing2D;
 
 namespace RalneTra
 {
-    [Serializable]
     public partial class AngleForm : Form
     {
         /// <summary>

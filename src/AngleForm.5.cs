@@ -17,7 +17,6 @@ using OpenTK.Input;
 using netDxf;
 using netDxf.Entities;
 
-using SerialBoxes;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Drawing.Drawing2D;
 

@@ -1,7 +1,6 @@
 namespace RalneTra
 {
 
-    [System.Serializable()]
     public partial class AngleForm : System.Windows.Forms.Form
     {
 

@@ -5,7 +5,6 @@ using System.Drawing;
 
 namespace RalneTra
 {
-    [Serializable()]
     public partial class AngleForm : Form
     {
         void InitializeComponentPart7()

@@ -16,7 +16,6 @@ using netDxf.Entities;
 
 namespace RalneTra
 {
-    [Serializable]
     public partial class AngleForm : Form
 
           

@@ -12,7 +12,6 @@ using System.IO.Ports;
 
 namespace RalneTra
 {
-   [Serializable]
    
 	public partial class AngleForm : System.Windows.Forms.Form
 	{

@@ -13,7 +13,6 @@ using netDxf.Entities;
 
 namespace RalneTra
 {
-    [Serializable()]
     public partial class AngleForm : Form
     {
     }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
-using System.ServiceProcess;
 using System.Windows.Forms;
 using System.Management;
 using System.Xml.XPath;
@@ -10,7 +9,6 @@ using Microsoft.VisualBasic.Devices;
 using IOPath = System.IO.Path;
 using OpenTK;
 using System.Net.Sockets;
-using SerialBoxes;
 using OpenTK.Graphics.OpenGL;
 using OpenTK.Platform;
 

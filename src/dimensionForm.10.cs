@@ -3,7 +3,6 @@ using System.Windows.Forms;
 
 namespace RalneTra
 {
-    [Serializable]
     public partial class dimensionForm : Form
     {
 

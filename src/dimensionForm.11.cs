@@ -10,7 +10,6 @@ namespace RalneTra
     using System.Runtime.Serialization.Formatters.Binary;
     using System.Timers;
     using System.Windows.Forms;
-    using SerialBoxes;
     using netDxf;
     using OpenTK;
     using OpenTK.Graphics.OpenGL;

@@ -1001,8 +1001,8 @@ namespace RalneTra
                     cutarray4.Add(linenumber - 1, 0);
                     cutarray5.Add(linenumber - 1, 0);
                     cutarray6.Add(linenumber - 1, 0);
-                    // cutarray8 and cutarray10 get no row for this kind of line, unlike other line
-                    // types.
+                    cutarray8.Add(linenumber - 1, 0);
+                    cutarray10.Add(linenumber - 1, 0);
                     cutarray11.Add(linenumber - 1, 0);
 
                     string gcodszz = "";

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 
 namespace RalneTra
 {
-    [System.Serializable()]
     public partial class dimensionForm : Form
     {
         /// <summary>

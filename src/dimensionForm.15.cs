@@ -4,7 +4,6 @@ using System.IO.Ports;
 using System.Management;
 using System.Windows.Forms;
 using System.Drawing;
-using Tao.OpenGl;
 
 
 
@@ -556,7 +555,7 @@ namespace RalneTra
                         // pass the end-to-start test, with the previous end read at linenumber −
                         // 2. The differences are signed, so any start larger than the previous end
                         // passes.
-                        if (dxffirstline == 0 || (dxffirstline > 0 && (((cutarray3[linenumber - 2] - cutarray1[Currentlinenumber - 1] < 0.002) && cutarray1[linenumber - 2] - cutarray02[Currentlinenumber - 1] < 0.002))))
+                        if (dxffirstline == 0 || (dxffirstline > 0 && (((cutarray3[linenumber - 2] - cutarray1[Currentlinenumber - 1] < 0.002) && cutarray4[linenumber - 2] - cutarray02[Currentlinenumber - 1] < 0.002))))
                         {
                             // Dictionary-style Add: if the slot at linenumber − 1 is already
                             // filled, it throws and control jumps to the outer catch, so the

@@ -412,7 +412,7 @@ namespace RalneTra
                     {
                         // The taper value replaces the 0 added just above, and is only set for
                         // taper threads.
-                        cutarray9[linenumber - 1] = double.Parse(tapertextBox.Text);
+                        cutarray9[linenumber - 1] = double.Parse(g92tapertextBox.Text);
                     }
                     cutarray10.Add(linenumber - 1, double.Parse(zstoptextBox.Text));
                     cutarray11.Add(linenumber - 1, double.Parse(maxcuttextBox.Text));
@@ -987,7 +987,7 @@ namespace RalneTra
         /// Clearing dimname here means an old pick is not reused until the selection buffer is read
         /// again.
         /// </summary>
-        private void glControl1_MouseDown(object sender, MouseEventArgs e)
+        private void glControl1_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
         {
             mouseDown = true;
             prevMouseX = e.X;
@@ -997,7 +997,7 @@ namespace RalneTra
 
 
 
-        private void dimensionForm_KeyPress(object sender, KeyPressEventArgs e)
+        private void dimensionForm_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
         }
 

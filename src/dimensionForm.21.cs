@@ -19,7 +19,6 @@ using netDxf.Header;
 using netDxf.Tables;
 using netDxf.Blocks;
 using Microsoft.VisualBasic.Devices;
-using SerialBoxes;
 using System.Management;
 using System.Xml.XPath;
 

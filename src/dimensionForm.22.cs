@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 namespace RalneTra
 {
-    [Serializable]
     public partial class dimensionForm : Form
     {
         /// <summary>

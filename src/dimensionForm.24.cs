@@ -11,7 +11,6 @@ using System.IO.Compression;
 using System.IO.Ports;
 using System.Xml;   //must be introduced for serialization
 using System.Xml.Serialization;  // must be introduced for serialization
-using SerialBoxes;  // box for selecting a serial port
 
 namespace RalneTra
 {

@@ -375,15 +375,12 @@ namespace RalneTra
                                                 while (num52 > num43)
                                                 {
                                                     int num56 = 1;
-                                                    // Pass depth = first depth minus feed times
-                                                    // (pass-1), never below the minimum depth num49.
-                                                    // Example: major 1.0, minor 0.9, first 0.02, minimum
-                                                    // 0.005, F0.0625. The G92 line is at X0.98. Pass 1
-                                                    // takes 0.02 to 0.96. From pass 2 on, the formula
-                                                    // goes negative, so 0.005 is used each pass.
+                                                    // Pass depth = first depth minus the "reduce cuts
+                                                    // by" value num44 times (pass-1), never below the
+                                                    // minimum depth num49.
                                                     if (num38 > num49)
                                                     {
-                                                        num38 = num48 - (num45 * (num54 - 1));
+                                                        num38 = num48 - (num44 * (num54 - 1));
                                                         num56++;
                                                     }
                                                     if (num38 <= num49)
@@ -461,7 +458,7 @@ namespace RalneTra
                                                     int num60 = 1;
                                                     if (num38 > num49)
                                                     {
-                                                        num38 = num48 - (num45 * (num58 - 1));
+                                                        num38 = num48 - (num44 * (num58 - 1));
                                                         num60++;
                                                     }
                                                     if (num38 <= num49)
@@ -525,7 +522,7 @@ namespace RalneTra
                                                     int num64 = 1;
                                                     if (num38 > num49)
                                                     {
-                                                        num38 = num48 - (num45 * (num62 - 1));
+                                                        num38 = num48 - (num44 * (num62 - 1));
                                                         num64++;
                                                     }
                                                     if (num38 <= num49)
@@ -589,7 +586,7 @@ namespace RalneTra
                                                     int num68 = 1;
                                                     if (num38 > num49)
                                                     {
-                                                        num38 = num48 - (num45 * (num66 - 1));
+                                                        num38 = num48 - (num44 * (num66 - 1));
                                                         num68++;
                                                     }
                                                     if (num38 <= num49)

@@ -11,9 +11,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
 using System.Drawing.Text;
-using esdl.SerialBoxes;
 using netDxf;
-using PrintingUtilities;
 using System.Runtime.Serialization.Formatters.Binary;
 using Microsoft.VisualBasic;
 

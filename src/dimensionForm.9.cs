@@ -1,4 +1,3 @@
-using CNC_drawing.Properties;
 using netDxf;
 using netDxf.Entities;
 using netDxf.Header;

@@ -12,7 +12,10 @@ namespace RalneTra
 
 		private string program;
 
-		public string ValueFromParent;
+		/// <summary>
+		/// The lathe editor pushes its program here on every change; the program box follows it.
+		/// </summary>
+		public string ValueFromParent { get { return textBox9.Text; } set { textBox9.Text = value; } }
 		private int currentn;
 		private double intersection2x;
 		private double intersection2y;
