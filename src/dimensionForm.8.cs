@@ -24,11 +24,19 @@ namespace RalneTra
             OpenFileDialog openFileDialog1 = new OpenFileDialog();
             openFileDialog1.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
             openFileDialog1.Filter = "Auto Lathe Session (*.las)|*.las|All Files (*.*)|*.*";
+            if (openFileDialog1.ShowDialog(this) == DialogResult.OK)
+                openSession(openFileDialog1.FileName);
+        }
+
+        /// <summary>
+        /// Opens a session file by name: the file Open Session's dialog gives, or a sample.
+        /// </summary>
+        private void openSession(string filename)
+        {
             try
             {
-                if (openFileDialog1.ShowDialog(this) == DialogResult.OK)
                 {
-                    strsessionname = openFileDialog1.FileName;        //save session file name for output in saveas command
+                    strsessionname = filename;        //save session file name for output in saveas command
                     FileStream strmReadSource = new FileStream(strsessionname, FileMode.Open, FileAccess.Read);   //open input file
                     int surfacenumber;
                     string componentname = "";

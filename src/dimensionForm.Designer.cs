@@ -559,15 +559,19 @@ namespace RalneTra {
                     arraycount = dimensionfilearray09a.Count;
                     dfract = 0;
                     remainder = 0;
+                    // The rows are written back, fifteen columns a row, in their new order.
+                    System.Collections.Generic.SortedList<int, double>[] columns = { cutarray0, cutarray1, cutarray02, cutarray3, cutarray4, cutarray5, cutarray6, cutarray7, cutarray8, cutarray9, cutarray10, cutarray11, cutarray12, cutarray13, cutarray14 };
+                    foreach (System.Collections.Generic.SortedList<int, double> column in columns) column.Clear();
                     for(int i = 0; i < dimensionfilearray09a.Count; i++) {
                         dfract = i / _maxNumberOfBlinks;
                         dfract = Math.Floor(dfract);
                         int fract = (int)dfract;
                         remainder = i - (fract * _maxNumberOfBlinks);
                         double fractionalarraynumi = (Convert.ToDouble(dimensionfilearray09a[i]));
+                        columns[(int)remainder][fract] = fractionalarraynumi;
                     }
 
-                    linenumber = arraycount;
+                    linenumber = arraycount / _maxNumberOfBlinks + 1;
                     try  {
                         int strapat01temp = 1;
                         int enudpat01temp = 1;
