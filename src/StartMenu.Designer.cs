@@ -4,6 +4,7 @@ namespace RalneTra
     {
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.Label titlelabel;
+        private System.Windows.Forms.Button lathebutton;
         private System.Windows.Forms.Button toolpagebutton;
 
         protected override void Dispose(bool disposing)
@@ -18,6 +19,7 @@ namespace RalneTra
         private void InitializeComponent()
         {
             this.titlelabel = new System.Windows.Forms.Label();
+            this.lathebutton = new System.Windows.Forms.Button();
             this.toolpagebutton = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
@@ -27,6 +29,15 @@ namespace RalneTra
             this.titlelabel.Name = "titlelabel";
             this.titlelabel.Size = new System.Drawing.Size(276, 23);
             this.titlelabel.Text = "RalneTra: CNC G-code for the mill and the lathe";
+            // 
+            // lathebutton
+            // 
+            this.lathebutton.Location = new System.Drawing.Point(12, 90);
+            this.lathebutton.Name = "lathebutton";
+            this.lathebutton.Size = new System.Drawing.Size(276, 40);
+            this.lathebutton.TabIndex = 1;
+            this.lathebutton.Text = "Lathe Editor";
+            this.lathebutton.Click += new System.EventHandler(this.lathebutton_Click);
             // 
             // toolpagebutton
             // 
@@ -41,6 +52,7 @@ namespace RalneTra
             // 
             this.ClientSize = new System.Drawing.Size(300, 195);
             this.Controls.Add(this.titlelabel);
+            this.Controls.Add(this.lathebutton);
             this.Controls.Add(this.toolpagebutton);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;

@@ -19,6 +19,12 @@ namespace RalneTra
                 this.Text = "RalneTra (trial)";
         }
 
+        private void lathebutton_Click(object sender, EventArgs e)
+        {
+            Form x = new boreresetbutton(runExpired);
+            x.Show();
+        }
+
         private void toolpagebutton_Click(object sender, EventArgs e)
         {
             Form x = new ToolPage();

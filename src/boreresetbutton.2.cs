@@ -787,9 +787,9 @@ namespace RalneTra
                 if (startM42radioButton.Checked) spindleclamp = spindleclamp + " M42";
 
                 // Keeps the first two characters of the tool code and adds "00" for the cancel
-                // code. Example: "0808" gives "t0800". A tool code shorter than four characters
+                // code. Example: "0808" gives "T0800". A tool code shorter than four characters
                 // throws here, which shows the tool message.
-                canceltextBox.Text = "t" + toolnumber.Remove(2, 2) + "00";
+                canceltextBox.Text = "T" + toolnumber.Remove(2, 2) + "00";
             }
             catch { MessageBox.Show("You must choose a tool"); }
         }

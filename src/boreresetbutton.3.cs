@@ -522,12 +522,12 @@ namespace RalneTra
         }
 
         /// <summary>
-        /// The prompt appears only when programchanged is set. Any text change sets it, including
-        /// loading or renumbering.
+        /// The prompt appears only when programchanged is set and the full version runs, since it
+        /// saves. Any text change sets it, including loading or renumbering.
         /// </summary>
         void boreresetbutton_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (programchanged)
+            if (programchanged && full)
             {
                 DialogResult saveqresult = MessageBox.Show("Do you want to save changes to your text?", "CNC Lathe Shooter", System.Windows.Forms.MessageBoxButtons.YesNo);
                 if (saveqresult == DialogResult.Yes)
@@ -1236,10 +1236,8 @@ namespace RalneTra
                     {
                         this.percent = true;
                     }
+                    hasprocessor = true;
                 }
-                // This is outside the dialog check, so hasprocessor is set even when the user
-                // cancels the open dialog.
-                hasprocessor = true;
             }
             catch (Exception ex)
             {

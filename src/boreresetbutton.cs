@@ -553,9 +553,7 @@ namespace RalneTra
         {
             char[] param = { '\n' };
 
-            // The print range is read from printDialog1, not printDialog2 that the print menu
-            // shows, so the selection-only choice follows that dialog's settings.
-            if (printDialog1.PrinterSettings.PrintRange == System.Drawing.Printing.PrintRange.Selection)
+            if (printDialog2.PrinterSettings.PrintRange == System.Drawing.Printing.PrintRange.Selection)
             {
                 // printing only selected text
                 lines = richTextBox1.SelectedText.Split(param);
@@ -1243,7 +1241,7 @@ namespace RalneTra
             this.Tag = program;
             // Each press opens a new dimension window and points uxForm1 at it, so only the newest
             // window follows later edits.
-            uxForm1 = new dimensionForm();
+            uxForm1 = new dimensionForm(!full);
             // The copy passed in ends with an extra "\r\n".
             uxForm1.prograM = program + "\r\n";
             uxForm1.Show();
