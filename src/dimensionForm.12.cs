@@ -483,7 +483,7 @@ namespace RalneTra
                             cutarray10.Add(linenumber - 1, leavestock0);//leavestock                       
                             cutarray11.Add(linenumber - 1, psrRoll);//z amt each cut
                             cutarray12.Add(linenumber - 1, insertint);
-                            cutarray13.Add(linenumber - 1, 0);
+                            cutarray13.Add(linenumber - 1, cutangle);
                             cutarray14.Add(linenumber - 1, 0);
                             linenumber = linenumber + 1;
                         }

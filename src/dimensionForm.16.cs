@@ -24,8 +24,8 @@ namespace RalneTra
 
                 textBox31.Text += " I=" + startpattern1int.ToString();
 
-                // At index 0 there is no earlier row, so the 1123 check reads row 0 itself.
-                // Otherwise it reads the row just before the start.
+                // The walk starts on the layer's 1123 row, which names the layer whose OD or ID
+                // side is read.
                 if (startpattern1int == 0)
                 {
                     if (cutarray0[startpattern1int] == 1123)
@@ -52,9 +52,9 @@ namespace RalneTra
                 }
                 if (startpattern1int > 0)
                 {
-                    if (cutarray0[startpattern1int - 1] == 1123)
+                    if (cutarray0[startpattern1int] == 1123)
                     {
-                        int pattrnint = (int)cutarray12[startpattern1int - 1];
+                        int pattrnint = (int)cutarray12[startpattern1int];
                         textBox31.Text += "(key=" + pattrnint.ToString() + " I=" + startpattern1int.ToString();
 
                         if (codestrings["plusorminus" + pattrnint].ToString() == "-2")

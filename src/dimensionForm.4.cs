@@ -791,6 +791,7 @@ namespace RalneTra
                             // start and end, with no default of 4.
                             if (this.cutarray0[num2] == 2170.0)
                             {
+                                this.incannedcycle = true;
                                 int num100 = 4;
                                 this.increment = int.Parse(this.incrementtextBox.Text);
                                 int num101 = int.Parse(this.NtextBox.Text);
@@ -1266,7 +1267,7 @@ namespace RalneTra
                             }
                             // Type 222 is a clockwise arc (G02) and type 333 a counter-clockwise
                             // arc (G03). A G01 line to the start point is written first, then the
-                            // arc to the end point. The arc line has no line break of its own.
+                            // arc to the end point.
                             if ((this.cutarray0[num2] == 222.0) || (this.cutarray0[num2] == 333.0))
                             {
                                 try
@@ -1330,10 +1331,8 @@ namespace RalneTra
                                                 str128 = num150.ToString("0.0###");
                                                 str129 = num152.ToString();
                                                 this.textBox9.Text = this.textBox9.Text + str124 + " G01 X" + text6 + " Z" + text7 + " F" + num146.ToString("0.0###") + "\r\n";
-                                                this.textBox9.Text = this.textBox9.Text + str125 + " " + str126 + " X" + str127 + " Z" + str128 + " R" + num155.ToString("0.0###") + " F" + num146.ToString("0.0###");
+                                                this.textBox9.Text = this.textBox9.Text + str125 + " " + str126 + " X" + str127 + " Z" + str128 + " R" + num155.ToString("0.0###") + " F" + num146.ToString("0.0###") + "\r\n";
                                             }
-                                            // G02 writes Y where G03 writes Z, for both the start
-                                            // line and the arc line.
                                             if (this.cutarray0[num2] == 222.0)
                                             {
                                                 str126 = " G02";
@@ -1342,8 +1341,8 @@ namespace RalneTra
                                                 str127 = num149.ToString("0.0###");
                                                 str128 = num150.ToString("0.0###");
                                                 str129 = num152.ToString();
-                                                this.textBox9.Text = this.textBox9.Text + str124 + " G01 X" + text6 + " Y" + text7 + " F" + num146.ToString("0.0###") + "\r\n";
-                                                this.textBox9.Text = this.textBox9.Text + str125 + " " + str126 + " X" + str127 + " Y" + str128 + " R" + num155.ToString("0.0###") + " F" + num146.ToString("0.0###");
+                                                this.textBox9.Text = this.textBox9.Text + str124 + " G01 X" + text6 + " Z" + text7 + " F" + num146.ToString("0.0###") + "\r\n";
+                                                this.textBox9.Text = this.textBox9.Text + str125 + " " + str126 + " X" + str127 + " Z" + str128 + " R" + num155.ToString("0.0###") + " F" + num146.ToString("0.0###") + "\r\n";
                                             }
                                         }
                                     }
@@ -1389,7 +1388,7 @@ namespace RalneTra
                                                 text11 = num164.ToString("0.0###");
                                                 str131 = num166.ToString();
                                                 this.textBox9.Text = this.textBox9.Text + "G01 X" + text8 + " Z" + text9 + " F" + num160.ToString("0.0###") + "\r\n";
-                                                this.textBox9.Text = this.textBox9.Text + str130 + " X" + text10 + " Z" + text11 + " R" + num169.ToString("0.0###") + " F" + num160.ToString("0.0###");
+                                                this.textBox9.Text = this.textBox9.Text + str130 + " X" + text10 + " Z" + text11 + " R" + num169.ToString("0.0###") + " F" + num160.ToString("0.0###") + "\r\n";
                                             }
                                             if (this.cutarray0[num2] == 222.0)
                                             {
@@ -1399,8 +1398,8 @@ namespace RalneTra
                                                 text10 = num163.ToString("0.0###");
                                                 text11 = num164.ToString("0.0###");
                                                 str131 = num166.ToString();
-                                                this.textBox9.Text = this.textBox9.Text + "G01 X" + text8 + " Y" + text9 + " F" + num160.ToString("0.0###") + "\r\n";
-                                                this.textBox9.Text = this.textBox9.Text + str130 + " X" + text10 + " Y" + text11 + " R" + num169.ToString("0.0###") + " F" + num160.ToString("0.0###");
+                                                this.textBox9.Text = this.textBox9.Text + "G01 X" + text8 + " Z" + text9 + " F" + num160.ToString("0.0###") + "\r\n";
+                                                this.textBox9.Text = this.textBox9.Text + str130 + " X" + text10 + " Z" + text11 + " R" + num169.ToString("0.0###") + " F" + num160.ToString("0.0###") + "\r\n";
                                             }
                                         }
                                     }

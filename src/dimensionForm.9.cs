@@ -493,6 +493,9 @@ namespace RalneTra
                 // 'F' test runs last, so text holding both letters ends up as "F".
                 if (EorF.IndexOf('E') > -1) { EorF = "E"; }
                 if (EorF.IndexOf('F') > -1) { EorF = "F"; }
+                IorR = iorrtextBox.Text;
+                if (IorR.IndexOf('R') > -1) { IorR = "R"; }
+                if (IorR.IndexOf('I') > -1) { IorR = "I"; }
 
                 // The end code is stored with "\r\n%" appended, so the program tail ends with a
                 // percent line.

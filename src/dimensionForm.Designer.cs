@@ -577,7 +577,7 @@ namespace RalneTra {
                         int enudpat01temp = 1;
                         if (patternint > 1)  {
                             isclosedtextBox.Text = "  ";
-                            for(int counter = 1; counter < patternint - 1; counter++) {
+                            for(int counter = 1; counter < patternint; counter++) {
                                 try  {
                                     isclosedtextBox.Text = isclosedtextBox.Text  + " case00 thispattern= " + counter + " patternint= " + patternint;
                                     strapat01temp = ((int) codestrings["startpattern" + counter]);

@@ -56,6 +56,20 @@ namespace RalneTra.Tests
             finally { timer.Stop(); timer.Dispose(); }
         }
 
+        /// <summary>Answers a file dialog's form (Mono's) as a user does: types the file's full name and
+        /// presses Open or Save. False when f is not a file dialog.</summary>
+        public static bool ChooseFile(Form f, string file)
+        {
+            FieldInfo owner = null;
+            for (Type t = f.GetType(); owner == null && t != null; t = t.BaseType)
+                owner = t.GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic);
+            FileDialog dialog = owner == null ? null : owner.GetValue(f) as FileDialog;
+            if (dialog == null) return false;
+            Get<ComboBox>(dialog, "fileNameComboBox").Text = file;
+            Get<Button>(dialog, "openSaveButton").PerformClick();
+            return true;
+        }
+
         public static void Click(Form f, string name)
         {
             ((Button)Find(f, name)).PerformClick();
