@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -68,6 +69,56 @@ namespace RalneTra.Tests
             File.WriteAllText(Path.Combine(folder, "TMSetp33.dbf"), "0;0;0");
             Assert.Equal(TrialMaker.RunTypes.Expired, Start(Trial(25, 250), "exitbutton", out left));
             Assert.Equal("The trial period has expired.", left);
+        }
+
+        // Runs Program.Main as the program starts, with its hidden trial file kept in this test's folder.
+        List<string> Main(string trialButton)
+        {
+            var seen = new List<string>();
+            string config = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", folder);
+            Timer closer = new Timer { Interval = 200 };
+            closer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+                    if (f is StartMenu) { seen.Add("start menu " + f.Text); f.Close(); }
+            };
+            closer.Start();
+            try
+            {
+                OnModal(f =>
+                {
+                    if (Find(f, "leftlabel") == null) { seen.Add(Get<string>(f, "msgbox_text")); f.Close(); }
+                    else { seen.Add(Find(f, "leftlabel").Text); Click(f, trialButton); }
+                    return true;
+                }, () => typeof(StartMenu).Assembly.GetType("RalneTra.Program")
+                    .GetMethod("Main", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).Invoke(null, null));
+            }
+            finally { closer.Dispose(); Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", config); }
+            return seen;
+        }
+
+        [Fact]
+        public void StartShowsTheTrialThenTheStartMenuAndExpiredEndsTheProgram()
+        {
+            Assert.Equal(new[] { "Days left: 25    Runs left: 249", "start menu RalneTra (trial)" }, Main("trybutton"));
+            File.WriteAllText(Path.Combine(folder, "TMSetp33.dbf"), "0;0;0");
+            Assert.Equal(new[] { "The trial period has expired.", "The trial period of Shoot has expired." }, Main("exitbutton"));
+        }
+
+        [Fact]
+        public void StartMenuOpensTheLatheEditorInTrialMode()
+        {
+            using (StartMenu menu = new StartMenu(true))
+            {
+                menu.Show();
+                Form[] before = Application.OpenForms.Cast<Form>().ToArray();
+                OnModal(f => { f.Close(); return true; }, () => Click(menu, "lathebutton"));
+                Form editor = Application.OpenForms.Cast<Form>().Single(f => !before.Contains(f));
+                Assert.IsType<boreresetbutton>(editor);
+                Assert.False(Get<bool>(editor, "full"));
+                editor.Dispose();
+            }
         }
     }
 }
