@@ -820,9 +820,10 @@ namespace RalneTra
 
         private void newToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            // The replacement form is a new instance, so it starts from its designer defaults.
+            // The replacement form is a new instance, so it starts from its designer defaults
+            // and keeps the trial state of this one.
             Close();
-            Form Form1 = new AngleForm();
+            Form Form1 = new AngleForm(!paid);
             Form1.Show();
 
         }

@@ -713,10 +713,7 @@ namespace RalneTra
                                 }
                                 if (this.pnccircleinradioButton.Checked)
                                 {
-                                    // This code has five digits, 32122, unlike the four-digit
-                                    // pattern used by the other fifteen combinations. Any reader
-                                    // matching on 3212 will not see it.
-                                    this.cutarray0.Add(this.linenumber - 1, 32122.0);
+                                    this.cutarray0.Add(this.linenumber - 1, 3212.0);
                                 }
                             }
                         }

@@ -292,7 +292,7 @@ namespace RalneTra
                             linesandangles = linesandangles + " Z" + cutarray5.Values[j].ToString("0.0###");
 
                         //Angular
-                        if (cutarray6.Values[j] == (Single)6.0)
+                        if (cutarray12.Values[j] == (Single)6.0)
                             linesandangles = linesandangles + " A" + cutarray8.Values[j].ToString("0.0###");
                         if (cutarray12.Values[j] == (Single)7.0)
                             linesandangles = linesandangles + " B" + cutarray8.Values[j].ToString("0.0###");

@@ -379,7 +379,7 @@ namespace RalneTra
 				try
 				{
 					double zRapid = double.Parse(ZraptextBox14.Text);
-					cutarray0.Add(linenumber - 1, 111);
+					cutarray0.Add(linenumber - 1, 0);
 					cutarray1.Add(linenumber - 1, 0);
 					cutarray02.Add(linenumber - 1, 0);
 					cutarray3.Add(linenumber - 1, 0);

@@ -192,8 +192,8 @@ namespace RalneTra
 			arrayindextextbox.Text=arrayindex.ToString();
 			this.Left=0;
 			this.Top=0;
-			this.Size=new Size(rect.Width,rect.Height);
 			rect=Screen.GetWorkingArea(this);
+			this.Size=new Size(rect.Width,rect.Height);
 			screenh=rect.Height;
 			panel5.Height=tabPage2.Height;
 			screenw=rect.Width;

@@ -203,10 +203,10 @@ namespace RalneTra
         private double thispatternfeed = 0;
 
                 /// <summary>
-                /// The search state starts at 0 with empty strings, so a search begins from nothing
-                /// selected.
+                /// The search state starts with no hit (-1) and empty strings, so a search begins
+                /// from nothing selected.
                 /// </summary>
-                int findit = 0;
+                int findit = -1;
                 string target = "";
                 string findtext = "";
                 string replacestring = "";

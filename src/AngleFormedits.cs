@@ -360,9 +360,9 @@ namespace RalneTra
 				 // Every cutarray gets an entry at the same key, so all sixteen stay in step for
 				 // each program line.
 				 cutarray0.Add(linenumber-1,0);
-                 // 2 in cutarray1 marks this row as a rapid; the angle goes in cutarray8 and the
-                 // axis code in cutarray12.
-                 cutarray1.Add(linenumber-1,2);
+                 // 0 in cutarray1 writes no X or Y; the angle goes in cutarray8 and the axis code
+                 // in cutarray12.
+                 cutarray1.Add(linenumber-1,0);
                  cutarray02.Add(linenumber-1,0);   
                  cutarray3.Add(linenumber-1,0);
                  cutarray4.Add(linenumber-1,0);

@@ -4,6 +4,7 @@ namespace RalneTra
     {
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.Label titlelabel;
+        private System.Windows.Forms.Button millbutton;
         private System.Windows.Forms.Button lathebutton;
         private System.Windows.Forms.Button toolpagebutton;
 
@@ -19,6 +20,7 @@ namespace RalneTra
         private void InitializeComponent()
         {
             this.titlelabel = new System.Windows.Forms.Label();
+            this.millbutton = new System.Windows.Forms.Button();
             this.lathebutton = new System.Windows.Forms.Button();
             this.toolpagebutton = new System.Windows.Forms.Button();
             this.SuspendLayout();
@@ -29,6 +31,15 @@ namespace RalneTra
             this.titlelabel.Name = "titlelabel";
             this.titlelabel.Size = new System.Drawing.Size(276, 23);
             this.titlelabel.Text = "RalneTra: CNC G-code for the mill and the lathe";
+            // 
+            // millbutton
+            // 
+            this.millbutton.Location = new System.Drawing.Point(12, 40);
+            this.millbutton.Name = "millbutton";
+            this.millbutton.Size = new System.Drawing.Size(276, 40);
+            this.millbutton.TabIndex = 0;
+            this.millbutton.Text = "Mill";
+            this.millbutton.Click += new System.EventHandler(this.millbutton_Click);
             // 
             // lathebutton
             // 
@@ -52,6 +63,7 @@ namespace RalneTra
             // 
             this.ClientSize = new System.Drawing.Size(300, 195);
             this.Controls.Add(this.titlelabel);
+            this.Controls.Add(this.millbutton);
             this.Controls.Add(this.lathebutton);
             this.Controls.Add(this.toolpagebutton);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;

@@ -19,6 +19,12 @@ namespace RalneTra
                 this.Text = "RalneTra (trial)";
         }
 
+        private void millbutton_Click(object sender, EventArgs e)
+        {
+            Form x = new AngleForm(runExpired);
+            x.Show();
+        }
+
         private void lathebutton_Click(object sender, EventArgs e)
         {
             Form x = new boreresetbutton(runExpired);
