@@ -107,18 +107,30 @@ namespace RalneTra.Tests
         }
 
         [Fact]
-        public void StartMenuOpensTheLatheEditorInTrialMode()
+        public void StartMenuOpensTheMillAndTheLatheEditorInTrialMode()
         {
-            using (StartMenu menu = new StartMenu(true))
+            string home = Directory.GetCurrentDirectory();
+            Directory.SetCurrentDirectory(folder);
+            try
             {
-                menu.Show();
-                Form[] before = Application.OpenForms.Cast<Form>().ToArray();
-                OnModal(f => { f.Close(); return true; }, () => Click(menu, "lathebutton"));
-                Form editor = Application.OpenForms.Cast<Form>().Single(f => !before.Contains(f));
-                Assert.IsType<boreresetbutton>(editor);
-                Assert.False(Get<bool>(editor, "full"));
-                editor.Dispose();
+                using (StartMenu menu = new StartMenu(true))
+                {
+                    menu.Show();
+                    Assert.False(Get<bool>(Opened(menu, "millbutton"), "paid"));
+                    Assert.False(Get<bool>(Opened(menu, "lathebutton"), "full"));
+                }
             }
+            finally { Directory.SetCurrentDirectory(home); }
+        }
+
+        // Presses a start menu button and gives the window it opens (a first-start message is answered).
+        static Form Opened(StartMenu menu, string button)
+        {
+            Form[] before = Application.OpenForms.Cast<Form>().ToArray();
+            OnModal(f => { f.Close(); return true; }, () => Click(menu, button));
+            Form window = Application.OpenForms.Cast<Form>().Single(f => !before.Contains(f));
+            window.Dispose();
+            return window;
         }
     }
 }
