@@ -1129,7 +1129,7 @@ namespace RalneTra
                 }
 
             }
-            catch { MessageBox.Show("You must enter a value"); }
+            catch { boremove = 0; MessageBox.Show("You must enter a value"); }
         }
 
         private void label135_Click(object sender, EventArgs e)

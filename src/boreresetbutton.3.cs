@@ -1082,8 +1082,7 @@ namespace RalneTra
 
         /// <summary>
         /// Loads the same settings layout from a file picked by the user. Only the first 12 lines
-        /// are read here, so percentcomboBox keeps its current value and the G76 controls are not
-        /// changed.
+        /// are read here, so percentcomboBox keeps its current value.
         /// </summary>
         void button91_Click(object sender, EventArgs e)
         {
@@ -1209,6 +1208,7 @@ namespace RalneTra
                     this.oneortwoG71G72 = oneortwolinetextBox.Text;
                     if (this.oneortwoG71G72.IndexOf('1') > -1)
                     {
+                        this.g76finishcuttextBox.Visible = false; this.label247.Visible = false; this.g76twoline = false; this.g76twolinetextBox.Visible = false;
                         this.G72twolinebutton.Visible = false;
                         this.G72onelinebutton.Visible = true;
                         this.boreG71twolinebutton.Visible = false;
@@ -1218,6 +1218,7 @@ namespace RalneTra
                     }
                     if (this.oneortwoG71G72.IndexOf('2') > -1)
                     {
+                        this.g76finishcuttextBox.Visible = true; this.label247.Visible = true; this.g76twoline = true; this.g76twolinetextBox.Visible = true;
                         this.G72twolinebutton.Visible = true;
                         this.G72onelinebutton.Visible = false;
                         this.boreG71twolinebutton.Visible = true;

@@ -357,6 +357,7 @@ namespace RalneTra
             this.tabControl3.Name = "tabControl3";
             this.tabControl3.SelectedIndex = 0;
             this.tabControl3.Size = new System.Drawing.Size(680, 800);
+            this.tabControl3.SizeMode = System.Windows.Forms.TabSizeMode.FillToRight;
             this.tabControl3.TabIndex = 3;
             // 
             // printDialog2

@@ -195,6 +195,7 @@ namespace RalneTra
             }
             catch
             {
+                turnmove = 0;
                 MessageBox.Show("You must enter a value");
             }
         }
@@ -626,7 +627,7 @@ namespace RalneTra
                     }
                     if (xminusradioButton.Checked)
                     {
-                        endX = " X" + (endx - Math.Tan(endy) * Math.Abs(startz - edge) * 2).ToString("0.0###");
+                        endX = " X" + (endx - Math.Tan(endy) * Math.Abs(edge) * 2).ToString("0.0###");
                         startx = endx + Math.Tan(endy) * Math.Abs(preZ) * 2;
                         X = " X" + startx.ToString("0.0###");
 
