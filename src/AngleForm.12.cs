@@ -44,10 +44,10 @@ namespace RalneTra
                         string sstr2 = " D00";
                         canceld = " G40";
 
-                                // Values 10 and 20 turn compensation words off entirely, so the
-                                // moves are written with the offset computed here and no
-                                // controller compensation.
-                                if (makecodecuttercomp == 10 || makecodecuttercomp == 20)
+                                // Values 0 (no cutter comp chosen), 10 and 20 turn compensation
+                                // words off entirely, so the moves are written with the offset
+                                // computed here and no controller compensation.
+                                if (makecodecuttercomp == 0 || makecodecuttercomp == 10 || makecodecuttercomp == 20)
                                 {
                                     sstr = "";
                                     sstr2 = "";

@@ -707,7 +707,7 @@ try{
 				searchhits++;
 				}
 				}else{
-				target = textBox9.Text;
+				target = textBox9.Text; lastposition = 0;
 				findit = target.IndexOf(findtext);
 				if(findit > -1){
 				textBox9.Select(findit,lengthoffindtext);
@@ -752,7 +752,7 @@ try{
 				searchhits++;
 				}
 				}else{
-				target = textBox9.Text;
+				target = textBox9.Text; lastposition = 0;
 				findit = target.IndexOf(findtext);
 				if(findit > -1){
 				textBox9.Select(findit,lengthoffindtext);
@@ -834,7 +834,7 @@ try{
 						searchhits++;
 						}
 						}else{
-						target = textBox9.Text;
+						target = textBox9.Text; lastposition = 0;
 						findit = target.IndexOf(findtext);
 						if(findit > -1){
 						textBox9.Select(findit,lengthoffindtext);
@@ -851,7 +851,7 @@ try{
 						}
 						if(searchhits > 0 && findit == -1){
 						// The total is reported and searchhits is cleared for the next search.
-						MessageBox.Show(searchhits.ToString()+"  "+ "Instances found.");
+						MessageBox.Show((searchhits-1).ToString()+"  "+ "Instances found.");
 						searchhits  = 0;
 						}
 					}

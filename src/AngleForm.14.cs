@@ -22,7 +22,7 @@ namespace RalneTra
                 int rampcntsX = int.Parse(rampcutstextBox.Text);
                 if (rampcntsX % 2 == 0)
                 {
-                    MessageBox.Show("Number of cuts must be even" + ex);
+                    MessageBox.Show("Number of cuts must be odd");
                 }
                 if (rampcntsX % 2 != 0)
                 {

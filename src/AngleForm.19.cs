@@ -758,21 +758,21 @@ namespace RalneTra
                     this.cutarray12.Add(this.linenumber - 1, zStart);
                     this.cutarray13.Add(this.linenumber - 1, zDepth);
                     this.cutarray14.Add(this.linenumber - 1, zRapid);
-                    // linenumber is raised before cutarray15 is written. The last-flag therefore
-                    // lands at the next key, not at the key used by the other arrays above.
+                    // linenumber is raised before cutarray15 is written, so the last-flag takes
+                    // the key linenumber - 2, the one used by the other arrays above.
                     this.linenumber++;
                     this.setlineandangles();
                     this.angleinfotextBox.Text = this.linesandangles;
                     this.angleinfotextBox_TextChanged(sender, e);
                     if (this.notlastradioButton.Checked)
                     {
-                        this.cutarray15.Add(this.linenumber - 1, 8.0);
+                        this.cutarray15.Add(this.linenumber - 2, 8.0);
                     }
                     // Marking the operation as the last one unloads the tool. The next operation
                     // then requires tool info to be entered again.
                     if (this.lastoneradioButton.Checked)
                     {
-                        this.cutarray15.Add(this.linenumber - 1, 9.0);
+                        this.cutarray15.Add(this.linenumber - 2, 9.0);
                         this.toollabel.Text = "No Tool";
                         this.label292.Text = "No Tool";
                         this.label293.Text = "No Tool";

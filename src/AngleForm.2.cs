@@ -589,7 +589,7 @@ namespace RalneTra {
                             }
 
                         }
-                        // Tool change. The active tool length offset is read from cutarray4 first,
+                        // Tool change. The active tool length offset is read from cutarray3 first,
                         // so the moves and H words that follow use it.
                         if (cutarray0.Values[ii] == 1006) {
 
@@ -598,7 +598,7 @@ namespace RalneTra {
                                 string YY = " Y" + cutarray14.Values[ii].ToString("0.0###");
                                 // currentoffset keeps this value for every later operation until
                                 // the next tool change.
-                                currentoffset =(int)cutarray4.Values[ii];
+                                currentoffset =(int)cutarray3.Values[ii];
 
 
                                 if (radioButton18.Checked) {
@@ -613,8 +613,8 @@ namespace RalneTra {
                                     // Four N values are reserved: header, tool call, length block
                                     // and spindle. The counter lands just past them.
                                     NtextBox.Text = (increment + increment + increment + increment + (linenums)).ToString();
-                                    string FOhmsLPN = cutarray3.Values[ii].ToString();
-                                    string Hhms = cutarray4.Values[ii].ToString();
+                                    string FOhmsLPN = cutarray4.Values[ii].ToString();
+                                    string Hhms = cutarray3.Values[ii].ToString();
                                     string Zhms = " Z" + cutarray5.Values[ii].ToString("0.0");
 
                                     string MC = " M0" + cutarray9.Values[ii].ToString();
@@ -655,8 +655,8 @@ namespace RalneTra {
                                     string linenum = "N" + linenums.ToString();
 
                                     NtextBox.Text = (increment + (linenums)).ToString();
-                                    string FOhmsLPN = cutarray3.Values[ii].ToString();
-                                    string Hhms = cutarray4.Values[ii].ToString();
+                                    string FOhmsLPN = cutarray4.Values[ii].ToString();
+                                    string Hhms = cutarray3.Values[ii].ToString();
                                     string Zhms = " Z" + cutarray5.Values[ii].ToString("0.0");
                                     string MC = "M0" + cutarray9.Values[ii].ToString();
                                     string Shms = " S" + cutarray10.Values[ii].ToString();
@@ -690,8 +690,8 @@ namespace RalneTra {
 
 
 
-                                    string FOhmsLPN = cutarray3.Values[ii].ToString();
-                                    string Hhms = cutarray4.Values[ii].ToString();
+                                    string FOhmsLPN = cutarray4.Values[ii].ToString();
+                                    string Hhms = cutarray3.Values[ii].ToString();
                                     string Zhms = " Z" + cutarray5.Values[ii].ToString("0.0");
 
                                     string m = "M0" + cutarray9.Values[ii].ToString();
@@ -1679,7 +1679,7 @@ namespace RalneTra {
                                         double zsafe3 = cutarray4.Values[ii];
                                         string z3 = zsafe3.ToString("0.0###");
 
-                                        textBox9.Text += (linenum + " G00 X" + Xvalue.ToString("0.0###") + " Y" + Yvalue.ToString("0.0###") + "\r\nG00 H" + currentoffset + " " +
+                                        textBox9.Text += (linenum + " G00 X" + Xvalue.ToString("0.0###") + " Y" + Yvalue.ToString("0.0###") + "\r\nG00 H" + currentoffset + " Z" +
                                             zclear.ToString("0.0###") + "\r\nN" + (linenums + increment).ToString() + " " +
                                             codex + " " + prebolt + " " + "Z" + cutarray3.Values[ii].ToString("0.0###") + " R"
                                             + cutarray5.Values[ii].ToString("0.0###") + cutcomp + " F" + (z3) + "\r\nN" + (linenums + increment + increment).ToString() + " G80\r\n");
@@ -1752,7 +1752,7 @@ namespace RalneTra {
                                         // row output always includes a Q word, whatever the cycle
                                         // is.
                                         textBox9.Text += (linenum + "G00 X" + cutarray1.Values[ii].ToString("0.0###") + " Y" + cutarray02.Values[ii].ToString("0.0###") +
-                                            "\r\nG00 H" + currentoffset + " " + zclear.ToString("0.0###") + "\r\nN" + (increment + linenums).ToString() + " " +
+                                            "\r\nG00 H" + currentoffset + " Z" + zclear.ToString("0.0###") + "\r\nN" + (increment + linenums).ToString() + " " +
                                             codex + " " + prebolt + " " + "Z" + cutarray3.Values[ii].ToString("0.0###") + " R"
                                             + cutarray5.Values[ii].ToString("0.0###") + " Q" + cutarray8.Values[ii].ToString("0.0###") + " F" + (z3) + "\r\n" +
                                             bolt + "N" + (increment * (passes + 1) + linenums).ToString() + " G80\r\n");
@@ -1785,7 +1785,7 @@ namespace RalneTra {
                                         double zsafe3 = cutarray4.Values[ii];
                                         string z3 = zsafe3.ToString("0.0###");
 
-                                        textBox9.Text += ("G00 X" + Xvalue.ToString("0.0###") + " Y" + Yvalue.ToString("0.0###") + "\r\nG00 H" + currentoffset + " " +
+                                        textBox9.Text += ("G00 X" + Xvalue.ToString("0.0###") + " Y" + Yvalue.ToString("0.0###") + "\r\nG00 H" + currentoffset + " Z" +
                                             zclear.ToString("0.0###") + "\r\n" +
 
                                             codex + " " + prebolt + " " + "Z" + cutarray3.Values[ii].ToString("0.0###") + " R"
@@ -1848,7 +1848,7 @@ namespace RalneTra {
 
                                         }
                                         textBox9.Text += ("G00 X" + cutarray1.Values[ii].ToString("0.0###") + " Y" + cutarray02.Values[ii].ToString("0.0###") +
-                                            "\r\nG00 H" + currentoffset + " " + zclear.ToString("0.0###") + "\r\n" +
+                                            "\r\nG00 H" + currentoffset + " Z" + zclear.ToString("0.0###") + "\r\n" +
                                             codex + " " + prebolt + " " + "Z" + cutarray3.Values[ii].ToString("0.0###") + " R"
                                             + cutarray5.Values[ii].ToString("0.0###") + " Q" + cutarray8.Values[ii].ToString("0.0###") + " F"
                                             + (z3) + "\r\n" + bolt + "G80\r\n");
@@ -1994,7 +1994,7 @@ namespace RalneTra {
                                     cutterarc3 = "G02 ";
                                 }
                                 if (cutarray0.Values[ii] > 3000 & cutarray0.Values[ii] < 4000) {
-                                    cutterarc3 = "G02 ";
+                                    cutterarc3 = "G03 ";
                                 }
 
                                 if (cutarray0.Values[ii] == 2112 || cutarray0.Values[ii] == 2212) {

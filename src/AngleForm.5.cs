@@ -737,29 +737,34 @@ namespace RalneTra
            {
                if (g40xradioButton.Checked || g40yradioButton.Checked)
                {
+                   cutarray0[linenumber - 1] = 401;
+                   cutarray02[linenumber - 1] = 0;
+                   cutarray3[linenumber - 1] = 0;
                    if (g40xradioButton.Checked)
                    {
-                       cutarray1.Values[linenumber - 1] = 1;
-                       cutarray02.Values[linenumber - 1] = double.Parse(textBox38.Text);
+                       cutarray1[linenumber - 1] = 1;
+                       cutarray02[linenumber - 1] = double.Parse(textBox38.Text);
 
                    }
                    if (g40yradioButton.Checked)
                    {
-                       cutarray1.Values[linenumber - 1] = 2;
-                       cutarray3.Values[linenumber - 1] = double.Parse(textBox38.Text);
+                       cutarray1[linenumber - 1] = 2;
+                       cutarray3[linenumber - 1] = double.Parse(textBox38.Text);
 
                    }
 
-                   cutarray4.Values[linenumber - 1] = 0;
-                   cutarray5.Values[linenumber - 1] = 0;
-                   cutarray6.Values[linenumber - 1] = double.Parse(textBox39.Text);
-                   cutarray7.Values[linenumber - 1] = (int)linenumber;
-                   cutarray8.Values[linenumber - 1] = 0;
-                   cutarray9.Values[linenumber - 1] = 0;
-                   cutarray10.Values[linenumber - 1] = 0;
-                   cutarray11.Values[linenumber - 1] = 0;
-                   cutarray12.Values[linenumber - 1] = 0;
-                   cutarray13.Values[linenumber - 1] = 0;
+                   cutarray4[linenumber - 1] = 0;
+                   cutarray5[linenumber - 1] = 0;
+                   cutarray6[linenumber - 1] = double.Parse(textBox39.Text);
+                   cutarray7[linenumber - 1] = (int)linenumber;
+                   cutarray8[linenumber - 1] = 0;
+                   cutarray9[linenumber - 1] = 0;
+                   cutarray10[linenumber - 1] = 0;
+                   cutarray11[linenumber - 1] = 0;
+                   cutarray12[linenumber - 1] = 0;
+                   cutarray13[linenumber - 1] = 0;
+                   cutarray14[linenumber - 1] = 0;
+                   cutarray15[linenumber - 1] = 0;
                    linenumber++;
                    setlineandangles();
                    angleinfotextBox.Text = linesandangles;

@@ -48,29 +48,34 @@ namespace RalneTra
 				{
 					if (g41xradioButton.Checked || g41yradioButton.Checked)
 					{
+						cutarray0[linenumber - 1] = 411;
+						cutarray02[linenumber - 1] = 0;
+						cutarray3[linenumber - 1] = 0;
 						if (g41xradioButton.Checked)
 						{
 							// cutarray1 records the compensation axis: 1 for X and 2 for Y. These
-							// buttons overwrite the row at linenumber - 1 through Values, so that
-							// row must already exist in every cutarray written here.
-							cutarray1.Values[linenumber - 1] = 1;
-							cutarray02.Values[linenumber - 1] = double.Parse(textBox40.Text);
+							// buttons write the row at linenumber - 1 through the indexer, which
+							// adds it to every cutarray written here.
+							cutarray1[linenumber - 1] = 1;
+							cutarray02[linenumber - 1] = double.Parse(textBox40.Text);
 						}
 						if (g41yradioButton.Checked)
 						{
-							cutarray1.Values[linenumber - 1] = 2;
-							cutarray3.Values[linenumber - 1] = double.Parse(textBox40.Text);
+							cutarray1[linenumber - 1] = 2;
+							cutarray3[linenumber - 1] = double.Parse(textBox40.Text);
 						}
-						cutarray4.Values[linenumber - 1] = 0;
-						cutarray5.Values[linenumber - 1] = 0;
-						cutarray6.Values[linenumber - 1] = double.Parse(textBox36.Text);
-						cutarray7.Values[linenumber - 1] = linenumber;
-						cutarray8.Values[linenumber - 1] = 0;
-						cutarray9.Values[linenumber - 1] = 0;
-						cutarray10.Values[linenumber - 1] = 0;
-						cutarray11.Values[linenumber - 1] = 0;
-						cutarray12.Values[linenumber - 1] = 0;
-						cutarray13.Values[linenumber - 1] = double.Parse(G41textBox.Text);
+						cutarray4[linenumber - 1] = 0;
+						cutarray5[linenumber - 1] = 0;
+						cutarray6[linenumber - 1] = double.Parse(textBox36.Text);
+						cutarray7[linenumber - 1] = linenumber;
+						cutarray8[linenumber - 1] = 0;
+						cutarray9[linenumber - 1] = 0;
+						cutarray10[linenumber - 1] = 0;
+						cutarray11[linenumber - 1] = 0;
+						cutarray12[linenumber - 1] = 0;
+						cutarray13[linenumber - 1] = double.Parse(G41textBox.Text);
+						cutarray14[linenumber - 1] = 0;
+						cutarray15[linenumber - 1] = 0;
 						// The table row is written before linenumber is incremented, so every row
 						// index is one less than the line number stored in cutarray7.
 						linenumber++;
@@ -103,26 +108,31 @@ namespace RalneTra
 				{
 					if (g42xradioButton.Checked || g42yradioButton.Checked)
 					{
+						cutarray0[linenumber - 1] = 421;
+						cutarray02[linenumber - 1] = 0;
+						cutarray3[linenumber - 1] = 0;
 						if (g42xradioButton.Checked)
 						{
-							cutarray1.Values[linenumber - 1] = 1;
-							cutarray02.Values[linenumber - 1] = double.Parse(textBox41.Text);
+							cutarray1[linenumber - 1] = 1;
+							cutarray02[linenumber - 1] = double.Parse(textBox41.Text);
 						}
 						if (g42yradioButton.Checked)
 						{
-							cutarray1.Values[linenumber - 1] = 2;
-							cutarray3.Values[linenumber - 1] = double.Parse(textBox41.Text);
+							cutarray1[linenumber - 1] = 2;
+							cutarray3[linenumber - 1] = double.Parse(textBox41.Text);
 						}
-						cutarray4.Values[linenumber - 1] = 0;
-						cutarray5.Values[linenumber - 1] = 0;
-						cutarray6.Values[linenumber - 1] = double.Parse(textBox37.Text);
-						cutarray7.Values[linenumber - 1] = linenumber;
-						cutarray8.Values[linenumber - 1] = 0;
-						cutarray9.Values[linenumber - 1] = 0;
-						cutarray10.Values[linenumber - 1] = 0;
-						cutarray11.Values[linenumber - 1] = 0;
-						cutarray12.Values[linenumber - 1] = 0;
-						cutarray13.Values[linenumber - 1] = double.Parse(G42textBox.Text);
+						cutarray4[linenumber - 1] = 0;
+						cutarray5[linenumber - 1] = 0;
+						cutarray6[linenumber - 1] = double.Parse(textBox37.Text);
+						cutarray7[linenumber - 1] = linenumber;
+						cutarray8[linenumber - 1] = 0;
+						cutarray9[linenumber - 1] = 0;
+						cutarray10[linenumber - 1] = 0;
+						cutarray11[linenumber - 1] = 0;
+						cutarray12[linenumber - 1] = 0;
+						cutarray13[linenumber - 1] = double.Parse(G42textBox.Text);
+						cutarray14[linenumber - 1] = 0;
+						cutarray15[linenumber - 1] = 0;
 						linenumber++;
 						setlineandangles();
 						angleinfotextBox.Text = linesandangles;
@@ -579,11 +589,7 @@ namespace RalneTra
 									}
 									if (radioButton26.Checked)
 									{
-										// This code has five digits, unlike the others of the form
-										// direction-depthmode-side-option (3211, 3221, 3222). Any
-										// reader that decodes these codes digit by digit will see
-										// it as a different value.
-										cutarray0.Add(linenumber - 1, 32122);
+										cutarray0.Add(linenumber - 1, 3212);
 									}
 								}
 							}

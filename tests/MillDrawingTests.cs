@@ -1,0 +1,661 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using static RalneTra.Tests.FormDriver;
+
+namespace RalneTra.Tests
+{
+    /// <summary>
+    /// The mill window (AngleForm) as the start menu opens it in the trial: each test fills the
+    /// boxes a user fills, brings the button's tab forward and presses it, and reads the step list
+    /// (angleinfotextBox), the program (textBox9), the read-outs, the page printed or the file
+    /// written. Patterns, drawing, construction, editing, the code text tools, files, print,
+    /// tool path, speeds and the setup sheet; MillWindowTests has the other steps.
+    /// </summary>
+    public class MillDrawingTests : IDisposable
+    {
+        // The window lists its processor files and keeps its settings in the folder it runs in.
+        readonly string folder = Path.Combine(Path.GetTempPath(), "ralnetra-mill2-" + Guid.NewGuid().ToString("N"));
+        readonly string home = Directory.GetCurrentDirectory();
+        readonly List<string> messages = new List<string>();
+        AngleForm m;
+
+        public MillDrawingTests() { Directory.CreateDirectory(folder); Directory.SetCurrentDirectory(folder); }
+
+        public void Dispose()
+        {
+            Close();
+            Directory.SetCurrentDirectory(home);
+            Directory.Delete(folder, true);
+        }
+
+        void Close()
+        {
+            if (m == null) return;
+            Get<Timer>(m, "timer01").Enabled = false;
+            Answer(() => m.Dispose());
+            m = null;
+        }
+
+        // Runs body, answering each message box with a close (its text kept in messages), the
+        // question whether to replace a file with Yes and a file dialog with the file given.
+        void Answer(Action body, string file = null)
+        {
+            OnModal(f =>
+            {
+                if (file != null && ChooseFile(f, file)) return true;
+                string text = Get<string>(f, "msgbox_text");
+                if (text.Contains("already exists")) { f.DialogResult = DialogResult.Yes; return true; }
+                messages.Add(text);
+                f.Close();
+                return true;
+            }, body);
+        }
+
+        // Opens the window as the start menu does in the trial (paid for: the full version).
+        void Open(bool paid = false)
+        {
+            Close();
+            m = new AngleForm(!paid);
+            Answer(() => { m.Show(); Application.DoEvents(); });
+            messages.Clear();
+        }
+
+        // Brings the control's tab pages to the front, as a user does to reach it.
+        static void Forward(Control c)
+        {
+            for (Control p = c.Parent; p != null; p = p.Parent)
+                if (p is TabPage) ((TabControl)p.Parent).SelectedTab = (TabPage)p;
+        }
+
+        void Type(params string[] nameValues)
+        {
+            for (int i = 0; i < nameValues.Length; i += 2)
+            {
+                Control c = Find(m, nameValues[i]);
+                Forward(c);
+                Assert.True(c.Visible, nameValues[i] + " is hidden");
+                c.Text = nameValues[i + 1];
+            }
+        }
+
+        void Check(params string[] names)
+        {
+            foreach (string n in names) { Control c = Find(m, n); Forward(c); Assert.True(c.Visible, n + " is hidden"); ((RadioButton)c).Checked = true; }
+        }
+
+        void Choose(string combo, object item) { Control c = Find(m, combo); Forward(c); ((ComboBox)c).SelectedItem = item; }
+
+        // Clicks the button, answering what it shows.
+        void Press(string name, string file = null)
+        {
+            Control c = Find(m, name);
+            Forward(c);
+            Assert.True(c.CanSelect, name + " cannot be reached");
+            Answer(() => ((Button)c).PerformClick(), file);
+        }
+
+        void Menu(string item, string file = null)
+        {
+            Answer(() => Get<ToolStripMenuItem>(m, item).PerformClick(), file);
+        }
+
+        string Steps { get { return Find(m, "angleinfotextBox").Text; } }
+        // The program with its line ends read as \n: under Mono the box keeps the \r of a \r\n
+        // set into it, and the line tools split on \n alone.
+        string Code { get { return Find(m, "textBox9").Text.Replace("\r", ""); } }
+
+        static string Lines(params string[] lines) { return string.Join("\r\n", lines) + "\r\n"; }
+
+        static string Program(params string[] lines) { return string.Join("\n", lines) + "\n"; }
+
+        // The lines of the program from the one starting with first up to the next starting with last.
+        string[] Block(string first, string last)
+        {
+            var lines = ((TextBoxBase)Find(m, "textBox9")).Lines.ToList();
+            int a = lines.FindIndex(l => l.StartsWith(first)), b = lines.FindIndex(a + 1, l => l.StartsWith(last));
+            return lines.Skip(a).Take(b - a + 1).ToArray();
+        }
+
+        // A processor file made on the Post tab, saved and set: M30 at the end, no % header.
+        void Processor()
+        {
+            Type("endcodetextBox", "M30", "homepositiontextBox", "G28 X0", "homeYtextBox", "G28 Y0", "zhometextBox", "G28 Z0",
+                "eorftextBox", "F", "workshifttextBox", "G54");
+            Choose("percentcomboBox", "No");
+            Press("button114", Path.Combine(folder, "mill.psr"));
+            Choose("comboBox1", "mill.psr");
+            Press("button116");
+        }
+
+        void ProgramNumber()
+        {
+            Type("starttextBox", "1000", "startcommenttextBox", "PLATE");
+            Press("button4");
+        }
+
+        // Tool 1, offset 1, 0.5 diameter at S1200.
+        void ToolChange()
+        {
+            Type("toolnumbertextBox", "1", "offsettextBox", "1", "TooldesciptiontextBox", "0.5", "StextBox", "1200", "spindleontextBox", "0");
+            Press("button13");
+        }
+
+        void Line(string sx, string sy, string ex, string ey)
+        {
+            Check("lineradioButton");
+            Type("startxtextBox", sx, "startytextBox", sy, "endxtextBox", ex, "endytextBox", ey);
+            Press("drawbutton");
+        }
+
+        // Clicks the left mouse button on the GL view over the drawing's (X, Y).
+        void Pick(double x, double y)
+        {
+            var gl = Get<OpenTK.GLControl>(m, "glControl1");
+            double w = gl.Width, h = gl.Height;
+            double left = Get<double>(m, "minusxview"), right = Get<double>(m, "plusxview");
+            double bottom = Get<double>(m, "minusyview"), top = Get<double>(m, "plusyview");
+            if (w > h) { left *= w / h; right *= w / h; } else { bottom /= w / h; top /= w / h; }
+            var click = new MouseEventArgs(MouseButtons.Left, 1, (int)Math.Round((x - left) / (right - left) * w),
+                (int)Math.Round(h - (y - bottom) / (top - bottom) * h), 0);
+            gl.MakeCurrent();
+            Answer(() => { Call(m, "glControl1_MouseDown", gl, click); Call(m, "glControl1_MouseUp", gl, click); });
+        }
+
+        // The pattern "SQUARE" on the Draw tab: a 2 by 1 rectangle from X0 Y0, counterclockwise.
+        void Square()
+        {
+            Type("patterntextBox", "SQUARE");
+            Press("startpatternbutton");
+            Line("0", "0", "2", "0");
+            Type("endxtextBox", "2", "endytextBox", "1");
+            Press("drawbutton");
+            Type("endxtextBox", "0", "endytextBox", "1");
+            Press("drawbutton");
+            Type("endxtextBox", "0", "endytextBox", "0");
+            Press("drawbutton");
+            Press("endpatternbutton");
+        }
+
+        // On the Cut Pattern tab: pattern 1 from X-1 Y-1, Z rapid to 0.1, Z start 0 down to the
+        // finish, 0.5 tool, 10 feed; the cut (radioButton4 once, radioButton3 in steps of 0.1),
+        // the comp (radioButton10 none, 11 G41) and the side.
+        void CutPattern(string stock, string finish, params string[] checks)
+        {
+            Choose("selectpatterncomboBox", "1 ** SQUARE");
+            Check(checks);
+            Type("patzrapidtextBox", "0.1", "textBox24", "0", "stocktextBox", stock, "textBox22", "-1", "textBox23", "-1",
+                "textBox26", finish, "textBox25", "0.5", "anglefeedtextBox", "10");
+            if (checks.Contains("radioButton3")) Type("textBox27", "0.1");
+            Press("button14");
+        }
+
+        [Fact]
+        public void PatternIsRecordedOnTheDrawTabAndCutAroundItsSide()
+        {
+            Open();
+            Processor();
+            ProgramNumber();
+            Square();
+            Assert.Equal(new object[] { "1 ** SQUARE" }, ((ComboBox)Find(m, "selectpatterncomboBox")).Items.Cast<object>());
+            // A pattern is cut only with a tool loaded.
+            CutPattern("0", "-0.25", "radioButton4", "radioButton10", "plusButton9");
+            Assert.Equal(new[] { "You must input Tool Info first. \r\n Programming tab -> ToolInfo tab" }, messages);
+            ToolChange();
+            CutPattern("0", "-0.25", "radioButton4", "radioButton10", "plusButton9");
+            Assert.Equal(Lines("1 Program# 1000 Program Comments (PLATE)",
+                "2 Start Pattern #  1  SQUARE",
+                "3 line startX=0.0 startY=0.0 endX2.0 endY0.0  line<0.0",
+                "4 line startX=2.0 startY=0.0 endX2.0 endY1.0  line<90.0",
+                "5 line startX=2.0 startY=1.0 endX0.0 endY1.0  line<180.0",
+                "6 line startX=0.0 startY=1.0 endX0.0 endY0.0  line<270.0",
+                "7 End Pattern #  1",
+                "8 Tool#1 Offset#1 (  )  TOOL DIAM=0.5 Z to=0.0",
+                "9 Run Pattern1     + or - = Plus   Tool Diam. 0.5   Stock 0  StartX= -1.0  StartY= -1.0"), Steps);
+            Press("anglemakebutton");
+            // Down to the finish at the start point, then round the inside of the square by the
+            // tool radius, no cutter comp words; back up to the stock.
+            Assert.Equal(new[] { "G00 X-1.0 Y-1.0", "G00 G43 H1 Z0.1", "G00  Z0.0", "G00 Z-0.25",
+                "G01 X0.0 Y0.25 F10.0", "G01 X1.75 F10.0", "G01 Y0.75 F10.0", "G01 X0.25 F10.0", "G01 X0.25 Y0.0 F10.0",
+                "G00 Z0.0", "M09" }, Block("G00 X-1.0", "M09"));
+            Assert.Single(messages);
+        }
+
+        [Fact]
+        public void DrawTabDrawsLinesAngleLinesAndArcs()
+        {
+            Open();
+            Type("patterntextBox", "PROFILE");
+            Press("startpatternbutton");
+            Line("0", "0", "2", "0");
+            // Angle: End X is the angle, End Y the length, from where the last line ended.
+            Check("angleradioButton");
+            Type("endxtextBox", "90", "endytextBox", "1");
+            Press("drawbutton");
+            Assert.Equal("2 1", Find(m, "startxtextBox").Text + " " + Find(m, "startytextBox").Text);
+            // Radius: start angle, centre, radius, degrees and direction.
+            Check("radioButton30");
+            Assert.Equal("Start < Center X Center Y", Find(m, "label2").Text + " " + Find(m, "label3").Text + " " + Find(m, "label5").Text);
+            Type("startytextBox", "0", "endxtextBox", "1", "endytextBox", "1", "textBox15", "1", "textBox16", "180");
+            Choose("arccomboBox", "CounterClockwise");
+            Press("drawbutton");
+            // Arc: on from the last end round the centre given.
+            Check("arcradioButton");
+            Type("endxtextBox", "0", "endytextBox", "0.5", "textBox16", "180");
+            Choose("arccomboBox", "Clockwise");
+            Press("drawbutton");
+            Assert.Equal("0.0 0.0", Find(m, "startxtextBox").Text + " " + Find(m, "startytextBox").Text);
+            Press("endpatternbutton");
+            Assert.Equal(Lines("1 Start Pattern #  1  PROFILE",
+                "2 line startX=0.0 startY=0.0 endX2.0 endY0.0  line<0.0",
+                "3 line startX=2.0 startY=0.0 endX2.0 endY1.0  line<90.0",
+                "4 Counter startX=2.0 startY=1.0 endX0.0 endY1.0  <radius=1.0  start<=0.0  end<180.0  sweep<180.0",
+                "5 Clock startX=0.0 startY=1.0 CX0.0 CY0.5  <radius=0.5  <arc=90.0  end<270.0  sweep<-180.0",
+                "6 End Pattern #  1"), Steps);
+            Assert.Empty(messages);
+        }
+
+        [Fact]
+        public void ConstructionToolsAndTheModifyMenu()
+        {
+            Open();
+            // Vectors opens the construction tools: a point and a circle, picked in the view.
+            Press("button133");
+            Press("button95");
+            Type("textBox73", "1", "textBox74", "2", "textBox75", "0");
+            Press("button96");
+            Press("button104");
+            Type("textBox73", "-5", "textBox74", "5", "textBox75", "0", "textBox76", "1");
+            Press("button96");
+            m.Refresh();
+            Pick(1, 2);
+            Assert.Equal("Point=  X1.0 Y2.0 Z0.0", Find(m, "dimensiontextBox").Text);
+            Pick(-4, 5);
+            Assert.Equal("Circle Diam=1.0 X-5.0 Y5.0", Find(m, "dimensiontextBox").Text);
+            // Radius 0.5 where two lines of a pattern meet: both are cut back and joined.
+            Type("patterntextBox", "CORNER");
+            Press("startpatternbutton");
+            Line("0", "0", "4", "0");
+            Type("endxtextBox", "4", "endytextBox", "3");
+            Press("drawbutton");
+            Press("endpatternbutton");
+            m.Refresh();
+            Press("button108");
+            Pick(2, 0);
+            Pick(4, 1.5);
+            Type("textBox76", "0.5");
+            Press("button96");
+            Assert.Equal(Lines("1 Start Pattern #  1  CORNER",
+                "2 line startX=0.0 startY=0.0 endX3.5 endY0.0  line<0.0",
+                "3 Counter startX=3.5 startY=0.0 endX4.0 endY0.5  <radius=0.5  start<=270.0  end<0.0  sweep<90.0",
+                "4 line startX=4.0 startY=0.5 endX4.0 endY3.0  line<90.0",
+                "5 End Pattern #  1"), Steps);
+            // Modify > Reverse Arc on the arc picked: the other way round between the same ends.
+            m.Refresh();
+            Pick(3.5 + 0.5 * Math.Cos(-Math.PI / 4), 0.5 + 0.5 * Math.Sin(-Math.PI / 4));
+            Assert.Equal("Radius = 0.5 centerX= 3.5 CenterY= 0.5", Find(m, "dimensiontextBox").Text);
+            Menu("reverseArcToolStripMenuItem");
+            Assert.Contains("\r\n3 Clock startX=3.5 startY=0.0 CX3.5 CY0.5  <radius=0.5  <arc=270.0  end<0.0  sweep<-270.0\r\n", Steps);
+            Assert.Empty(messages);
+        }
+
+        [Fact]
+        public void EditTabEditsInsertsAndDeletesSteps()
+        {
+            Open();
+            Processor();
+            ProgramNumber();
+            Type("XraptextBox", "1.0");
+            Press("xrapid");
+            Type("YraptextBox", "2.0");
+            Press("zrapidbutton");
+            Assert.Equal(new object[] { 1, 2, 3 }, ((ComboBox)Find(m, "angleeditcomboBox")).Items.Cast<object>());
+            // Edit step 2: the rapid's X comes up in the box, changed and saved.
+            Choose("angleeditcomboBox", 2);
+            Press("angleeditbutton");
+            Assert.Equal("1", Find(m, "edit1").Text);
+            Type("edit1", "1.5");
+            Press("editsetbutton");
+            // Insert a fourth-axis rapid before step 3.
+            Choose("angleeditcomboBox", 3);
+            Press("insertbutton");
+            Press("insertrapidabutton");
+            Check("edit6radioButton");
+            Type("edit6", "90");
+            Press("finishinsertbutton");
+            Assert.Equal(Lines("1 Program# 1000 Program Comments (PLATE)", "2 Rapid  X1.5", "3 Rapid  A90.0", "4 Rapid  Y2.0"), Steps);
+            Choose("angleeditcomboBox", 2);
+            Press("deletebutton");
+            Assert.Equal(Lines("1 Program# 1000 Program Comments (PLATE)", "2 Rapid  A90.0", "3 Rapid  Y2.0"), Steps);
+            Press("anglemakebutton");
+            Assert.Equal(Program("%", "O1000", "(PLATE)", "G00 A90.0", "G00 Y2.0", "M30", "%"), Code);
+            Assert.Empty(messages);
+        }
+
+        [Fact]
+        public void LineNumberTabNumbersTheCodeAndRemovesSpaces()
+        {
+            Open();
+            Processor();
+            ProgramNumber();
+            Type("XraptextBox", "1.0");
+            Press("xrapid");
+            Type("YraptextBox", "2.0");
+            Press("zrapidbutton");
+            Press("anglemakebutton");
+            // Add Line Numbers from N10 by 10, then renumber from 100 by 10: the % lines, which hold
+            // no code, are left out.
+            Press("button63");
+            Press("button53");
+            Assert.Equal(Program("%", "O1000", "(PLATE)", "N10 G00 X1.0", "N20 G00 Y2.0", "N30 M30", "%", "N40 "), Code);
+            Press("button66");
+            Press("button49");
+            Assert.Equal(Program("O1000", "(PLATE)", "N100 G00 X1.0", "N110 G00 Y2.0", "N120 M30", "N130 ", ""), Code);
+            Assert.Equal("140", Find(m, "NtextBox").Text);
+            Press("spacesbutton");
+            Assert.Equal(Program("O1000", "(PLATE)", "N100G00X1.0", "N110G00Y2.0", "N120M30", "N130", ""), Code);
+            Assert.Empty(messages);
+        }
+
+        [Fact]
+        public void FindAndReplaceWorkOnTheCode()
+        {
+            Open();
+            var code = (RichTextBox)Find(m, "textBox9");
+            code.Text = Lines("G00 X1.0", "G01 X2.0 F5.0", "G01 X3.0 F5.0", "M30");
+            Func<string> selection = () => code.SelectionStart + ":" + code.SelectedText;
+            // Find: each press selects the next one, then says there are no more and starts again.
+            Menu("findToolStripMenuItem");
+            Type("findtextBox", "X");
+            var found = new List<string>();
+            for (int i = 0; i < 6; i++) { Press("Findbutton"); found.Add(selection()); }
+            Assert.Equal(new[] { "4:X", "14:X", "29:X", "29:X", "4:X", "14:X" }, found);
+            Assert.Equal(new[] { "No more instances found:" }, messages);
+            Press("button143");
+            // Find and Replace: the one found is replaced, then the next.
+            Menu("findAndReplaceToolStripMenuItem1");
+            Type("findtextBox", "F5.0", "replacetextBox", "F7.5");
+            Press("Findbutton");
+            Assert.Equal("19:F5.0", selection());
+            Press("replacebutton");
+            Assert.Equal(Program("G00 X1.0", "G01 X2.0 F7.5", "G01 X3.0 F5.0", "M30"), Code);
+            Press("Findbutton");
+            Press("replacebutton");
+            Assert.Equal(Program("G00 X1.0", "G01 X2.0 F7.5", "G01 X3.0 F7.5", "M30"), Code);
+            Press("button143");
+            // Replace All and Find All count what they did.
+            messages.Clear();
+            Menu("replaceAllToolStripMenuItem");
+            Type("findtextBox", "X", "replacetextBox", "Y");
+            Press("replacebutton");
+            Assert.Equal(Program("G00 Y1.0", "G01 Y2.0 F7.5", "G01 Y3.0 F7.5", "M30"), Code);
+            Press("button143");
+            Menu("findAllToolStripMenuItem");
+            Type("findtextBox", "F7.5");
+            Press("Findbutton");
+            Assert.Equal(new[] { "3 instances found:", "2  Instances found." }, messages);
+        }
+
+        [Fact]
+        public void TapeFileSavesAndOpensAgain()
+        {
+            Open();
+            Processor();
+            ProgramNumber();
+            Type("XraptextBox", "1.0");
+            Press("xrapid");
+            Press("anglemakebutton");
+            string file = Path.Combine(folder, "O1000.NC");
+            Menu("saveAsTapeFileToolStripMenuItem", file);
+            Assert.Equal(new[] { "%", "O1000", "(PLATE)", "G00 X1.0", "M30", "%", "" }, File.ReadAllLines(file));
+            Assert.Equal(file, Find(m, "tapefilelabel").Text);
+            // Save Tape File writes to the same file without asking.
+            Find(m, "textBox9").Text = Code.Replace("X1.0", "X1.5");
+            Menu("saveTapeFileToolStripMenuItem");
+            Open();
+            Menu("openTapeFileToolStripMenuItem", file);
+            Assert.Equal(Program("%", "O1000", "(PLATE)", "G00 X1.5", "M30", "%", ""), Code);
+            Assert.Equal(file, Find(m, "tapefilelabel").Text);
+            Assert.Empty(messages);
+        }
+
+        [Fact]
+        public void SaveSessionIsRefusedInTheTrial()
+        {
+            Open();
+            Square();
+            string file = Path.Combine(folder, "plate.mas");
+            Menu("saveToolStripMenuItem", file);
+            Menu("saveAsToolStripMenuItem", file);
+            Assert.Equal(new[] { "This is disabled in the trial version.", "This is disabled in the trial version." }, messages);
+            Assert.False(File.Exists(file));
+        }
+
+        [Fact]
+        public void PrintsTheLinesOfTheCodePageByPage()
+        {
+            Open();
+            var code = (RichTextBox)Find(m, "textBox9");
+            string[] program = Enumerable.Range(1, 70).Select(k => "N" + k + " G01 X" + k).ToArray();
+            code.Text = Lines(program);
+            // The print document as a printer drives it, each page on a Letter sheet with 1 inch
+            // margins: 60 lines a page, 15 apart, in the code's font.
+            var document = Get<System.Drawing.Printing.PrintDocument>(m, "printDocument2");
+            var printPage = typeof(System.Drawing.Printing.PrintDocument).GetMethod("OnPrintPage",
+                System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            var margins = new System.Drawing.Rectangle(100, 100, 650, 900);
+            var sheet = new System.Drawing.Rectangle(0, 0, 850, 1100);
+            var more = new List<bool>();
+            int first = 0;
+            foreach (int count in new[] { 60, 11 })
+            {
+                using (var printed = new System.Drawing.Bitmap(850, 1100))
+                using (var expected = new System.Drawing.Bitmap(850, 1100))
+                {
+                    using (var g = System.Drawing.Graphics.FromImage(printed))
+                    {
+                        var e = new System.Drawing.Printing.PrintPageEventArgs(g, margins, sheet, null);
+                        Answer(() => printPage.Invoke(document, new object[] { e }));
+                        more.Add(e.HasMorePages);
+                    }
+                    using (var g = System.Drawing.Graphics.FromImage(expected))
+                    using (var brush = new System.Drawing.SolidBrush(code.ForeColor))
+                        for (int i = 0; i < count; i++)
+                            g.DrawString(first + i < program.Length ? program[first + i] : "", code.Font, brush, 100, 100 + 15 * i);
+                    Assert.True(Enumerable.Range(0, 1100).All(y => Enumerable.Range(0, 850).All(x => printed.GetPixel(x, y) == expected.GetPixel(x, y))), "page " + more.Count);
+                    first += count;
+                }
+            }
+            Assert.Equal(new[] { true, false }, more);
+            Assert.Empty(messages);
+        }
+
+        [Fact]
+        public void ToolPathFollowsTheCodeToM30()
+        {
+            Open();
+            Find(m, "textBox9").Text = Lines("%", "O1000", "T1 M06", "S1200 M03", "G00 X1.0 Y2.0", "G01 Z-0.25 F10.0 M08",
+                "G02 X2.0 Y1.0 I1.0 J0.0 F20.0", "G81 X3.0 Y1.0 Z-0.5 R0.1 F5.0", "G80", "M09", "M05", "M30", "%");
+            // Fast, and run until the end: each line shown with the X, Y, Z, F, S, M, T, spindle,
+            // coolant and G codes it leaves.
+            ((TrackBar)Find(m, "trackBar1")).Value = 5;
+            Press("angleshowcutbutton");
+            var seen = new List<string>();
+            DateTime until = DateTime.Now.AddSeconds(5);
+            Answer(() =>
+            {
+                while (!seen.Contains("M30") && DateTime.Now < until)
+                {
+                    Application.DoEvents();
+                    string line = Find(m, "textBox10").Text.Trim();
+                    if (line != "" && !seen.Contains(line))
+                    {
+                        seen.Add(line);
+                        seen.Add(string.Join("|", new[] { "textBox6", "textBox7", "textBox14", "textBox8", "rpmtextBox", "textBox5", "textBox12",
+                            "spindlelabel", "coolantlabel", "textBox52" }.Select(n => Find(m, n).Text.Trim())));
+                    }
+                }
+            });
+            Press("button50");
+            Assert.Equal(new[] {
+                "O1000", "-30.0|30.0|19.0|||||Spindle Off|Coolant Off|G0 G54 G90 G17 G82",
+                "T1 M06", "-30.0|30.0|19.0|||M06|1|Spindle  Stop|Coolant Off|G0 G54 G90 G17 G82",
+                "S1200 M03", "-30.0|30.0|19.0||1200|M03|1|Spindle Forward|Coolant Off|G0 G54 G90 G17 G82",
+                "G00 X1.0 Y2.0", "1.0|2.0|19.0||1200|M03|1|Spindle Forward|Coolant Off|G00 G54 G90 G17",
+                "G01 Z-0.25 F10.0 M08", "1.0|2.0|-0.25|10.0|1200|M08|1|Spindle Forward|Coolant On|G01 G54 G90 G17",
+                "G02 X2.0 Y1.0 I1.0 J0.0 F20.0", "2.0|1.0|-0.25|20.0|1200|M08|1|Spindle Forward|Coolant On|G02 G54 G90 G17",
+                "G81 X3.0 Y1.0 Z-0.5 R0.1 F5.0", "3.0|1.0|-0.25|5.0|1200|M08|1|Spindle Forward|Coolant On|G54 G90 G17 G81",
+                "G80", "3.0|1.0|-0.25|5.0|1200|M08|1|Spindle Forward|Coolant On|G54 G90 G17",
+                "M09", "3.0|1.0|-0.25|5.0|1200|M09|1|Spindle Forward|Coolant Off|G54 G90 G17",
+                "M05", "3.0|1.0|-0.25|5.0|1200|M05|1|Spindle  Stop|Coolant Off|G54 G90 G17",
+                "M30", "3.0|1.0|-0.25|5.0|1200|M30|1|Spindle  Stop|Coolant Off|G54 G90 G17" }, seen.SkipWhile(l => l != "O1000"));
+            Assert.Empty(messages);
+        }
+
+        [Fact]
+        public void SpeedsAndFeeds()
+        {
+            Open();
+            // RPM of 300 surface feet on a 0.5 tool, then the surface speed of 2000 RPM.
+            Type("textBox20", "0.5", "surfacespeedtextBox", "300");
+            Press("button46");
+            Assert.Equal("2291.8", Find(m, "calculaterpmtextBox").Text);
+            Check("findsurfacespeedradioButton");
+            Assert.Equal("Surface Speed", Find(m, "button46").Text);
+            Type("surfacespeedtextBox", "2000");
+            Press("button46");
+            Assert.Equal("261.8", Find(m, "calculaterpmtextBox").Text);
+            // Metric: 100 m/min on a 10 mm tool, and the metric table of surface speeds.
+            Menu("metricToolStripMenuItem");
+            Check("findrpmradioButton");
+            Type("textBox20", "10", "surfacespeedtextBox", "100");
+            Press("button46");
+            Assert.Equal("3250.0", Find(m, "calculaterpmtextBox").Text);
+            Assert.StartsWith("Material          Hardness(BHN)         Carbide             HSS\r\nsoft steel              100                   152 - 274", Find(m, "surfacetextBox").Text);
+            Assert.Equal(new[] { "Metric Mode" }, messages);
+            // Find Feedrate opens the feed helper.
+            Press("button91");
+            Form feed = Application.OpenForms.OfType<Feedrate>().Single();
+            feed.Close();
+        }
+
+        [Fact]
+        public void SetupSheetSavesOpensAndSends()
+        {
+            Open();
+            Type("customertextBox", "ACME", "parttextBox", "P-100", "tapetextBox", "1000", "revisiontextBox", "B", "machinetextBox", "VMC",
+                "operationtextBox", "10", "opdesriptiontextBox", "FACE AND PROFILE", "descriptiontextBox", "PLATE", "datetextBox", "1/2/2027",
+                "tool1textBox", "1", "td1textBox", "0.500", "to1textBox", "1", "tdes1textBox", "1/2 END MILL", "mdes1textBox", "PROFILE",
+                "tool2textBox", "2", "td2textBox", "0.25", "to2textBox", "12", "tdes2textBox", "1/4 DRILL", "mdes2textBox", "HOLES");
+            string file = Path.Combine(folder, "plate.tlf");
+            Press("button83", file);
+            Assert.Equal(file, Find(m, "toollistlabel").Text);
+            // Send Page puts the sheet in the code box, ended by a form feed.
+            Press("setupsendbutton");
+            Assert.Equal(Program("Customer - ACME", "Tape # 1000", "Date 1/2/2027", "Part # P-100", "Revision # B", "Machine VMC", "Operation # 10",
+                "Operation Descp. FACE AND PROFILE", new string('_', 78), "Tool #     Tool Description        Maching Description",
+                "1|   1/2 END MILL|   PROFILE", "2|   1/4 DRILL|   HOLES") + string.Concat(Enumerable.Repeat("|   |   \n", 9)) + "|   |   \f", Code);
+            // A tool's Send fills the Tool Info tab.
+            Press("tool2sendbutton");
+            Assert.Equal(new[] { "2", "2", "0.25", "(T2  1/4 DRILL)", "(HOLES)" },
+                new[] { "toolnumbertextBox", "offsettextBox", "TooldesciptiontextBox", "mdtextBox", "moptextBox" }.Select(n => Find(m, n).Text));
+            string[] boxes = { "customertextBox", "parttextBox", "tapetextBox", "revisiontextBox", "machinetextBox", "operationtextBox",
+                "opdesriptiontextBox", "descriptiontextBox", "datetextBox", "tool1textBox", "td1textBox", "to1textBox", "tdes1textBox",
+                "mdes1textBox", "tool2textBox", "td2textBox", "to2textBox", "tdes2textBox", "mdes2textBox" };
+            string[] typed = boxes.Select(n => Find(m, n).Text).ToArray();
+            Open();
+            Press("button12", file);
+            Assert.Equal(typed.Select(t => t == "VMC" ? "" : t), boxes.Select(n => Find(m, n).Text));
+            Assert.Empty(messages);
+        }
+
+        // Rules the jobs rest on.
+
+        [Fact]
+        public void PatternRunInMultipleCutsStepsDownToTheFinish()
+        {
+            Open();
+            Processor();
+            ProgramNumber();
+            ToolChange();
+            Square();
+            // From Z0 to Z-0.25 by 0.1: three passes, the last at the finish; outside the square
+            // (minus) by the tool radius plus the stock, in G41, cancelled on the way up.
+            CutPattern("0.05", "-0.25", "radioButton3", "radioButton11", "minusButton10");
+            Assert.EndsWith(Lines("9 Rapid  Z0.0",
+                "10 Run Pattern1     + or - = Minus   Tool Diam. 0.5   Stock 0.05  StartX= -1.0  StartY= -1.0"), Steps);
+            Press("anglemakebutton");
+            var pass = new List<string>();
+            foreach (string depth in new[] { "-0.1", "-0.2", "-0.25" })
+                pass.AddRange(new[] { "G00 X-1.0 Y-1.0", "G00 G43 H1 Z0.1", "G00  Z0.0", "G00 Z" + depth,
+                    "G01 G41  X0.0 Y-0.3 D00 F10.0", "G01 X2.3 D00 F10.0", "G01 Y1.3 F10.0", "G01 X-0.3 F10.0", "G01 X-0.3 Y0.0 F10.0", "G00 Z0.0 G40 D0" });
+            Assert.Equal(new[] { "G00 Z0.0" }.Concat(pass).Concat(new[] { "M09" }), Block("G00 Z0.0", "M09"));
+            // The tool is unloaded by the run: a second run asks for it again.
+            CutPattern("0.05", "-0.25", "radioButton4", "radioButton10", "plusButton9");
+            Assert.Equal(new[] { "You must input Tool Info first. \r\n Programming tab -> ToolInfo tab" }, messages);
+        }
+
+        [Fact]
+        public void SessionSavedInTheFullVersionOpensAgain()
+        {
+            string file = Path.Combine(folder, "plate.mas");
+            Open(paid: true);
+            Processor();
+            ProgramNumber();
+            ToolChange();
+            Square();
+            CutPattern("0", "-0.25", "radioButton4", "radioButton10", "plusButton9");
+            string steps = Steps;
+            Press("anglemakebutton");
+            string program = Code;
+            Menu("saveToolStripMenuItem", file);
+            Open(paid: true);
+            Processor();
+            Menu("openToolStripMenuItem", file);
+            Assert.Equal(steps, Steps);
+            Assert.Equal("Program # 1000", Find(m, "programlabel").Text);
+            Assert.Equal(new object[] { "1 ** SQUARE" }, ((ComboBox)Find(m, "selectpatterncomboBox")).Items.Cast<object>());
+            Press("anglemakebutton");
+            Assert.Equal(program, Code);
+            // A pattern drawn after opening takes the next number and goes on after the steps.
+            Type("patterntextBox", "SLOT");
+            Press("startpatternbutton");
+            Line("3", "0", "5", "0");
+            Press("endpatternbutton");
+            Assert.Equal(steps + Lines("10 Start Pattern #  2  SLOT", "11 line startX=3.0 startY=0.0 endX5.0 endY0.0  line<0.0", "12 End Pattern #  2"), Steps);
+            Assert.Empty(messages);
+        }
+
+        [Fact]
+        public void LineNumberRulesOfAddRenumberAndRemove()
+        {
+            Open();
+            var code = Find(m, "textBox9");
+            string program = Lines("%", "O1000", "(PLATE)", "G00 X1.0 Y2.0", "N20 G01 Z-0.25 F10.0", "N30 X2.0", "Z0.1", "M30", "%");
+            // Add: from N10 by the increment, old numbers replaced; %, O and comments left unnumbered.
+            code.Text = program;
+            Type("NtextBox", "100", "incrementtextBox", "5");
+            Press("button53");
+            Assert.Equal(Program("%", "O1000", "(PLATE)", "N10 G00 X1.0 Y2.0", "N15 G01 Z-0.25 F10.0", "N20 X2.0", "N25 Z0.1", "N30 M30", "%", "N35 "), Code);
+            // Renumber: only N lines, from the start box; the other lines with code or comments
+            // kept as they are, lines of neither (%) left out.
+            code.Text = program;
+            Press("button49");
+            Assert.Equal(Program("O1000", "(PLATE)", "G00 X1.0 Y2.0", "N100 G01 Z-0.25 F10.0", "N105 X2.0", "Z0.1", "M30", ""), Code);
+            Assert.Equal("110", Find(m, "NtextBox").Text);
+            // No increment: by one.
+            code.Text = program;
+            Type("incrementtextBox", "");
+            Press("button49");
+            Assert.Equal(Program("O1000", "(PLATE)", "G00 X1.0 Y2.0", "N110 G01 Z-0.25 F10.0", "N111 X2.0", "Z0.1", "M30", ""), Code);
+            // Remove: the numbers go, the space after them stays, other lines are kept.
+            code.Text = program;
+            Press("button52");
+            Assert.Equal(Program("%", "O1000", "(PLATE)", "G00 X1.0 Y2.0", " G01 Z-0.25 F10.0", " X2.0", "Z0.1", "M30", "%", ""), Code);
+            Assert.Empty(messages);
+        }
+    }
+}
