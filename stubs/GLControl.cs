@@ -1,6 +1,6 @@
 // Stand-in for OpenTK.GLControl, the Windows Forms GL control that the OpenTK 2.0.0 package on NuGet
 // does not carry. A UserControl in namespace OpenTK with the members the forms call (constructor,
-// VSync, SwapBuffers, MakeCurrent) that makes a real GL context on its own window through OpenTK
+// VSync, SwapBuffers; MakeCurrent for the tests) that makes a real GL context on its own window through OpenTK
 // (GLX under Mono's X11 Windows Forms, Mesa's llvmpipe under Xvfb). The forms never call
 // MakeCurrent, so the control makes its context current before Load, Resize and Paint reach them.
 using System;
@@ -28,8 +28,6 @@ namespace OpenTK
             get { return vsync; }
             set { vsync = value; if (context != null) context.SwapInterval = value ? 1 : 0; }
         }
-
-        public IGraphicsContext Context { get { return context; } }
 
         protected override void OnHandleCreated(EventArgs e)
         {
