@@ -41,7 +41,7 @@ public class TrialMaker
         return path;
     }
 
-    public string ComputerID
+    string ComputerID
     {
         get { return Hex(Hash(Encoding.UTF8.GetBytes(Environment.MachineName + softwareName + identifier))).Substring(0, 12); }
     }
@@ -63,8 +63,8 @@ public class TrialMaker
         return string.Equals(code.Replace("-", "").Trim(), right, StringComparison.OrdinalIgnoreCase);
     }
 
-    public int DaysLeft { get; private set; }
-    public int RunsLeft { get; private set; }
+    int DaysLeft { get; set; }
+    int RunsLeft { get; set; }
 
     // Reads the hidden file (start date and runs so far), counts this run and writes it back.
     // A missing file starts the trial; a file whose digest does not match counts as expired.
