@@ -13,44 +13,18 @@ namespace RalneTra.Tests
     /// test fills the boxes a user fills, presses the buttons and reads the step list
     /// (angleinfotextBox), the program (textBox9), the read-outs or the file written.
     /// </summary>
-    public class LatheDrawingTests : IDisposable
+    public class LatheDrawingTests : WindowTests
     {
-        // The window keeps its settings and lists its processor files in the folder it runs in.
-        readonly string folder = Path.Combine(Path.GetTempPath(), "ralnetra-lathe-" + Guid.NewGuid().ToString("N"));
-        readonly string home = Directory.GetCurrentDirectory();
-        readonly List<string> messages = new List<string>();
         dimensionForm d;
 
-        public LatheDrawingTests() { Directory.CreateDirectory(folder); Directory.SetCurrentDirectory(folder); }
+        public LatheDrawingTests() : base("lathe") { }
 
-        public void Dispose()
-        {
-            Close();
-            Directory.SetCurrentDirectory(home);
-            Directory.Delete(folder, true);
-        }
-
-        void Close()
+        protected override void Close()
         {
             if (d == null) return;
             Get<Timer>(d, "timer01").Enabled = false;
             Answer(() => d.Dispose());
             d = null;
-        }
-
-        // Runs body, answering each message box with a close (its text kept in messages), the
-        // question whether to replace a file with Yes and a file dialog with the file given.
-        void Answer(Action body, string file = null)
-        {
-            OnModal(f =>
-            {
-                if (file != null && ChooseFile(f, file)) return true;
-                string text = Get<string>(f, "msgbox_text");
-                if (text.Contains("already exists")) { f.DialogResult = DialogResult.Yes; return true; }  // replace the file
-                messages.Add(text);
-                f.Close();
-                return true;
-            }, body);
         }
 
         // Opens the window as the lathe editor does in the trial (paid for: the full version).

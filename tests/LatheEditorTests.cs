@@ -15,23 +15,18 @@ namespace RalneTra.Tests
     /// the boxes a user fills, presses the buttons and reads the program (richTextBox1), the
     /// preview boxes, the printed page or the window it opens.
     /// </summary>
-    public class LatheEditorTests : IDisposable
+    public class LatheEditorTests : WindowTests
     {
-        // The editor lists the processor files of the folder it runs in.
-        readonly string folder = Path.Combine(Path.GetTempPath(), "ralnetra-editor-" + Guid.NewGuid().ToString("N"));
-        readonly string home = Directory.GetCurrentDirectory();
-        readonly List<string> messages = new List<string>();
         boreresetbutton b;
 
-        public LatheEditorTests()
+        // The editor lists the processor files of the folder it runs in.
+        public LatheEditorTests() : base("editor")
         {
-            Directory.CreateDirectory(folder);
-            Directory.SetCurrentDirectory(folder);
             Processor("lathe1.lsr", "1");
             Processor("lathe2.lsr", "2");
         }
 
-        public void Dispose()
+        protected override void Close()
         {
             foreach (dimensionForm d in Application.OpenForms.OfType<dimensionForm>().ToArray())
             {
@@ -39,8 +34,6 @@ namespace RalneTra.Tests
                 Answer(() => d.Dispose());
             }
             if (!b.IsDisposed) Answer(() => { b.Close(); b.Dispose(); });
-            Directory.SetCurrentDirectory(home);
-            Directory.Delete(folder, true);
         }
 
         // A processor file as the lathe drawing window saves it: F for the thread lead, R for the
@@ -51,17 +44,12 @@ namespace RalneTra.Tests
                 "workshiftG54\nEndcode" + end + "\nXHomepositionG28 U0\noneortwo" + lines + "\nZHomepositionG28 W0\nEorFF\nIorRR\npercentNo\n");
         }
 
-        // Runs body, answering each message box with a close (its text kept in messages), a file
-        // dialog with the file given, and any other dialog with a close (its title kept in brackets).
-        void Answer(Action body, string file = null)
+        // Answers a message box with a close (its text kept in messages) and any other dialog with a
+        // close (its title kept in brackets).
+        protected override void Reply(Form f)
         {
-            OnModal(f =>
-            {
-                if (file != null && ChooseFile(f, file)) return true;
-                messages.Add(f.GetType().Name == "MessageBoxForm" ? Get<string>(f, "msgbox_text") : "[" + f.Text + "]");
-                f.Close();
-                return true;
-            }, body);
+            messages.Add(f.GetType().Name == "MessageBoxForm" ? Get<string>(f, "msgbox_text") : "[" + f.Text + "]");
+            f.Close();
         }
 
         // Opens the editor as the start menu does in the trial.

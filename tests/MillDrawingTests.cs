@@ -15,44 +15,18 @@ namespace RalneTra.Tests
     /// written. Patterns, drawing, construction, editing, the code text tools, files, print,
     /// tool path, speeds and the setup sheet; MillWindowTests has the other steps.
     /// </summary>
-    public class MillDrawingTests : IDisposable
+    public class MillDrawingTests : WindowTests
     {
-        // The window lists its processor files and keeps its settings in the folder it runs in.
-        readonly string folder = Path.Combine(Path.GetTempPath(), "ralnetra-mill2-" + Guid.NewGuid().ToString("N"));
-        readonly string home = Directory.GetCurrentDirectory();
-        readonly List<string> messages = new List<string>();
         AngleForm m;
 
-        public MillDrawingTests() { Directory.CreateDirectory(folder); Directory.SetCurrentDirectory(folder); }
+        public MillDrawingTests() : base("mill2") { }
 
-        public void Dispose()
-        {
-            Close();
-            Directory.SetCurrentDirectory(home);
-            Directory.Delete(folder, true);
-        }
-
-        void Close()
+        protected override void Close()
         {
             if (m == null) return;
             Get<Timer>(m, "timer01").Enabled = false;
             Answer(() => m.Dispose());
             m = null;
-        }
-
-        // Runs body, answering each message box with a close (its text kept in messages), the
-        // question whether to replace a file with Yes and a file dialog with the file given.
-        void Answer(Action body, string file = null)
-        {
-            OnModal(f =>
-            {
-                if (file != null && ChooseFile(f, file)) return true;
-                string text = Get<string>(f, "msgbox_text");
-                if (text.Contains("already exists")) { f.DialogResult = DialogResult.Yes; return true; }
-                messages.Add(text);
-                f.Close();
-                return true;
-            }, body);
         }
 
         // Opens the window as the start menu does in the trial (paid for: the full version).

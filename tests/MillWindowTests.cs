@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -13,44 +12,18 @@ namespace RalneTra.Tests
     /// boxes a user fills, presses the buttons and reads the step list (angleinfotextBox), the
     /// program "Make Code" writes (textBox9) or the file written.
     /// </summary>
-    public class MillWindowTests : IDisposable
+    public class MillWindowTests : WindowTests
     {
-        // The window keeps its settings and lists its processor files in the folder it runs in.
-        readonly string folder = Path.Combine(Path.GetTempPath(), "ralnetra-mill-" + Guid.NewGuid().ToString("N"));
-        readonly string home = Directory.GetCurrentDirectory();
-        readonly List<string> messages = new List<string>();
         AngleForm m;
 
-        public MillWindowTests() { Directory.CreateDirectory(folder); Directory.SetCurrentDirectory(folder); }
+        public MillWindowTests() : base("mill") { }
 
-        public void Dispose()
-        {
-            Close();
-            Directory.SetCurrentDirectory(home);
-            Directory.Delete(folder, true);
-        }
-
-        void Close()
+        protected override void Close()
         {
             if (m == null) return;
             Get<Timer>(m, "timer01").Enabled = false;
             Answer(() => m.Dispose());
             m = null;
-        }
-
-        // Runs body, answering each message box with a close (its text kept in messages), the
-        // question whether to replace a file with Yes and a file dialog with the file given.
-        void Answer(Action body, string file = null)
-        {
-            OnModal(f =>
-            {
-                if (file != null && ChooseFile(f, file)) return true;
-                string text = Get<string>(f, "msgbox_text");
-                if (text.Contains("already exists")) { f.DialogResult = DialogResult.Yes; return true; }
-                messages.Add(text);
-                f.Close();
-                return true;
-            }, body);
         }
 
         // Opens the window as the start menu does in the trial.
