@@ -6,7 +6,6 @@ namespace RalneTra
         private System.Windows.Forms.Label titlelabel;
         private System.Windows.Forms.Button millbutton;
         private System.Windows.Forms.Button lathebutton;
-        private System.Windows.Forms.Button toolpagebutton;
 
         protected override void Dispose(bool disposing)
         {
@@ -22,7 +21,6 @@ namespace RalneTra
             this.titlelabel = new System.Windows.Forms.Label();
             this.millbutton = new System.Windows.Forms.Button();
             this.lathebutton = new System.Windows.Forms.Button();
-            this.toolpagebutton = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
             // titlelabel
@@ -50,27 +48,18 @@ namespace RalneTra
             this.lathebutton.Text = "Lathe Editor";
             this.lathebutton.Click += new System.EventHandler(this.lathebutton_Click);
             // 
-            // toolpagebutton
-            // 
-            this.toolpagebutton.Location = new System.Drawing.Point(12, 140);
-            this.toolpagebutton.Name = "toolpagebutton";
-            this.toolpagebutton.Size = new System.Drawing.Size(276, 40);
-            this.toolpagebutton.TabIndex = 2;
-            this.toolpagebutton.Text = "Setup Sheet and Tool List";
-            this.toolpagebutton.Click += new System.EventHandler(this.toolpagebutton_Click);
-            // 
             // StartMenu
             // 
-            this.ClientSize = new System.Drawing.Size(300, 195);
+            this.ClientSize = new System.Drawing.Size(300, 145);
             this.Controls.Add(this.titlelabel);
             this.Controls.Add(this.millbutton);
             this.Controls.Add(this.lathebutton);
-            this.Controls.Add(this.toolpagebutton);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
             this.Name = "StartMenu";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "RalneTra";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.StartMenu_FormClosing);
             this.ResumeLayout(false);
         }
     }

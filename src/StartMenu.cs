@@ -1,11 +1,12 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace RalneTra
 {
     /// <summary>
     /// The start window: opens each window of the program, handing on whether it runs as a trial.
-    /// Closing it ends the program.
+    /// Closing it closes the other open windows first, each with its own closing, and then ends the program.
     /// </summary>
     public partial class StartMenu : Form
     {
@@ -31,10 +32,12 @@ namespace RalneTra
             x.Show();
         }
 
-        private void toolpagebutton_Click(object sender, EventArgs e)
+        private void StartMenu_FormClosing(object sender, FormClosingEventArgs e)
         {
-            Form x = new ToolPage();
-            x.Show();
+            foreach (Form x in Application.OpenForms.Cast<Form>().ToArray())
+                if (x != this)
+                    x.Close();
+            e.Cancel = Application.OpenForms.Count > 1;
         }
     }
 }

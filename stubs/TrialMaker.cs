@@ -81,6 +81,7 @@ public class TrialMaker
         }
         runs++;
         string data = start.Ticks + ";" + runs;
+        Directory.CreateDirectory(Path.GetDirectoryName(hideFilePath));
         File.WriteAllText(hideFilePath, data + ";" + Sign(data));
         int daysUsed = (DateTime.Today - start).Days;
         DaysLeft = trialDays - daysUsed;

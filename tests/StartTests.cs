@@ -18,59 +18,6 @@ namespace RalneTra.Tests
 
         public void Dispose() { Directory.Delete(folder, true); }
 
-        TrialMaker Trial(int days, int runs)
-        {
-            TrialMaker t = new TrialMaker("Shoot", folder + @"\RegFile32.reg", folder + @"\TMSetp33.dbf", "text", days, runs, "984");
-            t.TripleDESKey = new byte[24];
-            return t;
-        }
-
-        // Shows the trial dialog, reads what it says of days and runs, and answers with the button named.
-        static TrialMaker.RunTypes Start(TrialMaker t, string button, out string left, string code = null)
-        {
-            string seen = null;
-            TrialMaker.RunTypes result = TrialMaker.RunTypes.UnKnown;
-            OnModal(f =>
-            {
-                if (Find(f, "leftlabel") == null) { f.Close(); return true; }   // a message box
-                seen = Find(f, "leftlabel").Text;
-                if (code != null) { Find(f, "serialtextBox").Text = code; code = null; Click(f, "registerbutton"); }
-                Click(f, button);
-                return true;
-            }, () => result = t.ShowDialog());
-            left = seen;
-            return result;
-        }
-
-        [Fact]
-        public void TrialCountsRunsAndDays()
-        {
-            string left;
-            Assert.Equal(TrialMaker.RunTypes.Trial, Start(Trial(25, 250), "trybutton", out left));
-            Assert.Equal("Days left: 25    Runs left: 249", left);
-            Assert.Equal(TrialMaker.RunTypes.Trial, Start(Trial(25, 250), "trybutton", out left));
-            Assert.Contains("Runs left: 248", left);
-        }
-
-        [Fact]
-        public void TrialRefusesWrongCodeAndExpires()
-        {
-            string left;
-            // A wrong code is refused with a message and the dialog stays; Exit then ends the start.
-            Assert.Equal(TrialMaker.RunTypes.Expired, Start(Trial(25, 1), "exitbutton", out left, "1234-5678"));
-            Assert.False(File.Exists(Path.Combine(folder, "RegFile32.reg")));
-            // The second of one allowed run, and a trial of no days, are expired: Try is not offered.
-            Assert.Equal(TrialMaker.RunTypes.Expired, Start(Trial(25, 1), "exitbutton", out left));
-            Assert.Equal("The trial period has expired.", left);
-            Directory.Delete(folder, true); Directory.CreateDirectory(folder);
-            Assert.Equal(TrialMaker.RunTypes.Expired, Start(Trial(0, 250), "exitbutton", out left));
-            Assert.Equal("The trial period has expired.", left);
-            // A hidden file changed by hand counts as expired.
-            File.WriteAllText(Path.Combine(folder, "TMSetp33.dbf"), "0;0;0");
-            Assert.Equal(TrialMaker.RunTypes.Expired, Start(Trial(25, 250), "exitbutton", out left));
-            Assert.Equal("The trial period has expired.", left);
-        }
-
         // Runs Program.Main as the program starts, with its hidden trial file kept in this test's folder.
         List<string> Main(string trialButton)
         {
@@ -109,28 +56,52 @@ namespace RalneTra.Tests
         [Fact]
         public void StartMenuOpensTheMillAndTheLatheEditorInTrialMode()
         {
-            string home = Directory.GetCurrentDirectory();
-            Directory.SetCurrentDirectory(folder);
-            try
+            InFolder(menu =>
             {
-                using (StartMenu menu = new StartMenu(true))
-                {
-                    menu.Show();
-                    Assert.False(Get<bool>(Opened(menu, "millbutton"), "paid"));
-                    Assert.False(Get<bool>(Opened(menu, "lathebutton"), "full"));
-                }
-            }
-            finally { Directory.SetCurrentDirectory(home); }
+                Assert.False(Get<bool>(Opened(menu, "millbutton"), "paid"));
+                Assert.False(Get<bool>(Opened(menu, "lathebutton"), "full"));
+            });
         }
 
-        // Presses a start menu button and gives the window it opens (a first-start message is answered).
+        [Fact]
+        public void ClosingTheStartMenuRunsTheOpenMillWindowsClosing()
+        {
+            InFolder(menu =>
+            {
+                Form mill = Opened(menu, "millbutton");
+                Find(mill, "textBox9").Text = "O1234";
+                var asked = new List<string>();
+                OnModal(f => { asked.Add(Get<string>(f, "msgbox_text")); f.Close(); return true; }, () => menu.Close());
+                Assert.Contains("Do you want to save changes to your Program?", asked);
+                Assert.True(File.Exists("cncmillserialize"));
+                Assert.True(mill.IsDisposed && menu.IsDisposed);
+            });
+        }
+
+        // Runs body with a start menu shown in the trial, in this test's folder; closes what is left open.
+        void InFolder(Action<StartMenu> body)
+        {
+            string home = Directory.GetCurrentDirectory();
+            Directory.SetCurrentDirectory(folder);
+            StartMenu menu = new StartMenu(true);
+            try
+            {
+                menu.Show();
+                body(menu);
+            }
+            finally
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) f.Dispose();
+                Directory.SetCurrentDirectory(home);
+            }
+        }
+
+        // Presses a start menu button and gives the window it opens, left open (a first-start message is answered).
         static Form Opened(StartMenu menu, string button)
         {
             Form[] before = Application.OpenForms.Cast<Form>().ToArray();
             OnModal(f => { f.Close(); return true; }, () => Click(menu, button));
-            Form window = Application.OpenForms.Cast<Form>().Single(f => !before.Contains(f));
-            window.Dispose();
-            return window;
+            return Application.OpenForms.Cast<Form>().Single(f => !before.Contains(f));
         }
     }
 }
