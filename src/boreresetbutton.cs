@@ -896,6 +896,7 @@ namespace RalneTra
         {
             try
             {
+                safestring = richTextBox1.Text;
                 int value1 = int.Parse(NtextBox.Text);
                 // Renumbers every line that starts with "N", starting from NtextBox and stepping
                 // by incrementtextBox, or by 10 when that box is empty. For example, "N5 G00 X1."
@@ -926,7 +927,6 @@ namespace RalneTra
                 // The split is on '\n' only, so each fragment keeps any trailing '\r' from the
                 // editor text.
                 oldprogram = richTextBox1.Text.Split(newsplit);
-                safestring = richTextBox1.Text;
 
                 string onestring = oldprogram[0];
                 // richTextBox1 is rewritten on every pass, so the editor shows the partly built

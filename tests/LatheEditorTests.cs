@@ -397,7 +397,7 @@ namespace RalneTra.Tests
         }
 
         [Fact]
-        public void RenumberNumbersTheNLinesAndTheSelection()
+        public void RenumberNumbersTheNLinesAndTheSelectionAndKeepsTheProgramOnABadStart()
         {
             Open();
             RichTextBox text = (RichTextBox)Find(b, "richTextBox1");
@@ -414,6 +414,12 @@ namespace RalneTra.Tests
             Assert.Equal(new[] { "N5 G00 X1.", "(CUT)", "N7 M08", "G01 Z-1. F.01", "N20 M30", "" }, Lines(text.Text));
             Assert.Equal("25", N);
             Assert.Empty(messages);
+            // A start that is not a number is told of, and the program stays as it was.
+            text.Text = "N5 G00 X1.\n(CUT)\nN7 M08";
+            Type("NtextBox", "abc");
+            Press("button49");
+            Assert.Equal(new[] { "N5 G00 X1.", "(CUT)", "N7 M08" }, Lines(text.Text));
+            Assert.Equal(new[] { "Failed to Renumber:Input string was not in a correct format." }, messages);
         }
 
         // Prints the program as the print preview does, on bitmap pages with the margins given:
