@@ -317,7 +317,6 @@ namespace RalneTra
             this.tabPage17.Controls.Add(this.textBox3);
             this.tabPage17.Controls.Add(this.button50);
             this.tabPage17.Controls.Add(this.button40);
-            this.tabPage17.Controls.Add(this.button46);
             this.tabPage17.Location = new System.Drawing.Point(4, 94);
             this.tabPage17.Name = "tabPage17";
             this.tabPage17.Padding = new System.Windows.Forms.Padding(3);
@@ -364,16 +363,6 @@ namespace RalneTra
             this.button40.Text = "Lathe drawing";
             this.button40.UseVisualStyleBackColor = true;
             this.button40.Click += new System.EventHandler(this.button40_Click);
-            // 
-            // button46
-            // 
-            this.button46.Location = new System.Drawing.Point(10, 154);
-            this.button46.Name = "button46";
-            this.button46.Size = new System.Drawing.Size(160, 23);
-            this.button46.TabIndex = 4;
-            this.button46.Text = "button46";
-            this.button46.UseVisualStyleBackColor = true;
-            this.button46.Click += new System.EventHandler(this.button46_Click);
             // 
             // tabPage24
             // 

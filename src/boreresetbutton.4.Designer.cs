@@ -274,7 +274,6 @@ namespace RalneTra
             this.operationtextBox = new System.Windows.Forms.TextBox();
             this.label24 = new System.Windows.Forms.Label();
             this.opdesriptiontextBox = new System.Windows.Forms.TextBox();
-            this.radioButton4 = new System.Windows.Forms.RadioButton();
             this.tabPage18 = new System.Windows.Forms.TabPage();
             this.label25 = new System.Windows.Forms.Label();
             this.label26 = new System.Windows.Forms.Label();
@@ -686,7 +685,6 @@ namespace RalneTra
             this.textBox3 = new System.Windows.Forms.TextBox();
             this.button50 = new System.Windows.Forms.Button();
             this.button40 = new System.Windows.Forms.Button();
-            this.button46 = new System.Windows.Forms.Button();
             this.tabPage24 = new System.Windows.Forms.TabPage();
             this.button45 = new System.Windows.Forms.Button();
             this.button48 = new System.Windows.Forms.Button();
@@ -1061,7 +1059,6 @@ namespace RalneTra
         private System.Windows.Forms.TextBox operationtextBox;
         private System.Windows.Forms.Label label24;
         private System.Windows.Forms.TextBox opdesriptiontextBox;
-        private System.Windows.Forms.RadioButton radioButton4;
         private System.Windows.Forms.TabPage tabPage18;
         private System.Windows.Forms.Label label25;
         private System.Windows.Forms.Label label26;
@@ -1473,7 +1470,6 @@ namespace RalneTra
         private System.Windows.Forms.TextBox textBox3;
         private System.Windows.Forms.Button button50;
         private System.Windows.Forms.Button button40;
-        private System.Windows.Forms.Button button46;
         private System.Windows.Forms.TabPage tabPage24;
         private System.Windows.Forms.Button button45;
         private System.Windows.Forms.Button button48;

@@ -251,7 +251,6 @@ namespace RalneTra
             this.tabPage3.Controls.Add(this.operationtextBox);
             this.tabPage3.Controls.Add(this.label24);
             this.tabPage3.Controls.Add(this.opdesriptiontextBox);
-            this.tabPage3.Controls.Add(this.radioButton4);
             this.tabPage3.Location = new System.Drawing.Point(4, 22);
             this.tabPage3.Name = "tabPage3";
             this.tabPage3.Padding = new System.Windows.Forms.Padding(3);
@@ -388,17 +387,6 @@ namespace RalneTra
             this.opdesriptiontextBox.Name = "opdesriptiontextBox";
             this.opdesriptiontextBox.Size = new System.Drawing.Size(300, 20);
             this.opdesriptiontextBox.TabIndex = 15;
-            // 
-            // radioButton4
-            // 
-            this.radioButton4.AutoSize = true;
-            this.radioButton4.Location = new System.Drawing.Point(130, 230);
-            this.radioButton4.Name = "radioButton4";
-            this.radioButton4.Size = new System.Drawing.Size(98, 17);
-            this.radioButton4.TabIndex = 16;
-            this.radioButton4.Text = "radioButton4";
-            this.radioButton4.UseVisualStyleBackColor = true;
-            this.radioButton4.CheckedChanged += new System.EventHandler(this.radioButton4_CheckedChanged);
             // 
             // tabPage18
             // 
