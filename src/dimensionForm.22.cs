@@ -109,6 +109,7 @@ namespace RalneTra
             saveAs2004DxfToolStripMenuItem.Name = "saveAs2004DxfToolStripMenuItem";
             saveAs2004DxfToolStripMenuItem.Size = new Size(220, 30);
             saveAs2004DxfToolStripMenuItem.Text = "&Save as 2004 Dxf";
+            saveAs2004DxfToolStripMenuItem.Visible = false;
             saveAs2004DxfToolStripMenuItem.Click += saveAs2004DxfToolStripMenuItem_Click;
             openTapeFileToolStripMenuItem.Name = "openTapeFileToolStripMenuItem";
             openTapeFileToolStripMenuItem.Size = new Size(220, 30);

@@ -491,33 +491,6 @@ namespace RalneTra.Tests
         }
 
         [Fact]
-        public void SavesTheProfileAs2004Dxf()
-        {
-            Open();
-            DrawProfile();
-            string file = Path.Combine(folder, "shaft.dxf");
-            Menu("saveAs2004DxfToolStripMenuItem", file);
-            string[] dxf = File.ReadAllLines(file).Select(l => l.Trim()).ToArray();
-            var pairs = Enumerable.Range(0, dxf.Length / 2).Select(i => dxf[2 * i] + "=" + dxf[2 * i + 1]).ToList();
-            Assert.Equal("1=AC1018", pairs[pairs.IndexOf("9=$ACADVER") + 1]);
-            Assert.Contains("2=numberdxf", pairs);
-            Assert.Equal("62=2", pairs[pairs.IndexOf("2=numberdxf") + 2]);
-            // Each element twice, the second mirrored about the axis: DXF X is Z, DXF Y the radius.
-            var entities = new List<string>();
-            for (int i = pairs.IndexOf("2=ENTITIES") + 1; pairs[i] != "0=ENDSEC"; i++)
-            {
-                if (pairs[i].StartsWith("0=")) entities.Add(pairs[i].Substring(2));
-                else if (pairs[i] == "8=numberdxf" || System.Text.RegularExpressions.Regex.IsMatch(pairs[i], "^(1[01]|2[01]|40|5[01])="))
-                    entities[entities.Count - 1] += " " + pairs[i];
-            }
-            Assert.Equal(new[] {
-                "LINE 8=numberdxf 10=0.0 20=0.0 11=0.0 21=0.5", "LINE 8=numberdxf 10=0.0 20=0.0 11=0.0 21=-0.5",
-                "ARC 8=numberdxf 10=-0.25 20=0.5 40=0.25 50=0.0 51=90.0", "ARC 8=numberdxf 10=-0.25 20=-0.5 40=0.25 50=270.0 51=360.0",
-                "LINE 8=numberdxf 10=-0.25 20=0.75 11=-2.0 21=0.75", "LINE 8=numberdxf 10=-0.25 20=-0.75 11=-2.0 21=-0.75" }, entities);
-            Assert.Empty(messages);
-        }
-
-        [Fact]
         public void SessionIsRefusedInTheTrialAndSavesAndOpensInTheFullVersion()
         {
             string file = Path.Combine(folder, "shaft.las");
