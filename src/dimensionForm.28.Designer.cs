@@ -2766,6 +2766,7 @@ namespace RalneTra
             this.panel8.Name = "panel8";
             this.panel8.Size = new System.Drawing.Size(330, 155);
             this.panel8.TabIndex = 163;
+            this.panel8.Visible = false;
             // 
             // dxffilelabel
             // 
