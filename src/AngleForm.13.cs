@@ -624,7 +624,7 @@ try{
 			// Replace all: the first hit is selected and replaced, then each later pass searches
 			// after the previous hit until none is left.
 			if(findreplaceall){
-				lastposition = 0;
+				lastposition = 0; searchhits = 0;
 				target = textBox9.Text;
 				findtext = findtextBox.Text;
 				findit = target.IndexOf(findtext);

@@ -811,7 +811,7 @@ namespace RalneTra
 		
 		private void button50_Click(object sender, EventArgs e)
 		{
-			 timer01.Enabled=false; 
+			 timer01.Enabled=false; painttimer.Enabled=false; 
 		}
 
 		/// <summary>

@@ -359,8 +359,7 @@ namespace RalneTra.Tests
             Press("Findbutton");
             Press("replacebutton");
             Assert.Equal(Program("G00 X1.0", "G01 X2.0 F7.5", "G01 X3.0 F7.5", "M30"), Code);
-            Press("button143");
-            // Replace All and Find All count what they did.
+            // Replace All, with the panel still open, starts at the top too; it and Find All count what they did.
             messages.Clear();
             Menu("replaceAllToolStripMenuItem");
             Type("findtextBox", "X", "replacetextBox", "Y");
@@ -456,12 +455,10 @@ namespace RalneTra.Tests
             // Fast, and run until the end: each line shown with the X, Y, Z, F, S, M, T, spindle,
             // coolant and G codes it leaves.
             ((TrackBar)Find(m, "trackBar1")).Value = 5;
-            Press("angleshowcutbutton");
             var seen = new List<string>();
-            DateTime until = DateTime.Now.AddSeconds(5);
-            Answer(() =>
+            Action<double, Func<bool>> run = (seconds, done) => Answer(() =>
             {
-                while (!seen.Contains("M30") && DateTime.Now < until)
+                for (DateTime until = DateTime.Now.AddSeconds(seconds); !done() && DateTime.Now < until; )
                 {
                     Application.DoEvents();
                     string line = Find(m, "textBox10").Text.Trim();
@@ -473,6 +470,15 @@ namespace RalneTra.Tests
                     }
                 }
             });
+            Press("angleshowcutbutton");
+            // Stop while the tool runs to X1 Y2 holds it there; Start goes on from the next line.
+            run(5, () => seen.Contains("G00 X1.0 Y2.0") && Get<int>(m, "toolint") > 0);
+            Press("button50");
+            run(1, () => false);
+            Assert.Equal("G00 X1.0 Y2.0", seen[seen.Count - 2]);
+            Press("angleshowcutbutton");
+            Assert.Equal("G01 Z-0.25 F10.0 M08", Find(m, "textBox10").Text);
+            run(5, () => seen.Contains("M30"));
             Press("button50");
             Assert.Equal(new[] {
                 "O1000", "-30.0|30.0|19.0|||||Spindle Off|Coolant Off|G0 G54 G90 G17 G82",
