@@ -2039,8 +2039,8 @@ namespace RalneTra {
 
                                 radians3 = (degree1 * 0.017453292519943295);
 
-                                resultx2 = Xarc + Math.Cos(radians3) * (remainA - zdepth);
-                                resulty2 = Yarc + Math.Sin(radians3) * (remainA - zdepth);
+                                resultx2 = Xarc + Math.Cos(radians3) * (remainA + zdepth);
+                                resulty2 = Yarc + Math.Sin(radians3) * (remainA + zdepth);
                             }
 
                             if (cutarray0.Values[ii] == 2122 || cutarray0.Values[ii] == 2222 || cutarray0.Values[ii] == 3122 || cutarray0.Values[ii] == 3222) {
@@ -2085,7 +2085,7 @@ namespace RalneTra {
                             if (cutarray0.Values[ii] == 2111 || cutarray0.Values[ii] == 2211 || cutarray0.Values[ii] == 3121 || cutarray0.Values[ii] == 3221 || cutarray0.Values[ii] == 2112 || cutarray0.Values[ii] == 2212 || cutarray0.Values[ii] == 3122 || cutarray0.Values[ii] == 3222) {
                                 cutterarc1 = "G42";
                             }
-                            if (cutarray0.Values[ii] == 2121 || cutarray0.Values[ii] == 2221 || cutarray0.Values[ii] == 3112 || cutarray0.Values[ii] == 3211 || cutarray0.Values[ii] == 2122 || cutarray0.Values[ii] == 2222 || cutarray0.Values[ii] == 3212) {
+                            if (cutarray0.Values[ii] == 2121 || cutarray0.Values[ii] == 2221 || cutarray0.Values[ii] == 3111 || cutarray0.Values[ii] == 3112 || cutarray0.Values[ii] == 3211 || cutarray0.Values[ii] == 2122 || cutarray0.Values[ii] == 2222 || cutarray0.Values[ii] == 3212) {
                                 cutterarc1 = "G41";
                             }
 
@@ -2297,7 +2297,7 @@ namespace RalneTra {
                         if (cutarray0.Values[ii] == 1001) {
 
                             try {
-                                double zfast = (double)cutarray8.Values[ii];
+                                double zfast = (double)cutarray1.Values[ii];
 
                                 xstart = cutarray02.Values[ii];
                                 zfeed = cutarray3.Values[ii];

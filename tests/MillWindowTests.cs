@@ -409,6 +409,10 @@ namespace RalneTra.Tests
                 "textBox69", "-0.25", "textBox71", "0", "XCenterBox", "2", "YCenterBox", "2", "ToolDiameterBox", "0.5", "RadiusOfCircleBox", "1.5",
                 "FeedRateCircletextBox", "10");
             Press("button7");
+            // A second hole round X2 Y5, ramped down 0.125 a turn and entered straight.
+            Check("circlerampradioButton", "radioButton25");
+            Type("textBox71", "0.125", "YCenterBox", "5");
+            Press("button7");
             // Cut Circles tab: a 3.0 boss round X5 Y2 cut clockwise outside, ramping down 0.1 a turn, the last one.
             Check("pncclockwiseradioButton", "pncoutsideradioButton", "pncrampradioButton", "pncstraightinradioButton", "lastoneradioButton");
             Type("pnczrapidtextBox", "1.0", "pncclearancetextBox", "0.05", "pncsangletextBox", "90", "pncrotationtextBox", "360", "pnczstarttextBox", "0",
@@ -420,16 +424,21 @@ namespace RalneTra.Tests
             Type("XraptextBox", "0");
             Press("xrapid");
             Assert.EndsWith(Lines("3 Circular CounterClockwise Inside Start<=0 Degrees of Rotation360 Xcenter2 Ycenter2 Radius0.75",
-                "4 Circular Clockwise Outside Start<=90 Degrees of Rotation360 Xcenter5 Ycenter2 Radius1.5", "5 Rapid  X0.0"), Steps);
+                "4 Circular CounterClockwise Inside Start<=0 Degrees of Rotation360 Xcenter2 Ycenter5 Radius0.75",
+                "5 Circular Clockwise Outside Start<=90 Degrees of Rotation360 Xcenter5 Ycenter2 Radius1.5", "6 Rapid  X0.0"), Steps);
             Press("anglemakebutton");
             // The hole: in on a quarter circle of half the leave-stock, round, and out on another,
             // all counterclockwise, compensated left.
             Assert.Equal(new[] { "M03  S2000", "G0 X2.45 Y1.975", "G00 Z1.0", "G01 Z0.1 F10.0", "G01 Z-0.25 F10.0", "G01G41 X2.475 Y1.975 D0 F10.0",
                 "G03  X2.5 Y2.0  I0.0  J0.025 F10.0", "G03 X2.5 Y2.0  I-0.5  J0.0 F10.0", "G03  X2.475 Y2.025  I-0.025  J0.0 F10.0", "G01 X2.45 Y2.025",
                 "G00 G40 Z1.0 D00",
-                // The boss: straight in, down a turn at a time to Z-0.2, a last turn there, and home.
+                // The second hole: straight in, compensated left as the first, down from Z0.1 a turn at a time.
+                "G0 X2.45 Y5.0", "G00 Z1.0", "G01 Z0.1 F10.0", "G01 Z-0.25 F10.0", "G01G41 X2.5 Y5.0 D0 F10.0", "G03 Z-0.025 X2.5 Y5.0  I-0.5  J0.0",
+                "G03 Z-0.15 X2.5 Y5.0  I-0.5  J0.0", "G03 Z-0.25 X2.5 Y5.0  I-0.5  J0.0", "G03 X2.5 Y5.0  I-0.5  J0.0", "G01 X2.45 Y5.0",
+                "G00 G40 Z1.0 D00" }.Concat(OpEnd).Concat(new[] {
+                // The boss: straight in, down a turn at a time to Z-0.2, a last turn there, out where it came in, and home.
                 "G0 X5.0 Y3.8", "G00 Z1.0", "G01 Z0.0 F10.0", "G01 Z-0.2 F10.0", "G01G41 X5.0 Y3.75 D0 F10.0", "G02 Z-0.1 X5.0 Y3.75  I0.0  J-1.75",
-                "G02 Z-0.2 X5.0 Y3.75  I0.0  J-1.75", "G02 X5.0 Y3.75  I0.0  J-1.75", "G01 X5.0 Y3.7", "G00 G40 Z1.0 D00" }.Concat(OpEnd)
+                "G02 Z-0.2 X5.0 Y3.75  I0.0  J-1.75", "G02 X5.0 Y3.75  I0.0  J-1.75", "G01 X5.0 Y3.8", "G00 G40 Z1.0 D00" }).Concat(OpEnd)
                 .Concat(new[] { "G00 X0.0", "M30" }), Block("M03  S2000", "M30"));
             Assert.Empty(messages);
         }
@@ -464,8 +473,8 @@ namespace RalneTra.Tests
             Press("textsendbutton");
             Assert.EndsWith(Lines("3 Engrave HI Size0.25 X Start1 Y Start1 Rotate0"), Steps);
             Press("anglemakebutton");
-            // Each letter's strokes: down to Z-0.01 and up to Z0.1 between them.
-            Assert.Equal(new[] { "M03  S2000", "G00 X1.0 Y1.0", "G00 H13 Z0.25", "(H) ",
+            // Down to the Z rapid, then each letter's strokes: down to Z-0.01 and up to Z0.1 between them.
+            Assert.Equal(new[] { "M03  S2000", "G00 X1.0 Y1.0", "G00 H13 Z0.1", "(H) ",
                 "G00 X1.0 Y1.0 ", "G00 Z0.1 ", "G01 Z-0.01 F5 ", "G01 X1.0 Y1.2438 F5.0 ", "G00 Z0.1 ",
                 "G00 X1.0 Y1.1406 ", "G01 Z-0.01 F5 ", "G01 X1.1755 Y1.1406 F5 ", "G00 Z0.1 ",
                 "G00 X1.1755 Y1.2438 ", "G01 Z-0.01 F5 ", "G01 X1.1755 Y1.0 F5.0 ", "G00 Z0.1 ", "(I) ",
@@ -505,7 +514,7 @@ namespace RalneTra.Tests
             Assert.Equal(Lines("%", "O1234", "(BRACKET)", "(1/2 END MILL)", "(ROUGH)", "(TOOL DIAM=0.5)", "N10 G17 G40 G80", "G28 G91 Y0", "N30 G90",
                 "N20 T3 M06", "M08", "N40  M03  S2000", "N50 G00 X2.1", "N60 G01 Z-0.25 F5.0", "(CUTTER COMP LEFT)", "N70 G01 G41 D21 X1.25 F9.0",
                 "N80 M03 S1500", "N90 M08", "N100 G28 X0", "N110 G90", "N120 G91 G28 Z0", "N130 G28 Y0", "N140 G28 X0", "N150 G90",
-                "G00 X1.0 Y1.0", "G00 H13 Z0.25", "(I) ", "N160 G00 X1.0 Y1.0 ", "N170 G00 Z0.1 ", "N180 G01 Z-0.01 F5 ", "N190 G01 X1.0 Y1.2438 F5 ",
+                "G00 X1.0 Y1.0", "G00 H13 Z0.1", "(I) ", "N160 G00 X1.0 Y1.0 ", "N170 G00 Z0.1 ", "N180 G01 Z-0.01 F5 ", "N190 G01 X1.0 Y1.2438 F5 ",
                 "N200 G00 Z0.1 ", "", "M09", "M05", "G00 G28 G91 Z0", "G28 Y0", "G90", "M01", "N210  M01", "N220 M30", "%", "M30", "%"), Code);
             // Tool blocks: only the first line of each tool change.
             Press("resetgcodebutton");
