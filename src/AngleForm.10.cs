@@ -311,8 +311,8 @@ namespace RalneTra
                             if ((this.edit1radioButton.Checked || this.edit2radioButton.Checked) || this.edit3radioButton.Checked)
                             {
                                 // axiscode is a bit sum: X adds 1 and Y adds 2. Example: X and Y
-                                // both filled gives 3. Z does not add to it and is flagged by
-                                // column 11 = 1 instead.
+                                // both filled gives 3. W and Z do not add to it and are flagged
+                                // by column 11 instead, 1 for W (edit3) and 2 for Z (edit4).
                                 float axiscode = 0;
                                 this.ao = true;
                                 // The radio buttons only gate entry here. Which axes are written
@@ -345,6 +345,13 @@ namespace RalneTra
                                     this.insert4 = (double)this.line1startx;
                                     this.insert6 = (double)feedz;
                                     this.insert11 = 1.0;
+                                }
+                                if (this.edit4.Text != "")
+                                {
+                                    this.insert0 = 111.0;
+                                    this.insert5 = double.Parse(this.edit4.Text);
+                                    this.insert6 = double.Parse(this.edit6.Text);
+                                    this.insert11 = 2.0;
                                 }
                                 // If no axis box is filled, axiscode stays 0 and the row still
                                 // inserts, with code 0 left at its default.

@@ -643,7 +643,7 @@ namespace RalneTra
                		cutarray4.Add(linenumber-1,0);
                		cutarray5.Add(linenumber-1,0);
                		cutarray6.Add(linenumber-1,0);
-               		cutarray7.Add(linenumber-1,linenumber-1);
+               		cutarray7.Add(linenumber-1,linenumber);
                		cutarray8.Add(linenumber-1,0);
                		cutarray9.Add(linenumber-1,0);
 
@@ -711,7 +711,7 @@ namespace RalneTra
                		   movemedcommand = movemedcommand + 21;
            			}
            			cutarray11[linenumber-1] = rolldir;
-               		cutarray7[linenumber-1] = linenumber-1;
+               		cutarray7[linenumber-1] = linenumber;
                		// Axis code 6, 7 or 8 for A, B or C, as in button41. It stays 0 when none is
                		// checked.
                		if( radioButton5.Checked == true ) 

@@ -270,13 +270,21 @@ namespace RalneTra.Tests
             Check("bfeedradioButton");
             Type("textBox28", "20", "textBox29", "45");
             Press("abcfeedbutton");
-            // Multiple Axis Feed: X and Y together.
-            Type("textBox30", "1.5", "textBox31", "2.5", "textBox35", "8");
+            // Multiple Axis Feed: X, Y and Z together.
+            Type("textBox30", "1.5", "textBox31", "2.5", "textBox33", "-0.3", "textBox35", "8");
             Press("button42");
             Assert.EndsWith(Lines("3 Feed X1.0  Feedrate=10.0", "4 Feed Y0.5  Feedrate=12.0", "5 Feed Z-0.25  Feedrate=5.0", "6 Feed W3.0  Feedrate=6.0",
-                "7 Feed B45.0  Feedrate=20.0", "7 Feed X1.5 Y2.5  Feedrate=8.0"), Steps);
+                "7 Feed B45.0  Feedrate=20.0", "8 Feed X1.5 Y2.5 Z-0.3  Feedrate=8.0"), Steps);
+            // The same move inserted before it from the Edit tab's Insert Feed X Y Z.
+            Choose("angleeditcomboBox", 8);
+            Press("insertbutton");
+            Press("insert1button");
+            Check("edit1radioButton");
+            Type("edit1", "1.5", "edit2", "2.5", "edit4", "-0.3", "edit6", "8");
+            Press("finishinsertbutton");
             Press("anglemakebutton");
-            Assert.Equal(new[] { "M03  S2000", "G01 X1.0 F10.0", "G01 Y0.5 F12.0", "G01 Z-0.25 F5.0", "G01 W3.0 F6.0", "G01 B45.0 F20.0", "G01 X1.5 Y2.5 F8.0", "M30" },
+            Assert.Equal(new[] { "M03  S2000", "G01 X1.0 F10.0", "G01 Y0.5 F12.0", "G01 Z-0.25 F5.0", "G01 W3.0 F6.0", "G01 B45.0 F20.0",
+                "G01 X1.5 Y2.5 Z-0.3 F8.0", "G01 X1.5 Y2.5 Z-0.3 F8.0", "M30" },
                 Block("M03  S2000", "M30"));
             Assert.Empty(messages);
         }
