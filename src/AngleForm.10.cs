@@ -728,6 +728,7 @@ namespace RalneTra
                     catch
                     {
                         System.Windows.Forms.MessageBox.Show("TextBox Value is in incorrest format " + ex);
+                        this.ao = false;
                     }
                     // The table shift only runs when one of the branches above set ao. A branch
                     // that only showed a message, or failed while parsing, leaves ao false, so no
