@@ -492,7 +492,6 @@ namespace RalneTra
                         programchanged = false;
                     }
                 }
-                programchanged = false;
             }
             catch (Exception ex)
             {
@@ -1008,6 +1007,8 @@ namespace RalneTra
                             double divideint = (pstock - patterndepth) / multipledepth;
                             int multiplenumber = (int)Math.Ceiling(divideint);
                             double startdepth = pstock;
+                            startpatternint = (int)codestrings["startpattern" + insertint];
+                            endpattern = (int)codestrings["endpattern" + insertint];
                       
                             // A code-0 row carrying the start depth in column 5 is written ahead
                             // of the pattern row, so the run begins at the stock height.
@@ -1108,7 +1109,27 @@ namespace RalneTra
                 patterntextBox.Visible = true;
                 // patternint has not advanced yet while a pattern is open, so this reads the start
                 // line of the current pattern.
+                int previouslinenumber = linenumber;
                 linenumber = (int)codestrings["startpattern" + patternint];
+                for (int k = linenumber - 1; k < previouslinenumber - 1; k++)
+                {
+                    cutarray0.Remove(k);
+                    cutarray1.Remove(k);
+                    cutarray02.Remove(k);
+                    cutarray3.Remove(k);
+                    cutarray4.Remove(k);
+                    cutarray5.Remove(k);
+                    cutarray6.Remove(k);
+                    cutarray7.Remove(k);
+                    cutarray8.Remove(k);
+                    cutarray9.Remove(k);
+                    cutarray10.Remove(k);
+                    cutarray11.Remove(k);
+                    cutarray12.Remove(k);
+                    cutarray13.Remove(k);
+                    cutarray14.Remove(k);
+                    cutarray15.Remove(k);
+                }
 
                 setlineandangles();
                 startpattern = false;
