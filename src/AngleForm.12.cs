@@ -339,7 +339,7 @@ namespace RalneTra
                                     }
 
 
-                                    if ((_sX2 - x1) <= (_sX2 - x2))
+                                    if (Math.Abs(_sX2 - x1) <= Math.Abs(_sX2 - x2))
                                     {
                                         _I = _Cx - x1;
 
@@ -351,7 +351,7 @@ namespace RalneTra
                                         }
 
                                     }
-                                    if ((_sX2 - x1) > (_sX2 - x2))
+                                    if (Math.Abs(_sX2 - x1) > Math.Abs(_sX2 - x2))
                                     {
 
                                         _I = _Cx - x2;
@@ -784,9 +784,8 @@ namespace RalneTra
                                     }
         
 
-                                    // This branch always writes N numbers, whether or not
-                                    // radioButton18 is checked. The lead-in feed is written
-                                    // without the "0.0###" format.
+                                    // N numbers are written only when radioButton18 is checked.
+                                    // The lead-in feed is written without the "0.0###" format.
                                     if (start > i )//do this if it is not the first line (or point)
                                     {
 
@@ -795,12 +794,19 @@ namespace RalneTra
                                         anglecodetextBox.Text += "543-2or3" + debugcodex + debugcodey +  "endy" + _Y1 + _IStr + _JStr +  " F" + feedofpart.ToString() +"X11="+ circlelineintercepttempx.ToString("0.0##")+" Y11="+ circlelineintercepttempy.ToString("0.0##")+ " X1=" + x1.ToString("0.0##") + " X2=" + x2.ToString("0.0##") + " Y1=" + y1.ToString("0.0##") + " Y2=" + y2.ToString("0.0##") +"\r\n";
                                         }
 
+                                        if (radioButton18.Checked)
+                                        {
                                         increment = Int32.Parse(incrementtextBox.Text);
                                         int nstring = Int32.Parse(NtextBox.Text);
                                         string s1 = "N" + nstring.ToString();
                                         string s2 = "N" + (increment + nstring).ToString();
                                         NtextBox.Text = (increment + increment + nstring).ToString();
                                         textBox9.Text += s1 + " G01" + xstr + ystr + " F" + feedofpart.ToString() + "\r\n" + s2 + " G0"  + _IV.ToString() + _eX2Str + _eY2Str + _IStr + _JStr + " F" + feedofpart.ToString("0.0###") + "\r\n";
+                                        }
+                                        if (radioButton18.Checked == false)
+                                        {
+                                        textBox9.Text += "G01" + xstr + ystr + " F" + feedofpart.ToString() + "\r\n" + "G0"  + _IV.ToString() + _eX2Str + _eY2Str + _IStr + _JStr + " F" + feedofpart.ToString("0.0###") + "\r\n";
+                                        }
                                     }
                 #endregion
                          
@@ -828,11 +834,11 @@ namespace RalneTra
                             // terminator supplies.
                             double nextIV = cutarray5.Values[start + 1];
                             // On the last segment, an open pattern reuses its own angle; a closed
-                            // one wraps to record 0's angle.
+                            // one wraps to the angle of this pattern's first record.
                             if (start == end - 2 && isclosed == false)
                                 nextIV = cutarray5.Values[start];
                             if (start == end - 2 && isclosed)
-                                nextIV = cutarray5.Values[0];
+                                nextIV = cutarray5.Values[i];
                             double perpendicularangle = 0;
                             double maxtoolwid = toolradius / (Math.Tan((IV + perpendicularangle) * Math.PI / 180));
                             double newangle = 0;
@@ -963,9 +969,9 @@ namespace RalneTra
 
                             }
 
-                            // Last line of the pattern. The end is offset straight along the
+                            // Last line of an open pattern. The end is offset straight along the
                             // normal, since there is no following segment to form a corner with.
-                            if ((cutarray0[start + 1] == 9123) || ((cutarray0[start + 1] == 9123) && isclosed))
+                            if ((cutarray0[start + 1] == 9123) && isclosed == false)
                             {
                                 if (IV >= 0 && IV < 90 && leftsideoftool == true)
                                 {
@@ -1222,8 +1228,8 @@ namespace RalneTra
                                     }
                                     if (nextIV > IV && nextIV >= (IV + 180))
                                     {
-                                        finishx = X1 + tool_2_point_y;
-                                        xcode = " X" + (X1 + tool_2_point_y).ToString("0.0###");
+                                        finishx = X1 - tool_2_point_x;
+                                        xcode = " X" + (X1 - tool_2_point_x).ToString("0.0###");
                                         if (debug)
                                         {
                                             debugcodex = " 39" + xcode;
@@ -1649,7 +1655,7 @@ namespace RalneTra
                                     {
                                         finishy = Y1 - tool_2_point_y;
 
-                                        ycode = " Y" + (Y1 - tool_2_point_x).ToString("0.0###");
+                                        ycode = " Y" + (Y1 - tool_2_point_y).ToString("0.0###");
                                         if (debug)
                                         {
                                             debugcodey = " 92" + ycode;
