@@ -185,7 +185,7 @@ try{
 					insert12 = cangle;
 					insert13 = end;
 				}
-			   }catch{MessageBox.Show("TextBox Value is in incorrest format "+ex);}
+			   }catch{MessageBox.Show("TextBox Value is in incorrest format "+ex);return;}
 				try{if(!(arcradioButton.Checked ==false && lineradioButton.Checked ==false) || angleradioButton.Checked ==true){
 					
 					
@@ -619,6 +619,7 @@ try{
 				string rt = target.Substring(0,lastposition+findit)+replacestring+target.Substring(lastposition+findit+lengthoffindtext,target.Length-(lastposition+findit+lengthoffindtext));
 				target = rt;
 				textBox9.Text = rt;
+				startsearch += replacestring.Length-lengthoffindtext;
 				}
 			  }
 			// Replace all: the first hit is selected and replaced, then each later pass searches
@@ -638,10 +639,10 @@ try{
 				if(searchhits > 0){
 				if(findit > -1 && searchhits > 0){
 				target = textBox9.Text;
-				lastposition += findit+lengthoffindtext;
+				lastposition += findit+replacestring.Length;
 				string searcharea = target.Substring(startsearch,endsearch);
 				findit = searcharea.IndexOf(findtext);
-				startsearch = findit + startsearch+lengthoffindtext;
+				startsearch = findit + startsearch+replacestring.Length;
 				endsearch = target.Length-startsearch-countoffinds;
 				searchhits++;
 				}
@@ -657,7 +658,7 @@ try{
 				findit = target.IndexOf(findtext);
 				if(findit > -1){
 				textBox9.Select(findit,lengthoffindtext);
-				startsearch = findit + lengthoffindtext;
+				startsearch = findit + replacestring.Length;
 				endsearch = target.Length-startsearch-countoffinds;
 				textBox9.SelectionColor = Color.Blue;
 				searchhits++;
@@ -742,7 +743,7 @@ try{
 				if(searchhits > 0){
 				if(findit > -1 && searchhits > 0){
 				target = textBox9.Text;
-				lastposition += findit+findtext.Length;
+				lastposition = startsearch;
 				string searcharea = target.Substring(startsearch,endsearch);
 				findit = searcharea.IndexOf(findtext);
 				startsearch = findit + startsearch+lengthoffindtext;
@@ -821,6 +822,7 @@ try{
 				lengthoffindtext = findtext.Length;
 				target = textBox9.Text;
 						findit = target.IndexOf(findtext);
+						lastposition = 0; searchhits = 0;
 						while(findit > -1){
 						if(searchhits > 0){
 						if(findit > -1 && searchhits > 0){
