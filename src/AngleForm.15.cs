@@ -807,7 +807,7 @@ namespace RalneTra
                 if ((cutarray0.Values[value - 1] == 1 | cutarray0.Values[value - 1] == 2 | cutarray0.Values[value - 1] == 3) & cutarray14.Values[value - 1] == 313)
                 {
                     // The first element (dxffirstline 0) is accepted without any joining test.
-                    if ((dxffirstline == 0 | (dxffirstline > 0 && (cutarray3.Values[linenumber - 2] - cutarray1.Values[value - 1] < 0.002 && cutarray0.Values[value - 1] == 1 && cutarray1.Values[linenumber - 2] - cutarray02.Values[value - 1] < 0.002))))
+                    if ((dxffirstline == 0 | (dxffirstline > 0 && (Math.Abs(cutarray3.Values[linenumber - 2] - cutarray1.Values[value - 1]) < 0.002 && cutarray0.Values[value - 1] == 1 && Math.Abs(cutarray4.Values[linenumber - 2] - cutarray02.Values[value - 1]) < 0.002))))
                     {
 
                         // The element is copied column by column into the slot at linenumber - 1.
@@ -818,6 +818,7 @@ namespace RalneTra
                         cutarray3[(linenumber - 1)] = cutarray3.Values[value - 1];
                         cutarray4[(linenumber - 1)] = cutarray4.Values[value - 1];
                         cutarray5[(linenumber - 1)] = cutarray5.Values[value - 1];
+                        cutarray6[(linenumber - 1)] = cutarray6.Values[value - 1];
                         cutarray7[(linenumber - 1)] = linenumber;
                         cutarray8[(linenumber - 1)] = cutarray8.Values[value - 1];
                         cutarray9[(linenumber - 1)] = cutarray9.Values[value - 1];
@@ -836,7 +837,7 @@ namespace RalneTra
 
                     if ((dxffirstline > 0))
                     {
-                        if ((cutarray3.Values[linenumber - 2] - cutarray1.Values[value - 1] < 0.002 & cutarray4.Values[linenumber - 2] - cutarray02.Values[value - 1] < 0.002))
+                        if ((Math.Abs(cutarray3.Values[linenumber - 2] - cutarray1.Values[value - 1]) < 0.002 & Math.Abs(cutarray4.Values[linenumber - 2] - cutarray02.Values[value - 1]) < 0.002))
                         {
                             if (( cutarray0.Values[value - 1] == 1))
                             {
