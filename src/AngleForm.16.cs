@@ -768,7 +768,7 @@ namespace RalneTra
                 // When a move has used up its steps, every step accumulator and counter is reset
                 // and control passes back from the paint timer to timer01, which fetches the next
                 // move.
-                if ((toolint >= numberofsteps && movement != "" && movement != null) || ((drillcode == "G81" || drillcode == "G83" || drillcode == "G84" || drillcode == "G73") && toolint >= numberofsteps))
+                if ((toolint >= numberofsteps && movement != "" && movement != null) || ((drillcode == "G81" || drillcode == "G83" || drillcode == "G84" || drillcode == "G73" || drillcode == "G74") && toolint >= numberofsteps))
                 {
                     textBox3.Text += "  (last )  \r\n";
                     // The reset has to happen here, after the increment above, or else the next
