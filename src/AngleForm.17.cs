@@ -33,12 +33,19 @@ namespace RalneTra
 
         private void button25_Click(object sender, EventArgs e)
         {
+            try
+            {
             plusxview = double.Parse(xplusviewtextBox.Text );
             plusyview = double.Parse(yplusviewtextBox.Text );
             pluszview = double.Parse(zplusviewtextBox.Text );
             minusxview = double.Parse(xminusviewtextBox.Text );
             minusyview = double.Parse(yminusviewtextBox.Text );
             minuszview = double.Parse(zminusviewtextBox.Text );
+            }
+            catch (Exception exc)
+            {
+                MessageBox.Show("Improper value for view extents " + exc.Message);
+            }
             glControl1.Invalidate();
         }
 
@@ -563,7 +570,6 @@ namespace RalneTra
                 // filled.
                 if (selectedDim != 999999998 && selectedDim != 999999990)//if something is selected
                     {
-                        dimname = -1;
                         int[] viewport = new int[4];
                   
                         double[] mvmatrix = new double[16];
@@ -586,6 +592,10 @@ namespace RalneTra
                         winY = (float)viewport[3] - (float)mousey;
                         isclosedtextBox.Text += "winX" + winX.ToString("0.0###") + "  winY"+ winY.ToString("0.0###");
                         Vector3 vect=new Vector3(winX,winY,0f);
+                        Vector3d wpos = convertScreenToWorldCoords(mousex, mousey);
+                        worldX[0] = wpos.X;
+                        worldY[0] = wpos.Y;
+                        worldZ[0] = wpos.Z;
                         	
 
                         
