@@ -278,8 +278,10 @@ namespace RalneTra
                     if (cutarray0.Values[iii] == 1123)
                     {
                         // A 1123 entry holds no geometry. It only sets the layer number, read from
-                        // cutarray12.
+                        // cutarray12, and that layer's line colour.
                         cutlayer = (int)cutarray12.Values[iii];
+                        cutcolor = (string)codestrings["patterncolor" + cutlayer];
+                        linecolor = layerLineColor(cutcolor);
 
 
                     }
@@ -518,11 +520,11 @@ namespace RalneTra
                         {
                             if (arcbegin < 0)
                             {
-                                arcbegin = 360 - arcbegin;
+                                arcbegin = 360 + arcbegin;
                             }
                             if (arcend <= 0)
                             {
-                                arcend = 360 - arcend;
+                                arcend = 360 + arcend;
                             }
 
                             // This is the sweep for type 2. For example, begin 90 and end 30 give
@@ -763,6 +765,17 @@ namespace RalneTra
                 MessageBox.Show("Render error    " + xc.Message);
 
             }
+        }
+
+        private static Vector3 layerLineColor(string name)
+        {
+            string[] names = { "Green", "Magenta", "Red", "Black", "Maroon", "Teal", "Olive", "Navy", "Purple", "Gray", "Silver", "Lime", "Yellow", "Fuchsia", "Aqua" };
+            if (Array.IndexOf(names, name) < 0)
+            {
+                return new Vector3(0, 1, 1);
+            }
+            Color c = Color.FromName(name);
+            return new Vector3(c.R, c.G, c.B);
         }
 
         private void deSelectAllToolStripMenuItem_Click(object sender, EventArgs e)
