@@ -421,6 +421,7 @@ namespace RalneTra
         {
             if (paid == true)
             {
+                bool saved = false;
                 try
                 {
                     try
@@ -471,6 +472,7 @@ namespace RalneTra
                             saver.Serialize(savefile, toollist);
                             saver.Serialize(savefile, codestrings);
                             savefile.Close();
+                            saved = true;
                         }
 
                         if (strsessionname == "")
@@ -518,6 +520,7 @@ namespace RalneTra
                                     saver.Serialize(savefile, toollist);
                                     saver.Serialize(savefile, codestrings);
                                     savefile.Close();
+                                    saved = true;
                                 }
 
 
@@ -537,7 +540,8 @@ namespace RalneTra
                 }
                 finally
                 {
-                    sessionchanged = false;
+                    if (saved)
+                        sessionchanged = false;
                 }
             }
 
