@@ -365,10 +365,9 @@ namespace RalneTra {
 								Clineangle2 = 90 - Clineangle2;
 								isclosedtextBox.Text += " <$$$2=" + Clineangle2.ToString("0.0");
 							}
-							// Atan is negative here, so this adds it without Abs, unlike the first
-							// point, which uses Abs.
+							// Atan is negative here, so this adds its Abs, like the first point.
 							if(intersection2x > cx && intersection2y < cy) {
-								Clineangle2 = 270 + Clineangle2;
+								Clineangle2 = 270 + Math.Abs(Clineangle2);
 								isclosedtextBox.Text += " <*****2=" + Clineangle2.ToString("0.0");
 							}
 							if(intersection2x > cx && intersection2y == cy) {
@@ -397,9 +396,9 @@ namespace RalneTra {
 							double point4yAB = (intersection2y);
 							double distanceP4P1 = Math.Sqrt((point4xAB - point1xAB) * (point4xAB - point1xAB)
 									 + (point4yAB - point1yAB) * (point4yAB - point1yAB));
-							// linecirclecircleint is used here without the +50000 offset used in
+							// linecirclecircleint is used here with the +50000 offset used in
 							// the first click.
-							double radius = (plotCircles[linecirclecircleint].W);
+							double radius = (plotCircles[linecirclecircleint + 50000].W);
 
 							// break arc into two pieces 
 							double cs1xAB = (plotCircles[circleSegname].X);
