@@ -192,12 +192,11 @@ namespace RalneTra
                                     Clineangle2 = 90 - Clineangle2;
                                     isclosedtextBox.Text += " <$$$2=" + Clineangle2.ToString("0.0");
                                 }
-                                // Here the raw signed value is added, not its absolute value as
-                                // for the first point. A negative Atan result gives an angle below
-                                // 270.
+                                // Here the absolute value is added, as for the first point, so the
+                                // angle lies at or above 270.
                                 if (intersection2x > cx && intersection2y < cy)
                                 {
-                                    Clineangle2 = 270 + Clineangle2;
+                                    Clineangle2 = 270 + System.Math.Abs(Clineangle2);
                                     isclosedtextBox.Text += " <*****2=" + Clineangle2.ToString("0.0");
                                 }
                                 if (intersection2x > cx && intersection2y == cy)
@@ -387,23 +386,23 @@ namespace RalneTra
                             lold1y = oldline1y;
                         }
 
-                        // The loop walks keys downward from Count to linecircleint - 1 and touches
-                        // only the line key and the arc key. A SortedList indexer set adds a key
-                        // that is missing, so the starting value of Count is not an error on
-                        // write.
+                        // The loop walks keys downward from Count to the lower of linecircleint and
+                        // linecirclecircleint, minus 1, and touches only the line key and the arc
+                        // key. A SortedList indexer set adds a key that is missing, so the starting
+                        // value of Count is not an error on write.
                         int linerad = cutarray0.Count;
                         anglecodetextBox.Text += ("  linecircleint =" + (linecircleint - 1).ToString() + " \r\n");
                         
-                        while (linerad >= (linecircleint - 1) && !(linerad > cutarray0.Count) )
+                        while (linerad >= (System.Math.Min(linecircleint, linecirclecircleint) - 1) && !(linerad > cutarray0.Count) )
                         {
-                        // Both assignments write the same two fields, so only lold1x and lold1y
-                        // remain after this block.
+                        // The intersection becomes the line's start, and lold1x and lold1y
+                        // become its end.
                         if (linerad == linecircleint)
                             {
                                 cutarray1[linerad] = lnwx;
                                 cutarray02[linerad] = lnwy;
-                                cutarray1[linerad] = lold1x;
-                                cutarray02[linerad] = lold1y;
+                                cutarray3[linerad] = lold1x;
+                                cutarray4[linerad] = lold1y;
                             }
                             if (linerad == linecirclecircleint)
                             {
