@@ -239,9 +239,9 @@ namespace RalneTra
 
                     }
 
-                    // This range spans both plot circle ids and vector ids above -100000. It
+                    // This range covers the plot circle ids. It
                     // applies only while button119 is in a circle-segment pick state.
-                    if (dimname < -49000 && dimname > -100000 &&
+                    if (dimname >= -50000 && dimname < -1 &&
                          (button119.Text == "Pick Circle segment" || button119.Text == "OK"))
                     {
                         selectedplotcircle = dimname;
@@ -588,7 +588,7 @@ namespace RalneTra
                                 {
                                     break;
                                 }
-                                if (bm == linecircleint)
+                                if (bm == linecircleint && bm > -1)
                                 {
                                     {
                                         cutarray1[bm] = insert1;
