@@ -121,8 +121,8 @@ namespace RalneTra
                             if (p2x > cx && p2y > cy) { Clineangle2 = 90 - Clineangle2;
                             isclosedtextBox.Text = isclosedtextBox.Text + " <$$$2=" + Clineangle2.ToString("0.0");
                              }
-                            // Below and to the right, this line uses 270 - a. The p1 branch and
-                            // the line-circle branch use other forms for the same quadrant.
+                            // Below and to the right, this line uses 270 - a. The p1 branches use
+                            // another form for the same quadrant.
                             if (p2x > cx && p2y < cy) 
                             {
                                 Clineangle2 = 270 - Clineangle2;
@@ -224,8 +224,9 @@ namespace RalneTra
                             double p1y = plotPoints[changepointstart - 50000].Y;
                             double p2x = plotPoints[changepointend - 50000].X;
                             double p2y = plotPoints[changepointend - 50000].Y;
-                            // These angles use cx and cy from the earlier stage, not the row's own
-                            // centre from columns 8 and 9.
+                            // These angles use the row's own centre from columns 8 and 9.
+                            cx = cutarray8[linecirclecircleint];
+                            cy = cutarray9[linecirclecircleint];
                             Clineangle = (p1x - cx) / (p1y - cy);
                             Clineangle = Math.Atan(Clineangle) * 180.0 / Math.PI;
                             Clineangle2 = (p2x - cx) / (p2y - cy);
@@ -255,7 +256,7 @@ namespace RalneTra
                             }
                             if (p2x > cx && p2y < cy)
                             {
-                                Clineangle2 = 270 + Clineangle2;
+                                Clineangle2 = 270 - Clineangle2;
                                 isclosedtextBox.Text = isclosedtextBox.Text + " <*****2=" + Clineangle2.ToString("0.0");
                             }
 
@@ -273,8 +274,10 @@ namespace RalneTra
                             insert0 = dirarc2; insert1 = p1x; insert2 = p1y;
                             insert3 = p2x; insert4 = p2y;
                             insert8 = cx1; insert9 = cy1; insert10 = radius10;
-                            // The total angle is always written as 0 here, because dOut1 is never
-                            // changed.
+                            // The total angle is the clockwise sweep from start to end, with 360
+                            // added when the result would be negative.
+                            dOut1 = startangle - endangle;
+                            if (dOut1 < 0) { dOut1 += 360; }
                             insert11 = dOut1;
                             insert13 = endangle;
                             insert12 = startangle;
@@ -548,7 +551,7 @@ namespace RalneTra
             {
                 inclinean = inclinean + 180;
             }
-            if (arc2endx <= arc1endx && arc2endy <= arc1endy)
+            if (arc2endx <= arc1endx && arc2endy < arc1endy)
             {
                 inclinean = inclinean + 180;
             }
@@ -773,7 +776,7 @@ namespace RalneTra
             {
                 inclinean = inclinean + 180;
             }
-            if (arc2endx <= arc1endx && arc2endy <= arc1endy)
+            if (arc2endx <= arc1endx && arc2endy < arc1endy)
             {
                 inclinean = inclinean + 180;
                 isclosedtextBox.Text += " (<c2c+180)";
