@@ -436,6 +436,22 @@ namespace RalneTra
         anglecodetextBox.Text +="  (addarccase3)";
       }
       anglecodetextBox.Text +="  (caseArc<"+paradjust.ToString("0.0#");
+      if(xend == dx1){
+          if(yend > dy1){
+            paradjust2 = 90;
+          }
+          if(yend < dy1){
+            paradjust2 = 270;
+          }
+      }
+      if(yend == dy1){
+          if(xend > dx1){
+            paradjust2 = 0;
+          }
+          if(xend < dx1){
+            paradjust2 = 180;
+          }
+      }
 
       if (xend<dx1 && yend>dy1){
         paradjust2+=180;
