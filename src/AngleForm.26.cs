@@ -502,26 +502,25 @@ namespace RalneTra
                                         cutarray14[placeistepoint] = cutarray14.Values[placeistepoint + 1];
                                         cutarray15[placeistepoint] = cutarray15.Values[placeistepoint + 1];
                                     }
-                                    // This placement sits inside the loop and is rewritten on
-                                    // every pass. When the full range is walked, the last pass
-                                    // leaves its number at currentdimensionnum + 1.
-                                    cutarray0[currentdimensionnum - 1] = insert0;
-                                    cutarray1[currentdimensionnum - 1] = insert1;
-                                    cutarray02[currentdimensionnum - 1] = insert2;
-                                    cutarray3[currentdimensionnum - 1] = insert3;
-                                    cutarray4[currentdimensionnum - 1] = insert4;
-                                    cutarray5[currentdimensionnum - 1] = insert5;
-                                    cutarray6[currentdimensionnum - 1] = insert6;
-                                    cutarray7[currentdimensionnum - 1] = placeistepoint + 2;
-                                    cutarray8[currentdimensionnum - 1] = insert8;
-                                    cutarray9[currentdimensionnum - 1] = insert9;
-                                    cutarray10[currentdimensionnum - 1] = insert10;
-                                    cutarray11[currentdimensionnum - 1] = insert11;
-                                    cutarray12[currentdimensionnum - 1] = insert12;
-                                    cutarray13[currentdimensionnum - 1] = insert13;
-                                    cutarray14[currentdimensionnum - 1] = insert14;
-                                    cutarray15[currentdimensionnum - 1] = insert15;
                                 }
+                                // This placement runs once after the loop, and its number is its
+                                // key + 1, which is currentdimensionnum.
+                                cutarray0[currentdimensionnum - 1] = insert0;
+                                cutarray1[currentdimensionnum - 1] = insert1;
+                                cutarray02[currentdimensionnum - 1] = insert2;
+                                cutarray3[currentdimensionnum - 1] = insert3;
+                                cutarray4[currentdimensionnum - 1] = insert4;
+                                cutarray5[currentdimensionnum - 1] = insert5;
+                                cutarray6[currentdimensionnum - 1] = insert6;
+                                cutarray7[currentdimensionnum - 1] = currentdimensionnum;
+                                cutarray8[currentdimensionnum - 1] = insert8;
+                                cutarray9[currentdimensionnum - 1] = insert9;
+                                cutarray10[currentdimensionnum - 1] = insert10;
+                                cutarray11[currentdimensionnum - 1] = insert11;
+                                cutarray12[currentdimensionnum - 1] = insert12;
+                                cutarray13[currentdimensionnum - 1] = insert13;
+                                cutarray14[currentdimensionnum - 1] = insert14;
+                                cutarray15[currentdimensionnum - 1] = insert15;
                             }
                             // Here the matched entry lies after the target. Entries move up one
                             // key, walked downward from fromhere, and the saved entry takes slot
@@ -541,7 +540,7 @@ namespace RalneTra
                                         cutarray4[placetwo] = cutarray4.Values[placetwo - 1];
                                         cutarray5[placetwo] = cutarray5.Values[placetwo - 1];
                                         cutarray6[placetwo] = cutarray6.Values[placetwo - 1];
-                                        cutarray7[placetwo] = cutarray7.Values[placetwo - 1];
+                                        cutarray7[placetwo] = cutarray7.Values[placetwo - 1] + 1;
                                         cutarray8[placetwo] = cutarray8.Values[placetwo - 1];
                                         cutarray9[placetwo] = cutarray9.Values[placetwo - 1];
                                         cutarray10[placetwo] = cutarray10.Values[placetwo - 1];
@@ -607,12 +606,11 @@ namespace RalneTra
                     finishinsertbutton.Visible = false;
                     groupBox10.Visible = false;
                     i_is_line++;
-                    // Both points go back to the unset value -100100 at the end of every pass of
-                    // the loop, not only once it finishes.
-                    startdimensionnum = -100100;
-                    enddimensionnum = -100100;
                     glControl1.Invalidate();
                 }
+                // Both points go back to the unset value -100100 once the loop finishes.
+                startdimensionnum = -100100;
+                enddimensionnum = -100100;
             }
             catch
             {
