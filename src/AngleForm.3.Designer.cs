@@ -249,8 +249,8 @@ namespace RalneTra
 			  	
 			  	if(p!=startnum)
 			  	{
-			   		string str=(string)codestrings["patterncomment"+patternint];
-			  		selectpatterncomboBox.Items.Add(patternint+" * "+str);
+			   		string str=(string)codestrings["patterncomment"+p];
+			  		selectpatterncomboBox.Items.Add(p+" * "+str);
 				}
 			  }
 			
