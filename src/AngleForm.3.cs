@@ -262,6 +262,7 @@ namespace RalneTra {
                         edit1label.Visible = true;
                         edit1label.Text = "X position";
                         edit1.Text = cutarray02.Values[editnumber].ToString();
+                        edit1.Visible = true;
                         label73.Visible = true;
                         label73.Text = label73.Text+ " X and Y";
                         edit2label.Visible = true;
@@ -312,7 +313,7 @@ namespace RalneTra {
                         edit3.Visible = true;
                         edit4.Visible = true;
                         edit6.Visible = true;
-                        edit3.Text = cutarray5.Values[editnumber].ToString();
+                        edit3.Text = cutarray4.Values[editnumber].ToString();
                         edit4.Text = cutarray5.Values[editnumber].ToString();
                         edit6.Text = cutarray6.Values[editnumber].ToString();
                     }
@@ -798,13 +799,13 @@ namespace RalneTra {
                         label73.Text = "Edit Mode   Rapid W & Z";
                         edit3label.Visible = true;
                         edit3label.Text = "W position";
+                        edit3.Visible = true;
+                        edit3.Text = cutarray4.Values[editnumber].ToString();
 
-                        edit3.Text = cutarray5.Values[editnumber].ToString();
-
-                        edit4.Visible = true;
+                        edit4label.Visible = true;
                         edit4label.Text = "Z position";
                         edit4.Visible = true;
-                        edit4.Text = cutarray6.Values[editnumber].ToString();
+                        edit4.Text = cutarray5.Values[editnumber].ToString();
                     }
                     // For a rapid step the rotary value is read from cutarray8, not cutarray5 as
                     // for a feed. 6, 7 and 8 in cutarray12 again select A, B and C.
