@@ -31,7 +31,10 @@ namespace RalneTra
                 while (i < countArrays)
                 {
                     if (cutarray0.Values[i] == 1123)
+                    {
                         p = (int)(cutarray12.Values[i]);
+                        patternColor = (string)codestrings[string.Concat("patterncolor", p)];
+                    }
 
 
                     //set point variables
@@ -747,9 +750,9 @@ namespace RalneTra
 
                                 if (i != tempo)
                                 {
-                                    String c1 = (String)codestrings[string.Concat("patterncomment", patternint)];
+                                    String c1 = (String)codestrings[string.Concat("patterncomment", i)];
 
-                                    selectpatterncomboBox.Items.Add(patternint + " * " + c1);
+                                    selectpatterncomboBox.Items.Add(i + " * " + c1);
                                 }
                             }
                         }
@@ -821,7 +824,7 @@ namespace RalneTra
                             cutarray13.RemoveAt(i2);
                             cutarray14.RemoveAt(i2);
                             cutarray15.RemoveAt(i2);
-                            i2++;
+                            cutcount--;
                         }
 
                         // Line 4 Cut
