@@ -160,7 +160,6 @@ namespace RalneTra
                     cutarray12[editnumber] = double.Parse(edit12.Text);
 
                     cutarray13[editnumber] = (double)testlinelth;
-                    cutarray13[editnumber] = 0f;
                 }//end 1009
 
                 //Code G0 ------------------------------------------
@@ -345,10 +344,9 @@ namespace RalneTra
                         cutarray6[editnumber] = (double)testline1endA;
                     }
 
-                    // These three tests read cutarray11 but write the mode to cutarray12. A
-                    // changed cutarray11 value therefore changes which of them can match on a
-                    // later edit.
-                    if (cutarray11.Values[editnumber] == 6)
+                    // These three tests read the mode from cutarray12 and write it back there,
+                    // as for code 0.
+                    if (cutarray12.Values[editnumber] == 6)
                     {
                         line1starty = float.Parse(edit5.Text);
                         float testline1endA = float.Parse(edit6.Text);
@@ -359,7 +357,7 @@ namespace RalneTra
                         cutarray6[editnumber] = (double)testline1endA;
                     }
 
-                    if (cutarray11.Values[editnumber] == 7)
+                    if (cutarray12.Values[editnumber] == 7)
                     {
                         line1starty = float.Parse(edit5.Text);
                         float testline1endA = float.Parse(edit6.Text);
@@ -370,7 +368,7 @@ namespace RalneTra
                         cutarray6[editnumber] = (double)testline1endA;
                     }
 
-                    if (cutarray11.Values[editnumber] == 8)
+                    if (cutarray12.Values[editnumber] == 8)
                     {
                         line1starty = float.Parse(edit5.Text);
                         float testline1endA = float.Parse(edit6.Text);
