@@ -380,6 +380,7 @@ namespace RalneTra
         private void button131_Click(object sender, EventArgs e)
         {
             //save tool list
+            bool saved = false;
             try
             {
                 if (toollistfilename != "")
@@ -389,6 +390,7 @@ namespace RalneTra
                     string filerealname = System.IO.Path.GetFileName(toollistfilename);
                     bFormatter.Serialize(aFile, toollist);
                     aFile.Close();
+                    saved = true;
                 }
                 if (toollistfilename == "")
                 {
@@ -407,6 +409,7 @@ namespace RalneTra
                             string filerealname = System.IO.Path.GetFileName(toollistfilename);
                             bFormatter.Serialize(aFile, toollist);
                             aFile.Close();
+                            saved = true;
 
                         }
                         catch (Exception fd)
@@ -424,7 +427,7 @@ namespace RalneTra
             finally
             {
 
-                sessionchanged = false;
+                if (saved) sessionchanged = false;
 
             }
 
@@ -629,7 +632,7 @@ namespace RalneTra
                     angleeditcomboBox.Items.Add(i);
                     if (cutarray0.Values[i - 1] == 1123)
                     {
-                        patternint = ((int)(cutarray12.Values[i]));
+                        patternint = ((int)(cutarray12.Values[i - 1]));
                         patternint++;//array starts at zip  
                     }
                 }
@@ -644,7 +647,7 @@ namespace RalneTra
                         if (codestrings["programnumber"] != null)
                         {
                             strprognoa = codestrings["programnumber"].ToString();
-                            programcomment = codestrings["programcomment"].ToString();
+                            programcomment = Convert.ToString(codestrings["programcomment"]);
                             programlabel.Text = "Program # " + strprognoa;
                         }
                         if (codestrings["programcomment"] != null)
