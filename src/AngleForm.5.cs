@@ -134,7 +134,7 @@ namespace RalneTra
                 angleeditcomboBox.Items.Add(i);
                 if (cutarray0.Values[i-1] == 1123)
                 {
-                    patternint = (int)cutarray12.Values[i]+1;
+                    patternint = (int)cutarray12.Values[i-1]+1;
                     
                 }
                 } 
@@ -145,7 +145,7 @@ namespace RalneTra
                     if (codestrings["programnumber"] !=null)
                     {
                         string z = codestrings["programnumber"].ToString();
-                        string zz = codestrings["programcomment"].ToString();
+                        string zz = Convert.ToString(codestrings["programcomment"]);
                         programlabel.Text = "Program # " + z;
                     }
 
@@ -305,7 +305,8 @@ namespace RalneTra
        string wSerial = "cncmillserialize";
 
        FileStream fs1 = new FileStream(wSerial, FileMode.OpenOrCreate, FileAccess.Write);
-
+       try
+       {
        BinaryFormatter bf1 = new BinaryFormatter();
 
         // type is int32
@@ -316,8 +317,15 @@ namespace RalneTra
        bf1.Serialize(fs1, colorlist);
        bf1.Serialize(fs1, settings);
        bf1.Serialize(fs1, toollist);
-
+       }
+       catch (Exception ex)
+       {
+           MessageBox.Show("Failed to Close:" + ex.Message);
+       }
+       finally
+       {
        fs1.Close();
+       }
 
        timer01.Enabled = false;
 
@@ -392,7 +400,7 @@ namespace RalneTra
        }
        this.Refresh();
        int numberoflines = cutarray0.Count;
-       for (int inc = 0; inc < (numberoflines - 1); inc++)
+       for (int inc = 0; inc < numberoflines; inc++)
        {
            if (cutarray0.Values[inc] == 1)
            {
