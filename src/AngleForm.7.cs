@@ -182,7 +182,7 @@ namespace RalneTra
                         cutarray14.Add(linenumber - 1, ytooloffpoint);
                         cutarray15.Add(linenumber - 1, 0);
                         }
-                    catch (Exception exp) { MessageBox.Show("Value is in incorrest format #1006  "+exp); }
+                    catch (Exception exp) { MessageBox.Show("Value is in incorrest format #1006  "+exp); return; }
                     string mdstring = mdtextBox.Text;
                     string mopstring = moptextBox.Text;
                     string stopstring = stoptextBox.Text;
@@ -232,6 +232,9 @@ namespace RalneTra
         {
         try
             {
+            // If the speed text does not parse, the catch below shows a message before the
+            // direction is written into cutarray1.
+            double spindlespeed = double.Parse(SpeedtextBox.Text);
             string spindledirectionstring = "";
             if (spindleforwardradioButton.Checked)
                 {
@@ -243,9 +246,6 @@ namespace RalneTra
                 cutarray1.Add(linenumber - 1, 4);
                 spindledirectionstring = "Reverse";
                 }
-            // If the speed text does not parse, the catch below shows a message. The direction
-            // entry written into cutarray1 above is not undone.
-            double spindlespeed = double.Parse(SpeedtextBox.Text);
             // Opcode 1003 in cutarray0 marks a spindle step.
             cutarray0.Add(linenumber - 1, 1003);
             cutarray02.Add(linenumber - 1, 0);
@@ -531,7 +531,7 @@ namespace RalneTra
                     codestrings.Add("anglefeedtextBox", anglefeedtextBox.Text);
                     codestrings.Add("textBox27", textBox27.Text);
                     }
-                if (codestrings["patzrapidtextBox"] == null)
+                if (codestrings["patzrapidtextBox"] != null)
                     {
                     codestrings["patzrapidtextBox"] = patzrapidtextBox.Text;
                     codestrings["textBox22"] = textBox22.Text;
