@@ -555,7 +555,7 @@ namespace RalneTra
 					line1endx = (float) (System.Math.Cos (addangleZ * System.Math.PI / 180.0) * radiuscw + centerx); //actual x value of pie slice
 					line1endy = (float) (System.Math.Sin (addangleZ * System.Math.PI / 180.0) * radiuscw + centery); //actual y value of pie slice
 					
-					line1angle = (line1endx - line1startx) / (line1endy - line1starty);
+					line1angle = (line1endx - actualx) / (line1endy - actualy);
 					line1angle = System.Math.Atan (line1angle) * 57.2957795130823;
 					
 					
@@ -672,6 +672,9 @@ namespace RalneTra
 					
 					
 					slope = System.Math.Atan (slope) * 57.2957795130823;
+					if (actualx < centerx) {
+						slope = slope + 180;
+					}
 					anglecodetextBox.Text = "RAstartx" + actualx.ToString ("0.0#") + "  " + "RAstarty" + actualy.ToString ("0.0#");
 					if (actualx == centerx) {
 						if (actualy > centery) {
