@@ -562,9 +562,9 @@ namespace RalneTra
 						          wstrRW.Close();
 					           }
 					   }					 							
-					   // Reached even when the save dialog was cancelled, so the application then
-					   // exits without writing a file.
-					   programchanged = false;							
+					   // Stays true when the save dialog was cancelled, so the application does
+					   // not exit.
+					   programchanged = (strfilename == "");							
                     }
                     catch (Exception ex)
                     {
@@ -634,8 +634,7 @@ namespace RalneTra
             	try
             	{
       				// The row starts as all zeros and is filled in by index below. If a parse
-      				// fails after this point, the added entries stay while linenumber does not
-      				// advance.
+      				// fails after this point, the catch removes the added entries.
       				cutarray0.Add(linenumber-1,111);
                		cutarray1.Add(linenumber-1,0);
                		cutarray02.Add(linenumber-1,0);   
@@ -748,6 +747,22 @@ namespace RalneTra
 				}
            		catch
             	{
+            	  cutarray0.Remove(linenumber-1);
+            	  cutarray1.Remove(linenumber-1);
+            	  cutarray02.Remove(linenumber-1);
+            	  cutarray3.Remove(linenumber-1);
+            	  cutarray4.Remove(linenumber-1);
+            	  cutarray5.Remove(linenumber-1);
+            	  cutarray6.Remove(linenumber-1);
+            	  cutarray7.Remove(linenumber-1);
+            	  cutarray8.Remove(linenumber-1);
+            	  cutarray9.Remove(linenumber-1);
+            	  cutarray10.Remove(linenumber-1);
+            	  cutarray11.Remove(linenumber-1);
+            	  cutarray12.Remove(linenumber-1);
+            	  cutarray13.Remove(linenumber-1);
+            	  cutarray14.Remove(linenumber-1);
+            	  cutarray15.Remove(linenumber-1);
             	  MessageBox.Show("Value is in incorrest format"+ex);
             	}
         	}
