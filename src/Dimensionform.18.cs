@@ -333,8 +333,8 @@ namespace RalneTra
                 GL.Vertex2(x0 + r * Math.Cos(t), ydt + r + r * Math.Sin(t));
             GL.Vertex2(xdt, ydt + r);
             GL.Vertex2(xdt, ydt + 6f);
-            GL.Vertex2(xdt + 25f, ydt + 6f);
-            GL.Vertex2(xdt + 25f, ydt + 0.4);
+            GL.Vertex2(xdt + 1f, ydt + 6f);
+            GL.Vertex2(xdt + 1f, ydt + 0.4);
             GL.Vertex2(x0 + r, ydt + r);
             GL.End();
         }
