@@ -47,6 +47,10 @@ namespace RalneTra
         public millcircle(String _engraveit, double zrapid, double zfeedposition, double feed, double Xstart,
                      double Ystart, double Scale, double Rotate)
         {
+            this._engraveit = _engraveit;
+            this.zrapid = zrapid;
+            this.zfeedposition = zfeedposition;
+            this.feed = feed;
             scale = Scale;
             xstart = Xstart;
             ystart = Ystart;
