@@ -1529,7 +1529,7 @@ namespace RalneTra
                               double start_x2 = originx + Math.Cos(Math.Atan(0.9375) + angle) * Math.Sqrt(0.19240000000000002) * scale;
 
                               double start_y = originy + Math.Sin(Math.PI / 2 + angle) * Math.Sqrt(0.09) * scale;
-                              double start_y2 = originy + Math.Sin(Math.Atan(1.25) + angle) * Math.Sqrt(0.19240000000000002) * scale;
+                              double start_y2 = originy + Math.Sin(Math.Atan(0.9375) + angle) * Math.Sqrt(0.19240000000000002) * scale;
 
                               string dash = "(7)" + "\r\n";
                               string _original = "G00 X" + start_x.ToString("0.0###") + " Y" + start_y.ToString("0.0###") + "\r\n";

@@ -18,6 +18,9 @@ namespace RalneTra.Tests
                 "(L)\r\nG00 X1.75 Y2.0\r\nG00 Z0.1\r\nG01 Z-0.02 F5\r\nG01 X1.0 Y2.0 F5.0\r\nG01 X1.0 Y2.975 F5.0\r\nG00 Z0.1\r\n" +
                 "(I)\r\nG00 X2.02 Y2.0\r\nG00 Z0.1\r\nG01 Z-0.02 F5\r\nG01 X2.02 Y2.975 F5\r\nG00 Z0.1\r\n",
                 Engrave("LI", 1, 2, 1, 0));
+            // The dash runs level at 0.3 (0.45) up, 0.32 (0.48) long.
+            Assert.Equal("(7)\r\nG00 X0.0 Y0.45\r\nG00 Z0.1\r\nG01 Z-0.02 F5\r\nG01 X0.48 Y0.45 F5\r\nG00 Z0.1\r\n",
+                Engrave("-", 0, 0, 1, 0));
         }
 
         [Fact]
