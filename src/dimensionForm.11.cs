@@ -197,8 +197,8 @@ namespace RalneTra
                     {
                         if (i2 != cll)
                         {
-                            string ll = (string)codestrings["patterncomment" + patternint];
-                            selectpatterncomboBox.Items.Add(patternint + " * " + ll);
+                            string ll = (string)codestrings["patterncomment" + i2];
+                            selectpatterncomboBox.Items.Add(i2 + " * " + ll);
                         }
                     }
                 }
@@ -354,8 +354,8 @@ namespace RalneTra
                 {
                     if (i2 != cll)
                     {
-                        string ll = (string)codestrings["patterncomment" + patternint];
-                        selectpatterncomboBox.Items.Add(patternint + " * " + ll);
+                        string ll = (string)codestrings["patterncomment" + i2];
+                        selectpatterncomboBox.Items.Add(i2 + " * " + ll);
                     }
                 }
             }
@@ -437,8 +437,8 @@ namespace RalneTra
                 }
             }
 
-            // This runs after the shift, against the count as it now stands.
-            if (cutarray0.Count == 1)
+            // This runs after the shift, against the count taken before it.
+            if (countcutarray == 1)
             {
                 cutarray0.RemoveAt(0);
                 cutarray1.RemoveAt(0);
