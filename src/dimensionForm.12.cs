@@ -50,7 +50,6 @@ namespace RalneTra
                         objMyStreamWriter.Close();
                         programchanged = false;
                     }
-                    programchanged = false;
                 }
             }
             catch (Exception Ex)
@@ -551,10 +550,29 @@ namespace RalneTra
                 endpatternbutton.Visible = false;
                 drawbutton.Visible = false;
                 patterntextBox.Visible = true;
-                // Cancelling rewinds linenumber to where the pattern started. Rows already added
-                // at higher keys are not removed here, so the next Add at one of those keys
-                // collides with an existing entry.
-                linenumber = (int)codestrings["startpattern" + patternint];
+                // Cancelling rewinds linenumber to where the pattern started. Rows added since the
+                // pattern started, including the start row, are removed first so their keys are
+                // free for the next Add.
+                int startline = (int)codestrings["startpattern" + patternint];
+                for (int k = startline - 1; k < linenumber - 1; k++)
+                {
+                    cutarray0.Remove(k);
+                    cutarray1.Remove(k);
+                    cutarray02.Remove(k);
+                    cutarray3.Remove(k);
+                    cutarray4.Remove(k);
+                    cutarray5.Remove(k);
+                    cutarray6.Remove(k);
+                    cutarray7.Remove(k);
+                    cutarray8.Remove(k);
+                    cutarray9.Remove(k);
+                    cutarray10.Remove(k);
+                    cutarray11.Remove(k);
+                    cutarray12.Remove(k);
+                    cutarray13.Remove(k);
+                    cutarray14.Remove(k);
+                }
+                linenumber = startline;
                 setlineandangles();
                 startpattern = false;
             }
@@ -900,19 +918,20 @@ namespace RalneTra
 
 
                 // On exit the session text is saved, not the tape. A file name is reused if one is
-                // set, so this can overwrite the tape file at the same path.
+                // set and is not the tape file's path; otherwise a new name is asked for.
                 if (MessageBox.Show("Do you want to save changes to your Session?", "My Application", MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
                     try
                     {
-                        if (strfilename != "")
+                        bool tapepath = strfilename != "" && strfilename == tapefilelabel.Text;
+                        if (strfilename != "" && !tapepath)
                         {
                             StreamWriter objMyStreamWriter = new StreamWriter(new FileStream(strfilename, FileMode.Create, FileAccess.Write));
                             objMyStreamWriter.Write(angleinfotextBox.Text);
 
                             objMyStreamWriter.Close();
                         }
-                        if (strfilename == "")
+                        if (strfilename == "" || tapepath)
 
                         {
                             SaveFileDialog saveFileDialog1 = new SaveFileDialog();
@@ -991,6 +1010,14 @@ namespace RalneTra
                 if (startpattern == false)
                 {
 
+                    double feedvalue = 0, xvalue = 0, zvalue = 0;
+                    if (textBox30.Text != "" || textBox33.Text != "")
+                        feedvalue = double.Parse(textBox35.Text);
+                    if (textBox30.Text != "")
+                        xvalue = double.Parse(textBox30.Text);
+                    if (textBox33.Text != "")
+                        zvalue = double.Parse(textBox33.Text);
+
                     // 111 marks a single feed move. The x value goes in cutarray02 with flag
                     // cutarray1 = 1, the z value in cutarray5 with flag cutarray11 = 2, and the
                     // feed in cutarray6.
@@ -1009,14 +1036,14 @@ namespace RalneTra
                     if (textBox30.Text != "")
                     {
                         cutarray1[linenumber - 1] = 1;
-                        cutarray6[linenumber - 1] = double.Parse(textBox35.Text);
-                        cutarray02[linenumber - 1] = double.Parse(textBox30.Text);
+                        cutarray6[linenumber - 1] = feedvalue;
+                        cutarray02[linenumber - 1] = xvalue;
                     }
                     if (textBox33.Text != "")
                     {
                         cutarray11[linenumber - 1] = 2;
-                        cutarray6[linenumber - 1] = double.Parse(textBox35.Text);
-                        cutarray5[linenumber - 1] = double.Parse(textBox33.Text);
+                        cutarray6[linenumber - 1] = feedvalue;
+                        cutarray5[linenumber - 1] = zvalue;
                     }
                     cutarray7.Add(linenumber - 1, linenumber);
                     cutarray9.Add(linenumber - 1, 1);
