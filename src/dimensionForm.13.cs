@@ -272,6 +272,7 @@ namespace RalneTra
         {
             try
             {
+                safestring = textBox9.Text;
                 int intial = int.Parse(NtextBox.Text);
                 string initialn = "N" + intial.ToString();
                 bool ignorecomments = false;
@@ -290,7 +291,7 @@ namespace RalneTra
                 string[] cutlines;
                 string line = "";
                 string fixedtext = "";
-                cutlines = textBox9.Text.Split(lineremove);
+                cutlines = textBox9.Text.Replace("\r\n", "\n").TrimEnd('\n').Split(lineremove);
                 string codefirst = cutlines[0];
                 // This copy of the text is restored if any step throws, so a failed renumber
                 // leaves the text as it was. It is cleared again after the method ends.
@@ -428,7 +429,7 @@ namespace RalneTra
                 string[] cutlines;
                 string line = "";
                 string fixedtext = "";
-                cutlines = textBox9.Text.Split(lineremove);
+                cutlines = textBox9.Text.Replace("\r\n", "\n").TrimEnd('\n').Split(lineremove);
                 string codefirst = cutlines[0];
                 for (int loop = 0; loop < cutlines.Length; loop++)
                 {
@@ -480,7 +481,7 @@ namespace RalneTra
         /// </summary>
         private void button53_Click(object sender, EventArgs e)
         {
-            int increment = int.Parse(incrementtextBox.Text);
+            int increment;
             int slen = 1;
             string sl = "1";
             string lnn = "";
@@ -491,10 +492,11 @@ namespace RalneTra
             string[] cutlines;
             string line = "";
             string fixedtext = "";
-            cutlines = textBox9.Text.Split(lineremove);
+            cutlines = textBox9.Text.Replace("\r\n", "\n").TrimEnd('\n').Split(lineremove);
             string codefirst = cutlines[0];
             try
             {
+                increment = int.Parse(incrementtextBox.Text);
                 for (int loop = 0; loop < cutlines.Length; loop++)
                 {
                     // slen starts at 0 here and N counts as a character to skip, so any run of N's
