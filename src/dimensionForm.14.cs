@@ -844,12 +844,14 @@ namespace RalneTra
                                         target.Substring(lastposition + findit + lengthoffindtext, (target.Length - (lastposition + findit + lengthoffindtext)));
                         target = temp23;
                         textBox9.Text = temp23;
+                        startsearch += replacestring.Length - lengthoffindtext;
                     }
                 }
 
                 if (findreplaceall == true)
                 {
                     lastposition = 0;
+                    searchhits = 0;
                     target = textBox9.Text;
                     findtext = findtextBox.Text;
                     findit = target.IndexOf(findtext);
@@ -871,10 +873,10 @@ namespace RalneTra
                                     target = textBox9.Text;
 
 
-                                    lastposition += findit + lengthoffindtext;
+                                    lastposition += findit + replacestring.Length;
                                     string t4 = target.Substring(startsearch, endsearch);
                                     findit = t4.IndexOf(findtext);
-                                    startsearch = findit + startsearch + lengthoffindtext;
+                                    startsearch = findit + startsearch + replacestring.Length;
                                     endsearch = target.Length - startsearch - lenghtdif;
                                     searchhits++;
                                 }
@@ -897,7 +899,7 @@ namespace RalneTra
                                 if (findit > -1)
                                 {
                                     textBox9.Select(findit, lengthoffindtext);
-                                    startsearch = findit + lengthoffindtext;
+                                    startsearch = findit + replacestring.Length;
                                     endsearch = target.Length - startsearch - lenghtdif;
                                     textBox9.SelectionColor = Color.Blue;
                                     searchhits++;
@@ -945,6 +947,10 @@ namespace RalneTra
                 {
                     findtext = findtextBox.Text;
                     lengthoffindtext = findtext.Length;
+                    if (searchhits == 0)
+                    {
+                        lastposition = 0;
+                    }
                     if (searchhits > 0)
                     {
                         if (findit > -1 && searchhits > 0)
@@ -1020,7 +1026,7 @@ namespace RalneTra
                         if (findit > -1 && searchhits > 0)
                         {
                             target = textBox9.Text;
-                            lastposition += findit + lengthoffindtext;
+                            lastposition = startsearch;
                             string substrng = target.Substring(startsearch, endsearch);
                             findit = substrng.IndexOf(findtext);
                             startsearch = findit + startsearch + lengthoffindtext;
@@ -1034,6 +1040,7 @@ namespace RalneTra
                     if (searchhits == 0)
                     {
                         target = textBox9.Text;
+                        lastposition = 0;
                         findit = target.IndexOf(findtext);
                         if (findit > -1)
                         {
@@ -1127,6 +1134,8 @@ namespace RalneTra
                     lengthoffindtext = findtext.Length;
                     target = textBox9.Text;
                     findit = target.IndexOf(findtext);
+                    lastposition = 0;
+                    searchhits = 0;
                     while (findit > -1)
                     {
                         if (searchhits > 0)
@@ -1167,7 +1176,7 @@ namespace RalneTra
                         }
                         if (searchhits > 0 && findit == -1)
                         {
-                            MessageBox.Show(searchhits.ToString() + "  Instances found.");
+                            MessageBox.Show((searchhits - 1).ToString() + "  Instances found.");
                             searchhits = 0;
                         }
                     }
