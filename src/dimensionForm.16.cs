@@ -497,7 +497,7 @@ namespace RalneTra
                                 nextzarc = System.Math.Cos((nextxarctan5) * (Math.PI / 180)) * ToolDiameter + cutarray02[startpattern1int + 1];
                             }
 
-                            double diffangB = System.Math.Asin(_toolpathradius / (yarc - nextzarc));
+                            double diffangB = System.Math.Asin(_toolpathradius / (yarc - nextzarc)) * (180 / Math.PI);
                             textBox31.Text += " ztoolend=" + yarc.ToString("0.0") + "  znextstart=" + nextzarc.ToString("0.0###") + "  toolpathradius=" + _toolpathradius.ToString("0.0###") + " \r\n  ";
 
                                 // cx is only set when the arc end and the next start differ in Z
@@ -1378,9 +1378,9 @@ namespace RalneTra
                                     xstartplusxtool = xtoolstart + Icutarray1;
                                     odxstart = xstartplusxtool - xtemp - ToolDiameter;
                                     xstring1 = " X" + odxstart.ToString("0.0###");
-                                    // In the 225..360 range the start Z is the Z part of the tool
-                                    // offset, not the row's start Z.
-                                    ystartplusytool = ytoolstart;
+                                    // In the 225..360 range the start Z is the row's start Z, as
+                                    // in the other ranges.
+                                    ystartplusytool = Icutarray02;
                                     idzstart = ystartplusytool;
                                     ystring1 = " Z" + idzstart.ToString("0.0###");
 
@@ -1538,13 +1538,13 @@ namespace RalneTra
                                             outside = false;
                                         }
                                         // For minus G02 with equal Z, the next start X is compared
-                                        // with this line's end X, not with the next arc's end X.
-                                        if (Icutarray5plus33minus90plus1 == Icutarray5plus33minus90plus12 && Icutarray3plus1 < Icutarray3)
+                                        // with the next arc's end X.
+                                        if (Icutarray5plus33minus90plus1 == Icutarray5plus33minus90plus12 && Icutarray3plus1 < Icutarray1plus1)
                                         {
                                             inside = true;
                                             outside = false;
                                         }
-                                        if (Icutarray5plus33minus90plus1 == Icutarray5plus33minus90plus12 && Icutarray3plus1 > Icutarray3)
+                                        if (Icutarray5plus33minus90plus1 == Icutarray5plus33minus90plus12 && Icutarray3plus1 > Icutarray1plus1)
                                         {
                                             inside = false;
                                             outside = true;
