@@ -474,9 +474,9 @@ namespace RalneTra
                             Znumberofsteps = 4 + (int)swapgl;
                         }
 
-                        if (Znumberofsteps == 0)
+                        if (Znumberofsteps <= 2)
                         {
-                            Znumberofsteps = 1;
+                            Znumberofsteps = 4 + (int)swapgl;
                         }
 
 
