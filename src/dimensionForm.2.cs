@@ -336,7 +336,7 @@ namespace RalneTra
 					double length = this.line1endy;
 					this.line1endy = (float)(Math.Cos(angleDeg * 0.017453292519943295) * length) + this.line1starty;
 					this.line1endx = (float)(Math.Sin(angleDeg * 0.017453292519943295) * length) * 2f + this.line1startx;
-					this.line1angle = (this.line1startx - this.line1endx / 2f) / (this.line1starty - this.line1endy);
+					this.line1angle = (this.line1startx / 2f - this.line1endx / 2f) / (this.line1starty - this.line1endy);
 					this.line1angle = Math.Atan(this.line1angle) * 57.29577951308232;
 					if (this.line1endx == this.line1startx && this.line1endy > this.line1starty)
 					{
@@ -356,7 +356,7 @@ namespace RalneTra
 					}
 					if (this.line1endx > this.line1startx && this.line1endy < this.line1starty)
 					{
-						this.line1angle = 90.0 + this.line1angle;
+						this.line1angle = Math.Abs(this.line1angle);
 					}
 					if (this.line1endx < this.line1startx && this.line1endy < this.line1starty)
 					{
