@@ -446,6 +446,7 @@ private void button96_Click(object sender, EventArgs e)
 			
             // Inserts the arc as a new entry. count1 is the larger cutarray7 number of the two
             // lines. If both are equal, count1 stays -1.
+            if (direction != -1)
             try
             {
 
