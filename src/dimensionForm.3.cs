@@ -298,9 +298,9 @@ namespace RalneTra
                          backfacegroove = true;
                          toolchange = false;
                      }
-                     // "BACKFACE" also contains "FACE", so this test matches back-face grooves too
-                     // and sets facegroove over backfacegroove.
-                     if (xy.IndexOf("FACE") > -1 && xy.IndexOf("GROOVE") > -1)
+                     // "BACKFACE" also contains "FACE", so back-face grooves are excluded here and
+                     // keep backfacegroove set.
+                     if (xy.IndexOf("FACE") > -1 && xy.IndexOf("BACKFACE") == -1 && xy.IndexOf("GROOVE") > -1)
                      {
                          idgroove = false;
                          odgroove = false;
@@ -800,13 +800,11 @@ namespace RalneTra
                          // scans cannot run past the end of the line. Each address block appends
                          // another one.
                          xy = xy + " ";
+                         // ii starts at myM + 1 and moves past each digit, so an M code ends
+                         // up as M plus its digits, and M08 stays "M08".
+                         ii = myM + 1;
                          for (int i = 0; i < xy.Length; i = i + 1)
                          {
-                             // ii is reset to myM + 1 on every pass, so the scan reads only one
-                             // character after M. An M code therefore ends up as M plus at most
-                             // one digit, and M08 becomes "M0". The literal two-digit comparisons
-                             // below never match a two-digit code.
-                             ii = myM + 1;
 
 
                              Ncodegensmall = xy.Substring(ii, 1);
@@ -825,7 +823,7 @@ namespace RalneTra
                              }
                          }
 
-                         segmentm = xy.Substring(myM, ii + 1 - myM);
+                         segmentm = xy.Substring(myM, ii - myM);
                          if (segmentm == "M08" || segmentm == "M8" || segmentm == "M8 ")
                          {
                              coolantlabel.Text = "Coolant On";
@@ -1811,7 +1809,7 @@ namespace RalneTra
                  }
                  if (myG > -1)
                  {
-                     LastG = segmentg;
+                     segmentg = LastG;
                  }
                  // The first click puts the drawing at fixed start positions and clears the stored
                  // return positions.
