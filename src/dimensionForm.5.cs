@@ -473,6 +473,7 @@ namespace RalneTra
                     {
                         edit1label.Visible = true;
                         edit1label.Text = "X position";
+                        edit1.Visible = true;
                         edit1.Text = cutarray02[editnumber].ToString();
                         label73.Visible = true;
                         label73.Text = label73.Text + " " + "X and Y";
@@ -697,9 +698,8 @@ namespace RalneTra
                     edit1label.Visible = true;
                     edit1label.Text = "Spindle Speed";
                     edit1.Visible = true;
-                    // This branch reads from linenumber - 1, not from editnumber. The speed shown
-                    // therefore comes from that step, which may differ from the step being edited.
-                    edit1.Text = cutarray3[linenumber - 1].ToString();
+                    // The speed shown comes from slot 3 of the step being edited.
+                    edit1.Text = cutarray3[editnumber].ToString();
                 }
                 if (cutarray0[editnumber] == 1111) // Home axis edit
                 {
