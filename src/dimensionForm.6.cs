@@ -94,9 +94,8 @@ namespace RalneTra
                     cutarray02[editnumber] = double.Parse(edit7.Text);
 
                 }
-                // Unlike the other codes, this block writes the stored values into the fields
-                // rather than reading them. A drill edit therefore changes no stored parameter on
-                // this click.
+                // Like the other codes, this block reads the fields into the stored values. Feed
+                // goes to cutarray6, rapid to cutarray9, peck to cutarray5 and drill Z to cutarray02.
                 if ((drawcode == 73) || (drawcode == 74)) //drill
                 {
                     label73.Visible = true;
@@ -104,21 +103,21 @@ namespace RalneTra
                     edit4label.Visible = true;
                     edit4label.Text = "Feedrate";
                     edit4.Visible = true;
-                    edit4.Text = cutarray6[editnumber].ToString();
+                    cutarray6[editnumber] = double.Parse(edit4.Text);
     
                     edit5label.Visible = true;
                     edit5label.Text = "Rapid To";
                     edit5.Visible = true;
-                      edit5.Text = cutarray9[editnumber].ToString();
+                      cutarray9[editnumber] = double.Parse(edit5.Text);
       
                     edit6label.Visible = true;
                     edit6label.Text = "Peck amount";
                     edit6.Visible = true;
-                    edit6.Text = cutarray5[editnumber].ToString();
+                    cutarray5[editnumber] = double.Parse(edit6.Text);
                     edit7label.Visible = true;
                     edit7label.Text = "Drill to Z";
                     edit7.Visible = true;
-                    edit7.Text = cutarray02[editnumber].ToString();
+                    cutarray02[editnumber] = double.Parse(edit7.Text);
                 }
                 // cutarray13 packs two choices: the tens digit is the radial correction (10 or 20)
                 // and the units digit is the direction (1 or 2). For example, edit2 with edit6
