@@ -176,11 +176,6 @@ namespace RalneTra
                     {
 
                         
-                        cutarray1[i] = double.Parse(edit1.Text);
-                        cutarray02[i] = double.Parse(edit2.Text);
-                        cutarray3[i] = double.Parse(edit3.Text);
-                        cutarray4[i] = double.Parse(edit4.Text);
-
                         int patternnumber = (int)cutarray12[i];
                         linesandangles = linesandangles + cutarray7[i] + " Pattern \r\n";
 
@@ -579,6 +574,7 @@ namespace RalneTra
 
                         formatter.Serialize(fs, codestrings);
                         fs.Close();
+                        sessionchanged = false;
                     }
                     if (strsessionname == "")
                     {
@@ -621,6 +617,7 @@ namespace RalneTra
                                 formatter.Serialize(fs, toollist);
                                 formatter.Serialize(fs, codestrings);
                                 fs.Close();
+                                sessionchanged = false;
                             }
                             catch (Exception exception)
                             {
@@ -632,7 +629,6 @@ namespace RalneTra
                 catch (Exception ex) { MessageBox.Show("Failed to Save file:" + ex.Message); }
                 finally
                 {
-                    sessionchanged = false;
 
                 }
             }
