@@ -142,7 +142,7 @@ namespace RalneTra
 
                         if (cutarray0.Values[i - 1] == 1123)   //get last number from patterns
                         {
-                            patternint = (int)cutarray12.Values[i] + 1;
+                            patternint = (int)cutarray12.Values[i - 1];
                         }
 
                     }
@@ -166,7 +166,7 @@ namespace RalneTra
                             if (codestrings["programnumber"] != null)
                             {
                                 tempstring = (string)codestrings["programnumber"].ToString();
-                                componentname = ((string)codestrings["programcomment"].ToString());
+                                componentname = Convert.ToString(codestrings["programcomment"]);
                                 programlabel.Text = "Program # " + tempstring;
 
 
@@ -202,7 +202,7 @@ namespace RalneTra
                                 selectpatterncomboBox.Items.Add((patternint - 1));
                             }
 
-                            patternlabel.Text = "Pattern# " + (patternint - 1).ToString() + "  " + codestrings["patterncomment" + (patternint - 1)].ToString();
+                            patternlabel.Text = "Pattern# " + (patternint - 1).ToString() + "  " + codestrings["patterncomment" + (patternint - 1)];
                         }
 
 
@@ -513,9 +513,10 @@ namespace RalneTra
                 }
                 if (startpattern == false)
                 {
+                    double xrapidvalue = double.Parse(XraptextBox.Text);
                     cutarray0.Add((linenumber - 1), 0);    //add 0 to array 0
                     cutarray1.Add((linenumber - 1), 1);        //add 1 to array 1
-                    cutarray02.Add((linenumber - 1), double.Parse(XraptextBox.Text));   //show x value for line
+                    cutarray02.Add((linenumber - 1), xrapidvalue);   //show x value for line
                     cutarray3.Add((linenumber - 1), 0);    //add text for angle
                     cutarray4.Add((linenumber - 1), 0);   //arc angle
                     cutarray5.Add((linenumber - 1), 0);    //add z rapid move value
@@ -559,13 +560,15 @@ namespace RalneTra
                 }
                 if (startpattern == false)
                 {
+                    double xfeedvalue = double.Parse(XfeedtextBox.Text);
+                    double xfeedratevalue = double.Parse(feedtextBox.Text);
                     cutarray0.Add((linenumber - 1), 111);    //add 111 to array 0
                     cutarray1.Add((linenumber - 1), 1);        //add 1 to array 1
-                    cutarray02.Add((linenumber - 1), double.Parse(XfeedtextBox.Text));   //show x value for line
+                    cutarray02.Add((linenumber - 1), xfeedvalue);   //show x value for line
                     cutarray3.Add((linenumber - 1), 0);    //add text for angle
                     cutarray4.Add((linenumber - 1), 0);   //arc angle
                     cutarray5.Add((linenumber - 1), 0);    //add z rapid move value
-                    cutarray6.Add((linenumber - 1), double.Parse(feedtextBox.Text));   //feed rate for line
+                    cutarray6.Add((linenumber - 1), xfeedratevalue);   //feed rate for line
                     cutarray7.Add((linenumber - 1), linenumber);    //add number to line command corresponding to line number
                     cutarray8.Add((linenumber - 1), 0);   //command is "rapid"   
                     cutarray9.Add((linenumber - 1), 0);   //arc command is linear
@@ -932,13 +935,15 @@ namespace RalneTra
                 }
                 if (startpattern == false)
                 {
+                    double zlocationvalue = double.Parse(ZlocationtextBox1.Text);
+                    double zfeedvalue = double.Parse(feedratetextBox22.Text);
                     cutarray0.Add((linenumber - 1), 111);    //add 111 to array 0
                     cutarray1.Add((linenumber - 1), 0);        //add 0 to array 1
                     cutarray02.Add((linenumber - 1), 0);   //show x value for line
                     cutarray3.Add((linenumber - 1), 0);    //add text for angle
                     cutarray4.Add((linenumber - 1), 0);   //arc angle
-                    cutarray5.Add((linenumber - 1), double.Parse(ZlocationtextBox1.Text));    //add z move value
-                    cutarray6.Add((linenumber - 1), double.Parse(feedratetextBox22.Text));   //feed rate for line
+                    cutarray5.Add((linenumber - 1), zlocationvalue);    //add z move value
+                    cutarray6.Add((linenumber - 1), zfeedvalue);   //feed rate for line
                     cutarray7.Add((linenumber - 1), linenumber);    //add number to line command corresponding to line number
                     cutarray8.Add((linenumber - 1), 0);   //command is "rapid"   
                     cutarray9.Add((linenumber - 1), 0);   //arc command is linear
@@ -975,12 +980,13 @@ namespace RalneTra
                 }
                 if (startpattern == false)
                 {
+                    double zrapidvalue = double.Parse(ZraptextBox14.Text);
                     cutarray0.Add((linenumber - 1), 0);    //add 0 to array 0
                     cutarray1.Add((linenumber - 1), 0);        //add 0 to array 1
                     cutarray02.Add((linenumber - 1), 0);   //show x value for line
                     cutarray3.Add((linenumber - 1), 0);    //add text for angle
                     cutarray4.Add((linenumber - 1), 0);   //arc angle
-                    cutarray5.Add((linenumber - 1), double.Parse(ZraptextBox14.Text));    //add z rapid move value
+                    cutarray5.Add((linenumber - 1), zrapidvalue);    //add z rapid move value
                     cutarray6.Add((linenumber - 1), 0);   //angle check 
                     cutarray7.Add((linenumber - 1), linenumber);    //add number to line command corresponding to line number
                     cutarray8.Add((linenumber - 1), 0);   //command is "rapid"   
