@@ -706,12 +706,12 @@ namespace RalneTra
                     finishinsertbutton.Visible = false;
                     groupBox10.Visible = false;
                     linenum++;
-                    startdimensionnum = -100100;
-                    enddimensionnum = -100100;
                     glControl1.Invalidate();
                 }
+                startdimensionnum = -100100;
+                enddimensionnum = -100100;
             }
-            catch
+            catch (Exception ex)
             {
                 MessageBox.Show("Array Value is in incorrest format: " + ex);
             }
