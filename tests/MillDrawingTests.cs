@@ -370,6 +370,34 @@ namespace RalneTra.Tests
             Type("findtextBox", "F7.5");
             Press("Findbutton");
             Assert.Equal(new[] { "3 instances found:", "2  Instances found." }, messages);
+            // A shorter replacement: the next find and replace go on right after it.
+            messages.Clear();
+            Press("button143");
+            code.Text = Lines("G01 X1.0 F5.0", "G01 X2.0 F5.0", "M30");
+            Menu("findAndReplaceToolStripMenuItem1");
+            Type("findtextBox", "F5.0", "replacetextBox", "F5");
+            Press("Findbutton");
+            Press("replacebutton");
+            Press("Findbutton");
+            Assert.Equal("22:F5.0", selection());
+            Press("replacebutton");
+            Assert.Equal(Program("G01 X1.0 F5", "G01 X2.0 F5", "M30"), Code);
+            // Replace All with a shorter replacement leaves no hit that follows close behind.
+            Menu("replaceAllToolStripMenuItem");
+            code.Text = Lines("G00X1.0Y1.0", "M30");
+            Type("findtextBox", "1.0", "replacetextBox", "1");
+            Press("replacebutton");
+            Assert.Equal(Program("G00X1Y1", "M30"), Code);
+            // Find All after a Find that was left part way counts every hit.
+            Press("button143");
+            code.Text = Lines("G00 X1.0", "G01 X2.0 F5.0", "G01 X3.0 F5.0", "M30");
+            Menu("findToolStripMenuItem");
+            Type("findtextBox", "X");
+            Press("Findbutton");
+            Press("Findbutton");
+            Menu("findAllToolStripMenuItem");
+            Press("Findbutton");
+            Assert.Equal(new[] { "2 instances found:", "3  Instances found." }, messages);
         }
 
         [Fact]
