@@ -202,6 +202,11 @@ namespace RalneTra.Tests
         public void DrawTabDrawsLinesAngleLinesAndArcs()
         {
             Open();
+            // A pattern cancelled leaves nothing behind: the next one starts on its line.
+            Type("patterntextBox", "SCRAP");
+            Press("startpatternbutton");
+            Line("0", "0", "1", "1");
+            Press("cancelpatternbutton");
             Type("patterntextBox", "PROFILE");
             Press("startpatternbutton");
             Line("0", "0", "2", "0");
@@ -230,6 +235,13 @@ namespace RalneTra.Tests
                 "5 Clock startX=0.0 startY=1.0 CX0.0 CY0.5  <radius=0.5  <arc=90.0  end<270.0  sweep<-180.0",
                 "6 End Pattern #  1"), Steps);
             Assert.Empty(messages);
+            // Finish Insert with a box that holds no number inserts nothing.
+            string steps = Steps;
+            Choose("draweditcomboBox", 3);
+            Type("endxtextBox", "0..5");
+            Press("drawfinishbutton");
+            Assert.Equal(new[] { "TextBox Value is in incorrest format 0" }, messages);
+            Assert.Equal(steps, Steps);
         }
 
         [Fact]
@@ -301,6 +313,16 @@ namespace RalneTra.Tests
             Type("edit6", "90");
             Press("finishinsertbutton");
             Assert.Equal(Lines("1 Program# 1000 Program Comments (PLATE)", "2 Rapid  X1.5", "3 Rapid  A90.0", "4 Rapid  Y2.0"), Steps);
+            // A value that is no number is refused: no step is inserted.
+            Choose("angleeditcomboBox", 3);
+            Press("insertbutton");
+            Press("insertrapidabutton");
+            Check("edit6radioButton");
+            Type("edit6", "9O");
+            Press("finishinsertbutton");
+            Assert.Equal(new[] { "TextBox Value is in incorrest format 0" }, messages);
+            Assert.Equal(Lines("1 Program# 1000 Program Comments (PLATE)", "2 Rapid  X1.5", "3 Rapid  A90.0", "4 Rapid  Y2.0"), Steps);
+            messages.Clear();
             Choose("angleeditcomboBox", 2);
             Press("deletebutton");
             Assert.Equal(Lines("1 Program# 1000 Program Comments (PLATE)", "2 Rapid  A90.0", "3 Rapid  Y2.0"), Steps);
