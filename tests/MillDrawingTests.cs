@@ -196,6 +196,24 @@ namespace RalneTra.Tests
                 "G01 X0.0 Y0.25 F10.0", "G01 X1.75 F10.0", "G01 Y0.75 F10.0", "G01 X0.25 F10.0", "G01 X0.25 Y0.0 F10.0",
                 "G00 Z0.0", "M09" }, Block("G00 X-1.0", "M09"));
             Assert.Single(messages);
+            // A line and a counterclockwise arc after it: no N words with line numbers off.
+            Type("patterntextBox", "ARC");
+            Press("startpatternbutton");
+            Line("0", "0", "2", "0");
+            Check("radioButton30");
+            Type("startytextBox", "270", "endxtextBox", "2", "endytextBox", "1", "textBox15", "1", "textBox16", "90");
+            Choose("arccomboBox", "CounterClockwise");
+            Press("drawbutton");
+            Press("endpatternbutton");
+            ToolChange();
+            Choose("selectpatterncomboBox", "2 ** ARC");
+            Press("button14");
+            Press("anglemakebutton");
+            var lines = Code.Split('\n').ToList();
+            var arc = lines.Skip(lines.LastIndexOf("G00 Z-0.25") + 1).TakeWhile(l => l != "M09").ToArray();
+            Assert.Equal(new[] { "G01 X0.0 Y0.25 F10.0", "G01 X2.0 Y0.25 F10" }, arc.Take(2));
+            Assert.DoesNotContain(arc, l => l.StartsWith("N"));
+            Assert.Single(messages);
         }
 
         [Fact]
