@@ -196,6 +196,25 @@ namespace RalneTra.Tests
                 "G01 X0.0 Y0.25 F10.0", "G01 X1.75 F10.0", "G01 Y0.75 F10.0", "G01 X0.25 F10.0", "G01 X0.25 Y0.0 F10.0",
                 "G00 Z0.0", "M09" }, Block("G00 X-1.0", "M09"));
             Assert.Single(messages);
+            // On the plus side round a line at 100 degrees and a sharp turn to 340: each corner
+            // is where the lines offset by the tool radius meet.
+            Type("patterntextBox", "ZIG");
+            Press("startpatternbutton");
+            Line("0", "0", "2", "0");
+            Type("endxtextBox", "1.7395", "endytextBox", "1.4772");
+            Press("drawbutton");
+            Type("endxtextBox", "3.149", "endytextBox", "0.9642");
+            Press("drawbutton");
+            Type("endxtextBox", "4.149", "endytextBox", "0.9642");
+            Press("drawbutton");
+            Press("endpatternbutton");
+            ToolChange();
+            Choose("selectpatterncomboBox", "2 ** ZIG");
+            Press("button14");
+            Press("anglemakebutton");
+            var lines = Code.Split('\n').ToList();
+            Assert.Equal(new[] { "G01 X0.0 Y0.25 F10.0", "G01 X1.7021 F10.0", "G01 X1.4181 Y1.8602 F10.0", "G01 X3.1931 Y1.2142 F10.0",
+                "G01 X4.149 Y1.2142 F10.0", "G00 Z0.0" }, lines.Skip(lines.LastIndexOf("G00 Z-0.25") + 1).Take(6));
             // A line and a counterclockwise arc after it: no N words with line numbers off.
             Type("patterntextBox", "ARC");
             Press("startpatternbutton");
@@ -206,10 +225,10 @@ namespace RalneTra.Tests
             Press("drawbutton");
             Press("endpatternbutton");
             ToolChange();
-            Choose("selectpatterncomboBox", "2 ** ARC");
+            Choose("selectpatterncomboBox", "3 ** ARC");
             Press("button14");
             Press("anglemakebutton");
-            var lines = Code.Split('\n').ToList();
+            lines = Code.Split('\n').ToList();
             var arc = lines.Skip(lines.LastIndexOf("G00 Z-0.25") + 1).TakeWhile(l => l != "M09").ToArray();
             Assert.Equal(new[] { "G01 X0.0 Y0.25 F10.0", "G01 X2.0 Y0.25 F10" }, arc.Take(2));
             Assert.DoesNotContain(arc, l => l.StartsWith("N"));
