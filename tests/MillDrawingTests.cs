@@ -579,6 +579,16 @@ namespace RalneTra.Tests
                 "M09", "3.0|1.0|-0.25|5.0|1200|M09|1|Spindle Forward|Coolant Off|G54 G90 G17",
                 "M05", "3.0|1.0|-0.25|5.0|1200|M05|1|Spindle  Stop|Coolant Off|G54 G90 G17",
                 "M30", "3.0|1.0|-0.25|5.0|1200|M30|1|Spindle  Stop|Coolant Off|G54 G90 G17" }, seen.SkipWhile(l => l != "O1000"));
+            // A G74 (left-hand tapping) cycle is run like the other cycles and the path goes on.
+            Open();
+            Find(m, "textBox9").Text = Lines("%", "O1001", "G00 X1.0 Y2.0", "G74 X2.0 Y2.0 Z-0.5 R0.1 F5.0", "G80", "M30", "%");
+            ((TrackBar)Find(m, "trackBar1")).Value = 5;
+            seen.Clear();
+            Press("angleshowcutbutton");
+            run(5, () => seen.Contains("M30"));
+            Press("button50");
+            Assert.Equal(new[] { "O1001", "G00 X1.0 Y2.0", "G74 X2.0 Y2.0 Z-0.5 R0.1 F5.0", "G80", "M30" },
+                seen.SkipWhile(l => l != "O1001").Where((l, i) => i % 2 == 0));
             Assert.Empty(messages);
         }
 
