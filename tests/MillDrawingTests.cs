@@ -704,6 +704,12 @@ namespace RalneTra.Tests
             Press("endpatternbutton");
             Assert.Equal(steps + Lines("10 Start Pattern #  2  SLOT", "11 line startX=3.0 startY=0.0 endX5.0 endY0.0  line<0.0", "12 End Pattern #  2"), Steps);
             Assert.Empty(messages);
+            // A save whose dialog is cancelled leaves the session unsaved: closing still asks.
+            Open(paid: true);
+            Square();
+            OnModal(f => { f.Close(); return true; }, () => Get<ToolStripMenuItem>(m, "saveToolStripMenuItem").PerformClick());
+            Answer(() => m.Close());
+            Assert.Equal(new[] { "Do you want to save changes to your session?", "Do you want to save changes to your Program?" }, messages);
         }
 
         [Fact]
