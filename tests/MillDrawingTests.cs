@@ -323,6 +323,33 @@ namespace RalneTra.Tests
             Menu("reverseArcToolStripMenuItem");
             Assert.Contains("\r\n3 Clock startX=3.5 startY=0.0 CX3.5 CY0.5  <radius=0.5  <arc=270.0  end<0.0  sweep<-270.0\r\n", Steps);
             Assert.Empty(messages);
+            // Radius X Line on an arc and a later line that crosses it below the centre, at 210
+            // and 330 degrees: the arc is ended at the line, the line starts at the crossing.
+            Open();
+            Type("patterntextBox", "TRIM");
+            Press("startpatternbutton");
+            Check("radioButton30");
+            Type("startytextBox", "180", "endxtextBox", "2", "endytextBox", "0", "textBox15", "1", "textBox16", "180");
+            Choose("arccomboBox", "CounterClockwise");
+            Press("drawbutton");
+            Check("lineradioButton");
+            Type("endxtextBox", "4", "endytextBox", "-0.5");
+            Press("drawbutton");
+            Type("endxtextBox", "0", "endytextBox", "-0.5");
+            Press("drawbutton");
+            Press("endpatternbutton");
+            Press("button133");
+            m.Refresh();
+            Press("button121");
+            Pick(0.5, -0.5);
+            Pick(2 + Math.Cos(250 * Math.PI / 180), Math.Sin(250 * Math.PI / 180));
+            Press("button121");
+            m.Refresh();
+            Pick(2, -1);
+            Press("button121");
+            Assert.Contains("\r\n2 Counter startX=1.134 startY=-0.5 endX2.866 endY-0.5  <radius=1.0  start<=180.0  end<210.0  sweep<30.0\r\n", Steps);
+            Assert.Contains("\r\n4 line startX=1.134 startY=-0.5 endX4.0 endY-0.5  line<180.0\r\n", Steps);
+            Assert.Empty(messages);
         }
 
         [Fact]
