@@ -352,6 +352,50 @@ namespace RalneTra.Tests
             Assert.Empty(messages);
         }
 
+        // The four sides of the 2 by 1 rectangle from X1 Y1 (A B C D counterclockwise), drawn in
+        // the order given, picked as start and stop in the view and lined up by Reorder Chain.
+        string Reorder(string name, int start, int stop, params string[] sides)
+        {
+            var corner = new Dictionary<char, string[]> { { 'A', new[] { "1", "1" } }, { 'B', new[] { "3", "1" } },
+                { 'C', new[] { "3", "2" } }, { 'D', new[] { "1", "2" } } };
+            Type("patterntextBox", name);
+            Press("startpatternbutton");
+            foreach (string s in sides) Line(corner[s[0]][0], corner[s[0]][1], corner[s[1]][0], corner[s[1]][1]);
+            Press("endpatternbutton");
+            m.Refresh();
+            Func<int, double[]> middle = n => new[] { (double.Parse(corner[sides[n][0]][0]) + double.Parse(corner[sides[n][1]][0])) / 2,
+                (double.Parse(corner[sides[n][0]][1]) + double.Parse(corner[sides[n][1]][1])) / 2 };
+            Pick(middle(start)[0], middle(start)[1]);
+            Menu("startPointToolStripMenuItem");
+            Pick(middle(stop)[0], middle(stop)[1]);
+            Menu("endPointToolStripMenuItem");
+            Press("button137");
+            return Steps;
+        }
+
+        [Fact]
+        public void ReorderChainLinesUpTheSidesFromTheStartPoint()
+        {
+            // The side after the start lies before it: it moves up behind the start, the others
+            // keep their order, and each is numbered by its place.
+            Open();
+            Assert.Equal(Lines("1 Start Pattern #  1  BEFORE",
+                "2 line startX=1.0 startY=2.0 endX1.0 endY1.0  line<270.0",
+                "3 line startX=1.0 startY=1.0 endX3.0 endY1.0  line<0.0",
+                "4 line startX=3.0 startY=1.0 endX3.0 endY2.0  line<90.0",
+                "5 line startX=3.0 startY=2.0 endX1.0 endY2.0  line<180.0",
+                "6 End Pattern #  1"), Reorder("BEFORE", 2, 3, "BC", "DA", "AB", "CD"));
+            // The sides after the start lie out of order behind it.
+            Open();
+            Assert.Equal(Lines("1 Start Pattern #  1  AFTER",
+                "2 line startX=1.0 startY=1.0 endX3.0 endY1.0  line<0.0",
+                "3 line startX=3.0 startY=1.0 endX3.0 endY2.0  line<90.0",
+                "4 line startX=3.0 startY=2.0 endX1.0 endY2.0  line<180.0",
+                "5 line startX=1.0 startY=2.0 endX1.0 endY1.0  line<270.0",
+                "6 End Pattern #  1"), Reorder("AFTER", 0, 3, "AB", "CD", "BC", "DA"));
+            Assert.Empty(messages);
+        }
+
         [Fact]
         public void EditTabEditsInsertsAndDeletesSteps()
         {
