@@ -290,6 +290,9 @@ namespace RalneTra.Tests
             Press("button95");
             Type("textBox73", "1", "textBox74", "2", "textBox75", "0");
             Press("button96");
+            Press("button95");
+            Type("textBox73", "6", "textBox74", "2", "textBox75", "0");
+            Press("button96");
             Press("button104");
             Type("textBox73", "-5", "textBox74", "5", "textBox75", "0", "textBox76", "1");
             Press("button96");
@@ -322,6 +325,16 @@ namespace RalneTra.Tests
             Assert.Equal("Radius = 0.5 centerX= 3.5 CenterY= 0.5", Find(m, "dimensiontextBox").Text);
             Menu("reverseArcToolStripMenuItem");
             Assert.Contains("\r\n3 Clock startX=3.5 startY=0.0 CX3.5 CY0.5  <radius=0.5  <arc=270.0  end<0.0  sweep<-270.0\r\n", Steps);
+            // Modify > Change Line end points with both points chosen but no line picked changes no step.
+            string steps = Steps;
+            Menu("changeLineEndPointsToolStripMenuItem");
+            m.Refresh();
+            Pick(1, 2);
+            Press("button122");
+            Pick(6, 2);
+            Press("button123");
+            Menu("changeLineEndPointsToolStripMenuItem");
+            Assert.Equal(steps, Steps);
             Assert.Empty(messages);
             // Radius X Line on an arc and a later line that crosses it below the centre, at 210
             // and 330 degrees: the arc is ended at the line, the line starts at the crossing.
