@@ -430,6 +430,21 @@ namespace RalneTra.Tests
             Assert.Equal(new[] { "(MIDDLE)", "G00 Z0.1", "(TURN OD)", "N10 G00 Z0.1", "N11 G00 X2.2", " M08", "N13 G70 P14 Q17 F0.008",
                 "N14 G01 X0.0 Z0.0 F0.008", "N15 G01 X1.0 F0.008", "N16 G03 X1.5 Z-0.25 R0.25 F0.008", "N17 G01 Z-2.0 F0.008" },
                 Block("(MIDDLE)", "N17"));
+            // Deleting the end of a layer leaves the other layers in the layer list.
+            foreach (string layer in new[] { "FACE", "BORE" })
+            {
+                Type("patterntextBox", layer);
+                Press("startpatternbutton");
+                Check("lineradioButton");
+                Type("startxtextBox", "0", "startytextBox", "0", "endxtextBox", "1.0", "endytextBox", "0");
+                Press("drawbutton");
+                Check("plusradioButton");
+                Press("endpatternbutton");
+            }
+            Assert.Contains(Lines("15 End Pattern #  2  FACE OD", "16 Start Pattern #  3  BORE"), Steps);
+            Choose("angleeditcomboBox", 15);
+            Press("deletebutton");
+            Assert.Equal(new object[] { "1 * OD PROFILE", "3 * BORE" }, ((ComboBox)Find(d, "selectpatterncomboBox")).Items.Cast<object>());
             Assert.Empty(messages);
         }
 
@@ -554,6 +569,101 @@ namespace RalneTra.Tests
             Assert.Equal(new object[] { "lathe1.lsr" }, ((ComboBox)Find(d, "comboBox1")).Items.Cast<object>());
             Assert.Equal(Path.Combine(folder, "lathe1.lsr"), Find(d, "machinelabel").Text);
             Assert.Empty(messages);
+        }
+
+        [Fact]
+        public void LineNumberToolsOnTheProgram()
+        {
+            Open();
+            var code = Find(d, "textBox9");
+            code.Text = Lines("%", "O1234", "(SHAFT)", "G00 X2.1", "N20 G01 Z-1.5 F.008", "N30 X2.0", "M30", "%");
+            // Add: from N10 by the increment, old numbers replaced; %, O and comments left unnumbered.
+            // Run again it gives the same program: no stray line ends or numbered blank lines.
+            Type("incrementtextBox", "5");
+            string numbered = Lines("%", "O1234", "(SHAFT)", "N10 G00 X2.1", "N15 G01 Z-1.5 F.008", "N20 X2.0", "N25 M30", "%");
+            Press("button53");
+            Assert.Equal(numbered, Code);
+            Press("button53");
+            Assert.Equal(numbered, Code);
+            // Renumber from the start box; the % lines are left out.
+            Type("NtextBox", "100");
+            Press("button49");
+            string renumbered = Lines("O1234", "(SHAFT)", "N100 G00 X2.1", "N105 G01 Z-1.5 F.008", "N110 X2.0", "N115 M30");
+            Assert.Equal(renumbered, Code);
+            Assert.Equal("120", Find(d, "NtextBox").Text);
+            // Remove: the numbers go, the space after them stays.
+            Press("button52");
+            Assert.Equal(Lines("O1234", "(SHAFT)", " G00 X2.1", " G01 Z-1.5 F.008", " X2.0", " M30"), Code);
+            Assert.Empty(messages);
+            // An empty start or increment box is said, and the program is kept.
+            code.Text = renumbered;
+            Type("NtextBox", "");
+            Press("button49");
+            Type("NtextBox", "10", "incrementtextBox", "");
+            Press("button53");
+            Assert.Equal(renumbered, Code);
+            Assert.Equal(2, messages.Count);
+            Assert.StartsWith("Failed to Renumber", messages[0]);
+            Assert.StartsWith("Failed to Add numbers", messages[1]);
+        }
+
+        [Fact]
+        public void FindAndReplaceWorkOnTheCode()
+        {
+            Open();
+            var code = (RichTextBox)Find(d, "textBox9");
+            code.Text = Lines("G00 X2.1 Z0.1", "G01 Z-1.5 F0.010", "G01 X2.0 F0.010", "M30");
+            Func<string> selection = () => code.SelectionStart + ":" + code.SelectedText;
+            // Find: each press selects the next one, then says there are no more and starts again.
+            Menu("findToolStripMenuItem");
+            Type("findtextBox", "X");
+            var found = new List<string>();
+            for (int i = 0; i < 6; i++) { Press("Findbutton"); found.Add(selection()); }
+            Assert.Equal(new[] { "4:X", "37:X", "37:X", "4:X", "37:X", "37:X" }, found);
+            Assert.Equal(new[] { "No more instances found:", "No more instances found:" }, messages);
+            messages.Clear();
+            Press("button143");
+            // Find and Replace by a shorter text: the one found is replaced, then the next is found
+            // in the changed text.
+            Menu("findAndReplaceToolStripMenuItem1");
+            Type("findtextBox", "F0.010", "replacetextBox", "F.01");
+            Press("Findbutton");
+            Assert.Equal("25:F0.010", selection());
+            Press("replacebutton");
+            Press("Findbutton");
+            Assert.Equal("40:F0.010", selection());
+            Press("replacebutton");
+            Assert.Equal(Lines("G00 X2.1 Z0.1", "G01 Z-1.5 F.01", "G01 X2.0 F.01", "M30"), Code);
+            Press("Findbutton");
+            Assert.Equal(new[] { "No more instances found:" }, messages);
+            messages.Clear();
+            // A new search starts at the top, and Replace changes the one it found.
+            Type("findtextBox", "G01", "replacetextBox", "G1");
+            Press("Findbutton");
+            Press("replacebutton");
+            Assert.Equal(Lines("G00 X2.1 Z0.1", "G1 Z-1.5 F.01", "G01 X2.0 F.01", "M30"), Code);
+            Press("button143");
+            // Replace All after a Find starts at the top too, and replaces hits side by side.
+            Menu("findToolStripMenuItem");
+            Type("findtextBox", "X");
+            Press("Findbutton");
+            code.Text = Lines("G00 X2.0000 Z0.1000", "G01 Z-1.5000 F.01", "M30");
+            Menu("replaceAllToolStripMenuItem");
+            Type("findtextBox", "00", "replacetextBox", "0");
+            Press("replacebutton");
+            Assert.Equal(Lines("G0 X2.00 Z0.100", "G01 Z-1.500 F.01", "M30"), Code);
+            Assert.Equal(new[] { "5 instances found:" }, messages);
+            messages.Clear();
+            // Find All counts what it found, also after a Find and each time it runs.
+            Press("button143");
+            Menu("findToolStripMenuItem");
+            Type("findtextBox", "M");
+            Press("Findbutton");
+            Menu("findAllToolStripMenuItem");
+            Type("findtextBox", "0");
+            Press("Findbutton");
+            Press("Findbutton");
+            Assert.Equal(new[] { "11  Instances found.", "11  Instances found." }, messages);
         }
 
         // Rules the jobs rest on.
