@@ -207,6 +207,13 @@ namespace RalneTra.Tests
                 "4 line startX=1.5 startZ=-0.25 endX1.5 endZ-2.0  <1=180.0",
                 "5 End Pattern #  1  OD PROFILE OD"), Steps);
             Assert.Equal(new object[] { "1 ** OD PROFILE" }, ((ComboBox)Find(d, "selectpatterncomboBox")).Items.Cast<object>());
+            // A line by angle and length keeps the angle typed, as a line to its end does.
+            Type("patterntextBox", "TAPER");
+            Press("startpatternbutton");
+            Check("angleradioButton");
+            Type("startxtextBox", "1.5", "startytextBox", "-2.0", "endxtextBox", "135", "endytextBox", "1.0");
+            Press("drawbutton");
+            Assert.EndsWith("7 line startX=1.5 startZ=-2.0 endX2.9142 endZ-2.7071  <1=135.0\r\n", Steps);
             Assert.Single(messages);
         }
 
@@ -245,6 +252,48 @@ namespace RalneTra.Tests
                 "5 Counter startX=1.6 startZ=-1.0 endX2.0 endZ-1.2  <radius=0.2  <start=0.0  end<=90.0",
                 "6 line startX=2.0 startZ=-1.2 endX2.0 endZ-2.0  <1=180.0",
                 "7 End Pattern #  1  OD OD"), Steps);
+            // Lines that share no end get no radius.
+            string steps = Steps;
+            Press("button108");
+            Pick(-0.5, 1.0);
+            Pick(-1.6, 2.0);
+            Type("textBox76", "0.2");
+            Press("button96");
+            Assert.Equal(steps, Steps);
+            Assert.Equal(Enumerable.Range(1, 7).Cast<object>(), ((ComboBox)Find(d, "angleeditcomboBox")).Items.Cast<object>());
+            Assert.Empty(messages);
+        }
+
+        [Fact]
+        public void LinesUpALayerDrawnOutOfOrder()
+        {
+            Open();
+            Type("patterntextBox", "OD");
+            Press("startpatternbutton");
+            Check("lineradioButton");
+            Type("startxtextBox", "0", "startytextBox", "0", "endxtextBox", "1.0", "endytextBox", "0");
+            Press("drawbutton");
+            Type("startxtextBox", "1.5", "startytextBox", "-1.0", "endxtextBox", "1.5", "endytextBox", "-2.0");
+            Press("drawbutton");
+            Type("startxtextBox", "1.0", "startytextBox", "0", "endxtextBox", "1.0", "endytextBox", "-1.0");
+            Press("drawbutton");
+            Type("startxtextBox", "1.0", "startytextBox", "-1.0", "endxtextBox", "1.5", "endytextBox", "-1.0");
+            Press("drawbutton");
+            Check("plusradioButton");
+            Press("endpatternbutton");
+            d.Refresh();
+            // Start at the face, end at the last diameter: each segment follows the one it meets.
+            Pick(0, 0.5);
+            Menu("startToolStripMenuItem");
+            Pick(-1.5, 1.5);
+            Menu("endPointToolStripMenuItem");
+            Press("button84");
+            Assert.Equal(Lines("1 Start Pattern #  1  OD",
+                "2 line startX=0.0 startZ=0.0 endX1.0 endZ0.0  <1=90.0",
+                "3 line startX=1.0 startZ=0.0 endX1.0 endZ-1.0  <1=180.0",
+                "4 line startX=1.0 startZ=-1.0 endX1.5 endZ-1.0  <1=90.0",
+                "5 line startX=1.5 startZ=-1.0 endX1.5 endZ-2.0  <1=180.0",
+                "6 End Pattern #  1  OD OD"), Steps);
             Assert.Empty(messages);
         }
 
@@ -258,6 +307,16 @@ namespace RalneTra.Tests
             Check("spindleforwardradioButton", "G96radioButton");
             Press("Spindlesendbutton");
             Press("button32");
+            // A box holding no number adds no step, and the steps added after it are kept.
+            Type("XraptextBox", "x", "ZraptextBox14", "x", "XfeedtextBox", "x", "feedtextBox", "0.01",
+                "ZlocationtextBox1", "-1.5", "feedratetextBox22", "x");
+            Press("xrapid");
+            Press("button5");
+            Press("button57");
+            Press("button9");
+            Assert.Equal(new[] { "Value is in incorrest format", "Value is in incorrest format: Decimal value required",
+                "A Decimal value is required:  Value is in incorrest format", "Value is in incorrest format" }, messages);
+            messages.Clear();
             Type("XraptextBox", "2.1");
             Press("xrapid");
             Type("ZraptextBox14", "0.1");
@@ -430,6 +489,25 @@ namespace RalneTra.Tests
             Assert.Equal(new[] { "(MIDDLE)", "G00 Z0.1", "(TURN OD)", "N10 G00 Z0.1", "N11 G00 X2.2", " M08", "N13 G70 P14 Q17 F0.008",
                 "N14 G01 X0.0 Z0.0 F0.008", "N15 G01 X1.0 F0.008", "N16 G03 X1.5 Z-0.25 R0.25 F0.008", "N17 G01 Z-2.0 F0.008" },
                 Block("(MIDDLE)", "N17"));
+            // Edit shows a spindle step's speed and a drill's values; Set keeps what is typed.
+            Type("SpindletabtextBoxg50", "2500", "SpeedtextBox", "500");
+            Check("spindleforwardradioButton", "G96radioButton");
+            Press("Spindlesendbutton");
+            G74AndG75();
+            Choose("angleeditcomboBox", 13);
+            Press("angleeditbutton");
+            Assert.Equal("500", Find(d, "edit1").Text);
+            Type("edit1", "600");
+            Press("editsetbutton");
+            Choose("angleeditcomboBox", 17);
+            Press("angleeditbutton");
+            Assert.Equal(new[] { "0.004", "0.1", "-1" }, new[] { "edit4", "edit6", "edit7" }.Select(n => Find(d, n).Text));
+            Type("edit4", "0.006", "edit7", "-1.25");
+            Press("editsetbutton");
+            Press("resetgcodebutton");
+            Press("anglemakebutton");
+            Assert.Equal(new[] { "G50 S2500", "M03 G96 S600", "(DRILL 0.5)", "G00 Z0.1", "G00 X0.0", "N18 G74 Z-1.25 I0.1 F0.006" },
+                Block("G50 S2500", "N18"));
             // Deleting the end of a layer leaves the other layers in the layer list.
             foreach (string layer in new[] { "FACE", "BORE" })
             {
@@ -441,8 +519,8 @@ namespace RalneTra.Tests
                 Check("plusradioButton");
                 Press("endpatternbutton");
             }
-            Assert.Contains(Lines("15 End Pattern #  2  FACE OD", "16 Start Pattern #  3  BORE"), Steps);
-            Choose("angleeditcomboBox", 15);
+            Assert.Contains(Lines("22 End Pattern #  2  FACE OD", "23 Start Pattern #  3  BORE"), Steps);
+            Choose("angleeditcomboBox", 22);
             Press("deletebutton");
             Assert.Equal(new object[] { "1 * OD PROFILE", "3 * BORE" }, ((ComboBox)Find(d, "selectpatterncomboBox")).Items.Cast<object>());
             Assert.Empty(messages);
@@ -536,6 +614,21 @@ namespace RalneTra.Tests
             Type("commenttextBox1", "AFTER OPEN");
             Press("commentbutton1");
             Assert.Equal(steps + "13 Comments= (AFTER OPEN)\r\n", Steps);
+            // A layer saved just after it was started is the same layer when opened and closed.
+            string open = Path.Combine(folder, "open.las");
+            Open(paid: true);
+            Type("patterntextBox", "OD PROFILE");
+            Press("startpatternbutton");
+            Menu("saveToolStripMenuItem", open);
+            Open(paid: true);
+            Menu("openToolStripMenuItem", open);
+            Check("lineradioButton");
+            Type("startxtextBox", "0", "startytextBox", "0", "endxtextBox", "1.0", "endytextBox", "0");
+            Press("drawbutton");
+            Check("plusradioButton");
+            Press("endpatternbutton");
+            Assert.Equal(Lines("1 Start Pattern #  1  OD PROFILE", "2 line startX=0.0 startZ=0.0 endX1.0 endZ0.0  <1=90.0",
+                "3 End Pattern #  1  OD PROFILE OD"), Steps);
             Assert.Empty(messages);
         }
 
