@@ -553,9 +553,8 @@ namespace RalneTra
                     {
                         // The first element (dxffirstline 0) is always copied. Later ones must
                         // pass the end-to-start test, with the previous end read at linenumber −
-                        // 2. The differences are signed, so any start larger than the previous end
-                        // passes.
-                        if (dxffirstline == 0 || (dxffirstline > 0 && (((cutarray3[linenumber - 2] - cutarray1[Currentlinenumber - 1] < 0.002) && cutarray4[linenumber - 2] - cutarray02[Currentlinenumber - 1] < 0.002))))
+                        // 2. Each difference must be within 0.002 either way.
+                        if (dxffirstline == 0 || (dxffirstline > 0 && (((Math.Abs(cutarray3[linenumber - 2] - cutarray1[Currentlinenumber - 1]) < 0.002) && Math.Abs(cutarray4[linenumber - 2] - cutarray02[Currentlinenumber - 1]) < 0.002))))
                         {
                             // Dictionary-style Add: if the slot at linenumber − 1 is already
                             // filled, it throws and control jumps to the outer catch, so the
@@ -585,7 +584,7 @@ namespace RalneTra
                         // already have filled the same slot.
                         if (dxffirstline > 0)
                         {
-                            if ((cutarray3[linenumber - 2] - cutarray1[Currentlinenumber - 1] < 0.002) && cutarray4[linenumber - 2] - cutarray02[Currentlinenumber - 1] < 0.002)
+                            if ((Math.Abs(cutarray3[linenumber - 2] - cutarray1[Currentlinenumber - 1]) < 0.002) && Math.Abs(cutarray4[linenumber - 2] - cutarray02[Currentlinenumber - 1]) < 0.002)
                             if (cutarray0[Currentlinenumber - 1] == 1)
                             {
 
