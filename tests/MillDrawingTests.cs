@@ -271,6 +271,15 @@ namespace RalneTra.Tests
                 "4 Counter startX=2.0 startY=1.0 endX0.0 endY1.0  <radius=1.0  start<=0.0  end<180.0  sweep<180.0",
                 "5 Clock startX=0.0 startY=1.0 CX0.0 CY0.5  <radius=0.5  <arc=90.0  end<270.0  sweep<-180.0",
                 "6 End Pattern #  1"), Steps);
+            // In a new pattern, an arc from where the last one ended, X0 Y0, left of and below the
+            // centre: a quarter turn counterclockwise ends right of the centre and below it.
+            Type("patterntextBox", "ARC");
+            Press("startpatternbutton");
+            Check("arcradioButton");
+            Type("endxtextBox", "1", "endytextBox", "1", "textBox16", "90");
+            Choose("arccomboBox", "CounterClockwise");
+            Press("drawbutton");
+            Assert.Equal("2.0 0.0", Find(m, "startxtextBox").Text + " " + Find(m, "startytextBox").Text);
             Assert.Empty(messages);
             // Finish Insert with a box that holds no number inserts nothing.
             string steps = Steps;
@@ -787,6 +796,15 @@ namespace RalneTra.Tests
             Line("3", "0", "5", "0");
             Press("endpatternbutton");
             Assert.Equal(steps + Lines("10 Start Pattern #  2  SLOT", "11 line startX=3.0 startY=0.0 endX5.0 endY0.0  line<0.0", "12 End Pattern #  2"), Steps);
+            // A session saved just after a pattern is started opens again with the same steps.
+            Type("patterntextBox", "HOLE");
+            Press("startpatternbutton");
+            steps = Steps;
+            file = Path.Combine(folder, "started.mas");
+            Menu("saveAsToolStripMenuItem", file);
+            Open(paid: true);
+            Menu("openToolStripMenuItem", file);
+            Assert.Equal(steps, Steps);
             Assert.Empty(messages);
             // A save whose dialog is cancelled leaves the session unsaved: closing still asks.
             Open(paid: true);

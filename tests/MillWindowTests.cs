@@ -205,6 +205,11 @@ namespace RalneTra.Tests
             Open();
             Processor();
             ProgramNumber();
+            // A tool diameter that is not a number is refused and takes no step.
+            Type("toolnumbertextBox", "3", "offsettextBox", "13", "TooldesciptiontextBox", "1/2", "StextBox", "2000", "spindleontextBox", "3");
+            Press("button13");
+            Assert.StartsWith("Value is in incorrest format #1006", Assert.Single(messages));
+            messages.Clear();
             ToolChange();
             Assert.Equal("Tool Loaded", Find(m, "tooldescriptionlabel").Text);
             Assert.EndsWith("2 Tool#3 Offset#13 (1/2 END MILL)  TOOL DIAM=0.5 Z to=0.0\r\n", Steps);
@@ -270,6 +275,11 @@ namespace RalneTra.Tests
             Check("bfeedradioButton");
             Type("textBox28", "20", "textBox29", "45");
             Press("abcfeedbutton");
+            // Multiple Axis Feed without its feedrate: refused, and the move goes in once it is given.
+            Type("textBox30", "1.5", "textBox35", "");
+            Press("button42");
+            Assert.Single(messages);
+            messages.Clear();
             // Multiple Axis Feed: X, Y and Z together.
             Type("textBox30", "1.5", "textBox31", "2.5", "textBox33", "-0.3", "textBox35", "8");
             Press("button42");
@@ -286,6 +296,17 @@ namespace RalneTra.Tests
             Assert.Equal(new[] { "M03  S2000", "G01 X1.0 F10.0", "G01 Y0.5 F12.0", "G01 Z-0.25 F5.0", "G01 W3.0 F6.0", "G01 B45.0 F20.0",
                 "G01 X1.5 Y2.5 Z-0.3 F8.0", "G01 X1.5 Y2.5 Z-0.3 F8.0", "M30" },
                 Block("M03  S2000", "M30"));
+            // A Multiple Axis Feed of A alone, its A changed on the Edit tab.
+            Check("radioButton5");
+            Type("textBox30", "", "textBox31", "", "textBox33", "", "textBox34", "30", "textBox35", "8");
+            Press("button42");
+            Choose("angleeditcomboBox", 10);
+            Press("angleeditbutton");
+            Type("edit5", "45");
+            Press("editsetbutton");
+            Press("resetgcodebutton");
+            Press("anglemakebutton");
+            Assert.Equal(new[] { "G01 X1.5 Y2.5 Z-0.3 F8.0", "G01 A45.0 F8.0", "M30" }, Block("G01 X1.5 Y2.5 Z-0.3 F8.0", "M30").Skip(1));
             Assert.Empty(messages);
         }
 
@@ -321,8 +342,15 @@ namespace RalneTra.Tests
         {
             Start();
             Check("spindlereverseradioButton");
+            // A speed that is not a number is refused and takes no step, before a good one or after.
+            Type("SpeedtextBox", "15OO");
+            Press("Spindlesendbutton");
             Type("SpeedtextBox", "1500");
             Press("Spindlesendbutton");
+            Type("SpeedtextBox", "");
+            Press("Spindlesendbutton");
+            Assert.Equal(new[] { "Value is in incorrest format", "Value is in incorrest format" }, messages);
+            messages.Clear();
             Press("button32");
             Press("button33");
             Press("button17");
@@ -469,6 +497,15 @@ namespace RalneTra.Tests
             Assert.Equal(new[] { "M03  S2000", "G01 X0.0 Y0.0", "G00 H13 Z1.0", "G01 Z0.0 F10.0", "G01 X1.0 Y0.0 Z0.0", "G01 X1.0 Y0.5 Z-0.075",
                 "G01 X0.0 Y0.5", "G01 X0.0 Y1.0 Z-0.15", "G01 X1.0 Y1.0 Z-0.15", "G01 X1.0 Y1.5 Z-0.225", "G01 X0.0 Y1.5", "G01 X0.0 Y2.0 Z-0.3",
                 "G01 X1.0 Y2.0 Z-0.3", "G00 Z1.0" }.Concat(OpEnd).Concat(new[] { "M30" }), Block("M03  S2000", "M30"));
+            // Edited on the Edit tab and set unchanged, the ramp keeps its feedrate.
+            string program = Code;
+            Choose("angleeditcomboBox", 3);
+            Press("angleeditbutton");
+            Assert.Equal("10", Find(m, "edit11").Text);
+            Press("editsetbutton");
+            Press("resetgcodebutton");
+            Press("anglemakebutton");
+            Assert.Equal(program, Code);
             Assert.Empty(messages);
         }
 
