@@ -996,6 +996,10 @@ namespace RalneTra
                 if (SpindletabtextBoxg50.Text == "") { System.Windows.Forms.MessageBox.Show("You must enter Max Spindle speed"); }
                 if (startpattern ==false && SpindletabtextBoxg50.Text != "")
                 {
+                    // The max speed must be an integer. A decimal entry throws before the row is
+                    // written.
+                    int maxspeedspinlde = int.Parse(SpindletabtextBoxg50.Text);// value of G50 Spindle speed
+                    double spindlespeed = double.Parse(SpeedtextBox.Text);
                     string direction = "";
                     cutarray0.Add(linenumber - 1, 1003);//its a fake number
 
@@ -1019,12 +1023,8 @@ namespace RalneTra
                     {
                         cutarray12.Add(linenumber - 1, 7);
                     }
-                    // The max speed must be an integer. A decimal entry throws and the row is left
-                    // partly written.
-                    int maxspeedspinlde = int.Parse(SpindletabtextBoxg50.Text);// value of G50 Spindle speed
-
                     cutarray02.Add(linenumber - 1, 0);
-                    cutarray3.Add(linenumber - 1, double.Parse(SpeedtextBox.Text));
+                    cutarray3.Add(linenumber - 1, spindlespeed);
                     cutarray4.Add(linenumber - 1, 0);
                     cutarray5.Add(linenumber - 1, 0);
                     cutarray6.Add(linenumber - 1, 0);

@@ -303,8 +303,10 @@ namespace RalneTra.Tests
             Open();
             Processor();
             ProgramNumber();
-            Type("SpindletabtextBoxg50", "2500", "SpeedtextBox", "500");
+            Type("SpindletabtextBoxg50", "2500.5", "SpeedtextBox", "500");
             Check("spindleforwardradioButton", "G96radioButton");
+            Press("Spindlesendbutton");
+            Type("SpindletabtextBoxg50", "2500");
             Press("Spindlesendbutton");
             Press("button32");
             // A box holding no number adds no step, and the steps added after it are kept.
@@ -314,7 +316,7 @@ namespace RalneTra.Tests
             Press("button5");
             Press("button57");
             Press("button9");
-            Assert.Equal(new[] { "Value is in incorrest format", "Value is in incorrest format: Decimal value required",
+            Assert.Equal(new[] { "Value is in incorrest format are boxes if they are checked?", "Value is in incorrest format", "Value is in incorrest format: Decimal value required",
                 "A Decimal value is required:  Value is in incorrest format", "Value is in incorrest format" }, messages);
             messages.Clear();
             Type("XraptextBox", "2.1");
