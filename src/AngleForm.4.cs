@@ -200,8 +200,8 @@ namespace RalneTra
                     }
 
                     // cutarray11 selects the second pair in the same way: 1 writes cutarray4 from
-                    // edit3, 2 writes cutarray5 from edit4, and 3 writes both from edit4 and
-                    // edit5.
+                    // edit3, 2 writes cutarray5 from edit4, and 3 writes both from edit3 and
+                    // edit4.
                     if (cutarray11.Values[editnumber] == 1)
                     {
                         line1startx = float.Parse(edit3.Text);
@@ -224,8 +224,8 @@ namespace RalneTra
 
                     if (cutarray11.Values[editnumber] == 3)
                     {
-                        line1startx = float.Parse(edit4.Text);
-                        line1starty = float.Parse(edit5.Text);
+                        line1startx = float.Parse(edit3.Text);
+                        line1starty = float.Parse(edit4.Text);
 
 
                         cutarray0[editnumber] = 0;
@@ -333,8 +333,8 @@ namespace RalneTra
 
                     if (cutarray11.Values[editnumber] == 3)
                     {
-                        line1startx = float.Parse(edit4.Text);
-                        line1starty = float.Parse(edit5.Text);
+                        line1startx = float.Parse(edit3.Text);
+                        line1starty = float.Parse(edit4.Text);
                         float testline1endA = float.Parse(edit6.Text);
 
                         cutarray0[editnumber] = 111;
