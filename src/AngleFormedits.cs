@@ -930,6 +930,8 @@ namespace RalneTra
 		{  
 			try
             {  				
+               // Keeps the text before any change so the catch can put it back.
+               safestring = textBox9.Text;
                int startn = int.Parse(NtextBox.Text);
                string scann = "N"+startn.ToString();
                bool colonfound = false;
@@ -957,8 +959,6 @@ namespace RalneTra
 
                strarr = textBox9.Text.Split(splitparam);
                string start = strarr[0];
-               // Keeps the text before any change so the catch can put it back.
-               safestring = textBox9.Text;
 
 
                 for(int x=0; x<strarr.Length; x ++)

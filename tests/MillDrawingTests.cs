@@ -841,6 +841,12 @@ namespace RalneTra.Tests
             Press("button52");
             Assert.Equal(Program("%", "O1000", "(PLATE)", "G00 X1.0 Y2.0", " G01 Z-0.25 F10.0", " X2.0", "Z0.1", "M30", "%", ""), Code);
             Assert.Empty(messages);
+            // Renumber with no start number: said, and the program is kept.
+            code.Text = program;
+            Type("NtextBox", "");
+            Press("button49");
+            Assert.Equal(program.Replace("\r", ""), Code);
+            Assert.StartsWith("Failed to Renumber", Assert.Single(messages));
         }
     }
 }
