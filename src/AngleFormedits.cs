@@ -957,7 +957,7 @@ namespace RalneTra
                string str1="";
                string str3="";
 
-               strarr = textBox9.Text.Split(splitparam);
+               strarr = textBox9.Text.Replace("\r\n", "\n").TrimEnd('\n').Split(splitparam);
                string start = strarr[0];
 
 
@@ -1090,7 +1090,7 @@ namespace RalneTra
                string str1="";
                string str3="";
 
-               strarr = textBox9.Text.Split(splitparam);
+               strarr = textBox9.Text.Replace("\r\n", "\n").TrimEnd('\n').Split(splitparam);
                 string start = strarr[0];
                 for(int x=0; x<strarr.Length; x ++)
                 {
@@ -1155,7 +1155,7 @@ namespace RalneTra
             string str1="";
             string str3="";
 
-            strarr = textBox9.Text.Split(splitparam);
+            strarr = textBox9.Text.Replace("\r\n", "\n").TrimEnd('\n').Split(splitparam);
             string start = strarr[0];
             try
             {

@@ -476,13 +476,13 @@ namespace RalneTra.Tests
             // no code, are left out.
             Press("button63");
             Press("button53");
-            Assert.Equal(Program("%", "O1000", "(PLATE)", "N10 G00 X1.0", "N20 G00 Y2.0", "N30 M30", "%", "N40 "), Code);
+            Assert.Equal(Program("%", "O1000", "(PLATE)", "N10 G00 X1.0", "N20 G00 Y2.0", "N30 M30", "%"), Code);
             Press("button66");
             Press("button49");
-            Assert.Equal(Program("O1000", "(PLATE)", "N100 G00 X1.0", "N110 G00 Y2.0", "N120 M30", "N130 ", ""), Code);
-            Assert.Equal("140", Find(m, "NtextBox").Text);
+            Assert.Equal(Program("O1000", "(PLATE)", "N100 G00 X1.0", "N110 G00 Y2.0", "N120 M30"), Code);
+            Assert.Equal("130", Find(m, "NtextBox").Text);
             Press("spacesbutton");
-            Assert.Equal(Program("O1000", "(PLATE)", "N100G00X1.0", "N110G00Y2.0", "N120M30", "N130", ""), Code);
+            Assert.Equal(Program("O1000", "(PLATE)", "N100G00X1.0", "N110G00Y2.0", "N120M30"), Code);
             Assert.Empty(messages);
         }
 
@@ -824,22 +824,22 @@ namespace RalneTra.Tests
             code.Text = program;
             Type("NtextBox", "100", "incrementtextBox", "5");
             Press("button53");
-            Assert.Equal(Program("%", "O1000", "(PLATE)", "N10 G00 X1.0 Y2.0", "N15 G01 Z-0.25 F10.0", "N20 X2.0", "N25 Z0.1", "N30 M30", "%", "N35 "), Code);
+            Assert.Equal(Program("%", "O1000", "(PLATE)", "N10 G00 X1.0 Y2.0", "N15 G01 Z-0.25 F10.0", "N20 X2.0", "N25 Z0.1", "N30 M30", "%"), Code);
             // Renumber: only N lines, from the start box; the other lines with code or comments
             // kept as they are, lines of neither (%) left out.
             code.Text = program;
             Press("button49");
-            Assert.Equal(Program("O1000", "(PLATE)", "G00 X1.0 Y2.0", "N100 G01 Z-0.25 F10.0", "N105 X2.0", "Z0.1", "M30", ""), Code);
+            Assert.Equal(Program("O1000", "(PLATE)", "G00 X1.0 Y2.0", "N100 G01 Z-0.25 F10.0", "N105 X2.0", "Z0.1", "M30"), Code);
             Assert.Equal("110", Find(m, "NtextBox").Text);
             // No increment: by one.
             code.Text = program;
             Type("incrementtextBox", "");
             Press("button49");
-            Assert.Equal(Program("O1000", "(PLATE)", "G00 X1.0 Y2.0", "N110 G01 Z-0.25 F10.0", "N111 X2.0", "Z0.1", "M30", ""), Code);
+            Assert.Equal(Program("O1000", "(PLATE)", "G00 X1.0 Y2.0", "N110 G01 Z-0.25 F10.0", "N111 X2.0", "Z0.1", "M30"), Code);
             // Remove: the numbers go, the space after them stays, other lines are kept.
             code.Text = program;
             Press("button52");
-            Assert.Equal(Program("%", "O1000", "(PLATE)", "G00 X1.0 Y2.0", " G01 Z-0.25 F10.0", " X2.0", "Z0.1", "M30", "%", ""), Code);
+            Assert.Equal(Program("%", "O1000", "(PLATE)", "G00 X1.0 Y2.0", " G01 Z-0.25 F10.0", " X2.0", "Z0.1", "M30", "%"), Code);
             Assert.Empty(messages);
             // Renumber with no start number: said, and the program is kept.
             code.Text = program;
