@@ -1,5 +1,5 @@
 // Stand-in for the netDxf library, which no package registry serves: a small working replacement
-// with only the members that dimensionForm.15.cs calls. DxfDocument.Save writes a plain ASCII DXF
+// with only the members that dimensionForm.DxfElementsExport.cs calls. DxfDocument.Save writes a plain ASCII DXF
 // (header with $ACADVER, a LAYER table with the layers used, LINE and ARC entities).
 using System.Collections.Generic;
 using System.Globalization;
