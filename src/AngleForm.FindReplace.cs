@@ -41,15 +41,15 @@ try{
 					line1angle = Math.Atan(line1angle)*(180/Math.PI);
 					// Vertical and horizontal cases are overridden outright, because dx/dy is 0 or
 					// infinite there; with both deltas zero the result is 90.
-					if((line1endx == line1startx) &&  (line1endy>= line1starty) ){line1angle = (float)90;  }
-					if((line1endx == line1startx) &&  (line1endy < line1starty) ){line1angle = (float)270;  }
-					if((line1endx < line1startx) &&  (line1endy>= line1starty) ){line1angle = (float)90 +Math.Abs(line1angle);  }
-					if((line1endx < line1startx) &&  (line1endy< line1starty) ){line1angle = (float)270 - (line1angle);  }
-					if((line1endx > line1startx) &&  (line1endy> line1starty) ){line1angle = (float)90 - (line1angle);  }
-					if((line1endx > line1startx) &&  (line1endy< line1starty) ){line1angle = (float)270 + Math.Abs(line1angle);  }
+					if((line1endx == line1startx) &&  (line1endy>= line1starty) ){line1angle = 90;  }
+					if((line1endx == line1startx) &&  (line1endy < line1starty) ){line1angle = 270;  }
+					if((line1endx < line1startx) &&  (line1endy>= line1starty) ){line1angle = 90 +Math.Abs(line1angle);  }
+					if((line1endx < line1startx) &&  (line1endy< line1starty) ){line1angle = 270 - (line1angle);  }
+					if((line1endx > line1startx) &&  (line1endy> line1starty) ){line1angle = 90 - (line1angle);  }
+					if((line1endx > line1startx) &&  (line1endy< line1starty) ){line1angle = 270 + Math.Abs(line1angle);  }
 					// A horizontal line to the right has dy = 0, so the float division is infinite
 					// rather than throwing; this case resets it to 0.
-					if((line1endx > line1startx) &&  (line1endy== line1starty) ){line1angle = (float)0;  }
+					if((line1endx > line1startx) &&  (line1endy== line1starty) ){line1angle = 0;  }
 					differanceline1X = line1endx - line1startx;
 					differanceline1Y = line1endy - line1starty;
 					incrementline1y = differanceline1Y/100;
@@ -62,8 +62,8 @@ try{
 					insert5 = line1angle;
 					insert6 = anglefeedrate;
 					insert8 = 1;
-					insert9 = (float)0;
-					insert10 = (float)0;
+					insert9 = 0;
+					insert10 = 0;
 					insert11 = 0;
 					insert12 = 0;
 				
@@ -82,13 +82,13 @@ try{
 					line1endy = (float)(Math.Sin(d*(Math.PI/180))*l)+line1starty;
 					line1angle = (float)((line1endx - line1startx)/(line1endy - line1starty));
 					line1angle = Math.Atan(line1angle)*(180/Math.PI);
-					if((line1endx == line1startx) &&  (line1endy>= line1starty) ){line1angle = (float)90;  }
-					if((line1endx == line1startx) &&  (line1endy< line1starty) ){line1angle = (float)270;  }
-					if((line1endx < line1startx) &&  (line1endy>= line1starty) ){line1angle = (float)90 +Math.Abs(line1angle);  }
-					if((line1endx < line1startx) &&  (line1endy< line1starty) ){line1angle = (float)270 - (line1angle);  }
-					if((line1endx > line1startx) &&  (line1endy> line1starty) ){line1angle = (float)90 - (line1angle);  }
-					if((line1endx > line1startx) &&  (line1endy< line1starty) ){line1angle = (float)270 + Math.Abs(line1angle);  }
-					if((line1endx > line1startx) &&  (line1endy== line1starty) ){line1angle = (float)0;  }
+					if((line1endx == line1startx) &&  (line1endy>= line1starty) ){line1angle = 90;  }
+					if((line1endx == line1startx) &&  (line1endy< line1starty) ){line1angle = 270;  }
+					if((line1endx < line1startx) &&  (line1endy>= line1starty) ){line1angle = 90 +Math.Abs(line1angle);  }
+					if((line1endx < line1startx) &&  (line1endy< line1starty) ){line1angle = 270 - (line1angle);  }
+					if((line1endx > line1startx) &&  (line1endy> line1starty) ){line1angle = 90 - (line1angle);  }
+					if((line1endx > line1startx) &&  (line1endy< line1starty) ){line1angle = 270 + Math.Abs(line1angle);  }
+					if((line1endx > line1startx) &&  (line1endy== line1starty) ){line1angle = 0;  }
 					differanceline1X = line1endx - line1startx;
 					differanceline1Y = line1endy - line1starty;
 					incrementline1y = differanceline1Y/100;
@@ -127,18 +127,18 @@ try{
 					cangle = -1*Math.Atan(cangle)*(180/Math.PI);
 					if(line1startx == centerx){
 						if(line1starty>centery){
-							cangle = (double)270;
+							cangle = 270;
 						}
 						if(line1starty<centery){
-							cangle = (double)90;
+							cangle = 90;
 						}
 					}
 					if(line1starty == centery){
 						if(line1startx>centerx){
-							cangle = (double)0;
+							cangle = 0;
 						}
 						if(line1startx<centerx){
-						cangle = (double)180;
+						cangle = 180;
 						}
 					}
 					 string direction = arccomboBox.SelectedItem.ToString();// direction of spin
@@ -157,13 +157,13 @@ try{
 					
 					line1angle = (float)((line1endx - line1startx)/(line1endy - line1starty));
 					line1angle = Math.Atan(line1angle)*(180/Math.PI);
-					if((line1endx == line1startx) &&  (line1endy>= line1starty) ){line1angle = (float)90;  }
-					if((line1endx == line1startx) &&  (line1endy< line1starty) ){line1angle = (float)270;  }
-					if((line1endx < line1startx) &&  (line1endy>= line1starty) ){line1angle = (float)90 +Math.Abs(line1angle);  }
-					if((line1endx < line1startx) &&  (line1endy< line1starty) ){line1angle = (float)270 - (line1angle);  }
-					if((line1endx > line1startx) &&  (line1endy> line1starty) ){line1angle = (float)90 - (line1angle);  }
-					if((line1endx > line1startx) &&  (line1endy< line1starty) ){line1angle = (float)270 + Math.Abs(line1angle);  }
-					if((line1endx > line1startx) &&  (line1endy== line1starty) ){line1angle = (float)0;  }
+					if((line1endx == line1startx) &&  (line1endy>= line1starty) ){line1angle = 90;  }
+					if((line1endx == line1startx) &&  (line1endy< line1starty) ){line1angle = 270;  }
+					if((line1endx < line1startx) &&  (line1endy>= line1starty) ){line1angle = 90 +Math.Abs(line1angle);  }
+					if((line1endx < line1startx) &&  (line1endy< line1starty) ){line1angle = 270 - (line1angle);  }
+					if((line1endx > line1startx) &&  (line1endy> line1starty) ){line1angle = 90 - (line1angle);  }
+					if((line1endx > line1startx) &&  (line1endy< line1starty) ){line1angle = 270 + Math.Abs(line1angle);  }
+					if((line1endx > line1startx) &&  (line1endy== line1starty) ){line1angle = 0;  }
 					differanceline1X = line1endx - line1startx;
 					differanceline1Y = line1endy - line1starty;
 					incrementline1y = differanceline1Y/100;

@@ -26,16 +26,16 @@ namespace RalneTra
 
                 // -100100 lies outside every id range, so it means "nothing picked" without
                 // colliding with a real entity, point, circle or vector.
-                notapointdim = (int)-100100;
-                selectedvector2 = (int)-100100;
+                notapointdim = -100100;
+                selectedvector2 = -100100;
                 selectedpoint = -1;
                 selectedpoint2 = -1;
-                selectedplotcircle = (int)-100100;
-                selectedplotcircle2 = (int)-100100;
-                selectedarc1 = (int)-100100;
-                selectedarc2 = (int)-100100;
-                selectedline1 = (int)-100100;
-                selectedline2 = (int)-100100;
+                selectedplotcircle = -100100;
+                selectedplotcircle2 = -100100;
+                selectedarc1 = -100100;
+                selectedarc2 = -100100;
+                selectedline1 = -100100;
+                selectedline2 = -100100;
                 int gc = 0;
                 int hu = 0;
                 int ww = 0;
@@ -173,11 +173,11 @@ namespace RalneTra
                     }
                     // These two large ids select the plus and minus buttons drawn in the view;
                     // they fall outside all the ranges above.
-                    if (selectedDim == (int)999999998)
+                    if (selectedDim == 999999998)
                     {
                         plusButton9.Checked = true;
                     }
-                    if (selectedDim == (int)999999990)
+                    if (selectedDim == 999999990)
                     {
                         minusButton10.Checked = true;
                     }
@@ -872,9 +872,9 @@ namespace RalneTra
             linecircleendpoint = false;
             changeLineEndPointsToolStripMenuItem.Text = "Change Line ends";
             circleToArcToolStripMenuItem.Text = "Circle to Arc";
-            selectedplotcircle = (int)-100100;
+            selectedplotcircle = -100100;
             circletoarc = false;
-            circletoarcint = (int)-999999;
+            circletoarcint = -999999;
         }
     }
 }

@@ -113,7 +113,7 @@ namespace RalneTra {
                                 D0cutcomp = " G40 D0";
 
                             }
-                            int numberofpasses = (int)1;
+                            int numberofpasses = 1;
                             int passnumber = 0;
                             double Yfinal = (double)(cutarray13.Values[ii]);
                             double Ydraw = (double)(cutarray13.Values[ii]);

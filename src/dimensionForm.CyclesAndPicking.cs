@@ -548,7 +548,7 @@ namespace RalneTra
         /// </summary>
         public void PickMatrix(double x, double y, double deltax, double deltay, int[] viewport)
         {
-            if (deltax <= (double)0 || deltay <= (double)0)
+            if (deltax <= 0 || deltay <= 0)
             {
                 return;
             }

@@ -238,7 +238,7 @@ namespace RalneTra
                     string sel22a22 = arccomboBox.SelectedItem.ToString();
                     // The type stays 9 unless the text is exactly "Clockwise" (2) or
                     // "CounterClockwise" (3). Neither endang adjustment below applies to 9.
-                    double cutarray0a = (double)9;
+                    double cutarray0a = 9;
                     string cmdla = "";
                     Double ctrX = 0;
                     Double ctrZ = 0;
@@ -256,12 +256,12 @@ namespace RalneTra
                     if (sel22a22 == "Clockwise")
                     {
                         cmdla = "Clock";
-                        cutarray0a = (double)2; arcR = Math.Abs(arcR);
+                        cutarray0a = 2; arcR = Math.Abs(arcR);
                     }
                     if (sel22a22 == "CounterClockwise")
                     {
                         cmdla = "Counter";
-                        cutarray0a = (double)3; arcR = -1 * Math.Abs(arcR);
+                        cutarray0a = 3; arcR = -1 * Math.Abs(arcR);
                     }
                     // The chord length uses the Z difference and half the X (diameter) difference.
                     // For example, start X 2, Z 0 and end X 4, Z -1 give sqrt(1 + 1) ≈ 1.414.

@@ -165,7 +165,7 @@ namespace RalneTra
 
                             if (codestrings["programnumber"] != null)
                             {
-                                tempstring = (string)codestrings["programnumber"].ToString();
+                                tempstring = codestrings["programnumber"].ToString();
                                 componentname = Convert.ToString(codestrings["programcomment"]);
                                 programlabel.Text = "Program # " + tempstring;
 
@@ -173,7 +173,7 @@ namespace RalneTra
                             }
                             if (codestrings["programcomment"] != null)
                             {
-                                componentname = ((string)codestrings["programcomment"].ToString());
+                                componentname = codestrings["programcomment"].ToString();
                                 programlabel.Text = programlabel.Text + "   " + componentname;
                             }
 
@@ -195,7 +195,7 @@ namespace RalneTra
                             patternint++;
                             if (codestrings["patterncomment" + (patternint - 1).ToString()] != null)
                             {
-                                selectpatterncomboBox.Items.Add((patternint - 1) + " ** " + ((string)codestrings["patterncomment" + (patternint - 1)].ToString()));
+                                selectpatterncomboBox.Items.Add((patternint - 1) + " ** " + codestrings["patterncomment" + (patternint - 1)].ToString());
                             }
                             if (codestrings["patterncomment" + (patternint - 1).ToString()] == null)
                             {
