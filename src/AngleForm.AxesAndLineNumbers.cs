@@ -75,9 +75,9 @@ namespace RalneTra
                 while (linesPrinted < plines.Length)
                 {
                     e.Graphics.DrawString(plines[linesPrinted++], textBox9.Font, brush, x, y);
-                    // Each line advances y by the _maxNumberOfBlinks field, not by the font
+                    // Each line advances y by 15, not by the font
                     // height.
-                    y += _maxNumberOfBlinks; // Next line
+                    y += 15; // Next line
 
                     // Stops at the bottom margin and asks for another page; the next call
                     // continues at linesPrinted.

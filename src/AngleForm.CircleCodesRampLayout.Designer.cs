@@ -286,7 +286,7 @@ namespace RalneTra
                 // insidecircleradioButton
                 //
                 this.insidecircleradioButton.AutoSize = true;
-                this.insidecircleradioButton.Location = new System.Drawing.Point(9, _maxNumberOfBlinks);
+                this.insidecircleradioButton.Location = new System.Drawing.Point(9, 15);
                 this.insidecircleradioButton.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
                 this.insidecircleradioButton.Name = "insidecircleradioButton";
                 this.insidecircleradioButton.Size = new System.Drawing.Size(147, 24);
@@ -435,7 +435,7 @@ namespace RalneTra
                 //
                 // XStartBox
                 //
-                this.XStartBox.Location = new System.Drawing.Point(522, _maxNumberOfBlinks);
+                this.XStartBox.Location = new System.Drawing.Point(522, 15);
                 this.XStartBox.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
                 this.XStartBox.Name = "XStartBox";
                 this.XStartBox.Size = new System.Drawing.Size(74, 26);
@@ -497,7 +497,7 @@ namespace RalneTra
                 //
                 // YStartBox
                 //
-                this.YStartBox.Location = new System.Drawing.Point(392, _maxNumberOfBlinks);
+                this.YStartBox.Location = new System.Drawing.Point(392, 15);
                 this.YStartBox.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
                 this.YStartBox.Name = "YStartBox";
                 this.YStartBox.Size = new System.Drawing.Size(94, 26);
@@ -747,7 +747,7 @@ namespace RalneTra
                 // label243
                 //
                 this.label243.AutoSize = true;
-                this.label243.Location = new System.Drawing.Point(388, _maxNumberOfBlinks);
+                this.label243.Location = new System.Drawing.Point(388, 15);
                 this.label243.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
                 this.label243.Name = "label243";
                 this.label243.Size = new System.Drawing.Size(179, 40);
@@ -1035,7 +1035,7 @@ namespace RalneTra
                 this.label55.AutoSize = true;
                 this.label55.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.75F, 
 			System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                this.label55.Location = new System.Drawing.Point(30, _maxNumberOfBlinks);
+                this.label55.Location = new System.Drawing.Point(30, 15);
                 this.label55.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
                 this.label55.Name = "label55";
                 this.label55.Size = new System.Drawing.Size(135, 37);
@@ -1466,7 +1466,7 @@ namespace RalneTra
                 this.label221.AutoSize = true;
                 this.label221.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, 
 			System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                this.label221.Location = new System.Drawing.Point(_maxNumberOfBlinks, 12);
+                this.label221.Location = new System.Drawing.Point(15, 12);
                 this.label221.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
                 this.label221.Name = "label221";
                 this.label221.Size = new System.Drawing.Size(93, 33);

@@ -341,7 +341,7 @@ namespace RalneTra
 		
 		private int pointhighlighted = -1;
 		private int circlehighlighted = -1;
-		private uint[] selectBuf = new uint[512];
+		private uint[] selectBuf = new uint[BUFSIZE];
 		private int selectedDim = -1;
 		private int dimname = -1;
 		private bool startselectpoint = false;

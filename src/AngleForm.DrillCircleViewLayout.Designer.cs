@@ -11,7 +11,7 @@ namespace RalneTra
     public partial class AngleForm : Form
     {
         /// <summary>
-        /// Layout reads the constants _maxNumberOfBlinks and _blinkFrequency.
+        /// Lays out the View, Drill Tap and Cut Circles tabs.
         /// </summary>
         private void InitializeComponentPart4()
         {
@@ -30,7 +30,7 @@ namespace RalneTra
             this.label316.Text = "Y Home";
             this.label315.AutoSize = true;
             this.label315.Font = new Font("Microsoft Sans Serif", 9f, FontStyle.Bold, GraphicsUnit.Point, 0);
-            this.label315.Location = new System.Drawing.Point(_maxNumberOfBlinks, 8);
+            this.label315.Location = new System.Drawing.Point(15, 8);
             this.label315.Name = "label315";
             this.label315.Size = new System.Drawing.Size(0x4f, 0x16);
             this.label315.TabIndex = 0xa6;
@@ -146,7 +146,7 @@ namespace RalneTra
             this.tbCubeSize.TabIndex = 9;
             this.tbCubeSize.TickFrequency = 100;
             this.tbCubeSize.TickStyle = TickStyle.None;
-            this.tbCubeSize.Value = _blinkFrequency;
+            this.tbCubeSize.Value = 500;
             this.label271.AutoSize = true;
             this.label271.Font = new Font("Microsoft Sans Serif", 9f, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.label271.Location = new System.Drawing.Point(0x4b, 0xa8);
@@ -289,7 +289,7 @@ namespace RalneTra
             this.panel12.Controls.Add(this.label265);
             this.panel12.Controls.Add(this.xplusviewtextBox);
             this.panel12.Controls.Add(this.xminusviewtextBox);
-            this.panel12.Location = new System.Drawing.Point(0x13e, _maxNumberOfBlinks);
+            this.panel12.Location = new System.Drawing.Point(0x13e, 15);
             this.panel12.Margin = new Padding(4, 5, 4, 5);
             this.panel12.Name = "panel12";
             this.panel12.Size = new System.Drawing.Size(270, 0x129);
@@ -309,7 +309,7 @@ namespace RalneTra
             this.button93.UseVisualStyleBackColor = true;
             this.button93.Click += new EventHandler(this.button93_Click);
             this.label44.AutoSize = true;
-            this.label44.Location = new System.Drawing.Point(0xae, _maxNumberOfBlinks);
+            this.label44.Location = new System.Drawing.Point(0xae, 15);
             this.label44.Name = "label44";
             this.label44.Size = new System.Drawing.Size(0x4b, 20);
             this.label44.TabIndex = 0x9b;
@@ -1007,7 +1007,7 @@ namespace RalneTra
             this.pncoutsideradioButton.Text = "Cut outside Circle";
             this.pncoutsideradioButton.UseVisualStyleBackColor = true;
             this.pncinsideradioButton.AutoSize = true;
-            this.pncinsideradioButton.Location = new System.Drawing.Point(9, _maxNumberOfBlinks);
+            this.pncinsideradioButton.Location = new System.Drawing.Point(9, 15);
             this.pncinsideradioButton.Margin = new Padding(4, 5, 4, 5);
             this.pncinsideradioButton.Name = "pncinsideradioButton";
             this.pncinsideradioButton.Size = new System.Drawing.Size(0x93, 0x18);

@@ -25,7 +25,7 @@ namespace RalneTra
             // label113
             // 
             this.label113.AutoSize = true;
-            this.label113.Location = new System.Drawing.Point(_maxNumberOfBlinks, 234);
+            this.label113.Location = new System.Drawing.Point(15, 234);
             this.label113.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.label113.Name = "label113";
             this.label113.Size = new System.Drawing.Size(69, 20);
@@ -466,7 +466,7 @@ namespace RalneTra
             // edit6radioButton
             // 
             this.edit6radioButton.AutoSize = true;
-            this.edit6radioButton.Location = new System.Drawing.Point(9, _maxNumberOfBlinks);
+            this.edit6radioButton.Location = new System.Drawing.Point(9, 15);
             this.edit6radioButton.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
             this.edit6radioButton.Name = "edit6radioButton";
             this.edit6radioButton.Size = new System.Drawing.Size(126, 24);
@@ -512,7 +512,7 @@ namespace RalneTra
             // edit8radioButton
             // 
             this.edit8radioButton.AutoSize = true;
-            this.edit8radioButton.Location = new System.Drawing.Point(9, _maxNumberOfBlinks);
+            this.edit8radioButton.Location = new System.Drawing.Point(9, 15);
             this.edit8radioButton.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
             this.edit8radioButton.Name = "edit8radioButton";
             this.edit8radioButton.Size = new System.Drawing.Size(91, 24);

@@ -463,8 +463,8 @@ try{
 			
 				while (linesPrinted < plines.Length) {
           	e.Graphics.DrawString(plines[linesPrinted++], textBox9.Font, pbrush, leftMargin, topMargin);
-		// Each printed line moves down by _maxNumberOfBlinks pixels.
-		topMargin += _maxNumberOfBlinks;
+		// Each printed line moves down by 15 pixels.
+		topMargin += 15;
 
           	// When the bottom margin is reached, more pages are requested and the call returns.
           	// The next call continues from linesPrinted.

@@ -208,7 +208,7 @@ namespace RalneTra
 			// 
 			// button84
 			// 
-			this.button84.Location = new System.Drawing.Point(9, _maxNumberOfBlinks);
+			this.button84.Location = new System.Drawing.Point(9, 15);
 			this.button84.Name = "button84";
 			this.button84.Size = new System.Drawing.Size(94, 34);
 			this.button84.TabIndex = 223;
@@ -1220,7 +1220,7 @@ namespace RalneTra
             this.insert16button.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
             this.insert16button.Name = "insert16button";
             this.insert16button.Size = new System.Drawing.Size(112, 35);
-            this.insert16button.TabIndex = _maxNumberOfBlinks;
+            this.insert16button.TabIndex = 15;
             this.insert16button.Text = "MorG Code";
             this.insert16button.UseVisualStyleBackColor = true;
             this.insert16button.Click += new System.EventHandler(this.insert16button_Click);

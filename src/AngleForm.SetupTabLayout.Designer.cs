@@ -1487,7 +1487,7 @@ namespace RalneTra
             this.opdesriptiontextBox.Location = new System.Drawing.Point(10, 69);
             this.opdesriptiontextBox.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
             this.opdesriptiontextBox.Name = "opdesriptiontextBox";
-            this.opdesriptiontextBox.Size = new System.Drawing.Size(BUFSIZE, 26);
+            this.opdesriptiontextBox.Size = new System.Drawing.Size(512, 26);
             this.opdesriptiontextBox.TabIndex = 342;
             // 
             // operationtextBox

@@ -80,7 +80,7 @@ namespace RalneTra
             this.label272.Location = new System.Drawing.Point(357, 74);
             this.label272.Name = "label272";
             this.label272.Size = new System.Drawing.Size(14, 20);
-            this.label272.TabIndex = _maxNumberOfBlinks;
+            this.label272.TabIndex = 15;
             this.label272.Text = ")";
             // 
             // commentbutton1

@@ -32,7 +32,7 @@ namespace RalneTra
 			radioButton19.Checked=true;
 			linecolorcomboBox.SelectedIndex = 1;
 			trackBar1.SetRange(5, 1500);
-			trackBar1.Value=_blinkFrequency;
+			trackBar1.Value=500;
 			trackBar1.Parent=panel3;
 			trackBar1.SmallChange=1;
 			trackBar1.LargeChange=5;

@@ -944,7 +944,7 @@ namespace RalneTra
             this.XfeedtextBox.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
             this.XfeedtextBox.Name = "XfeedtextBox";
             this.XfeedtextBox.Size = new System.Drawing.Size(118, 26);
-            this.XfeedtextBox.TabIndex = _maxNumberOfBlinks;
+            this.XfeedtextBox.TabIndex = 15;
             // 
             // label107
             // 
@@ -1112,7 +1112,7 @@ namespace RalneTra
             this.label128.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.label128.Name = "label128";
             this.label128.Size = new System.Drawing.Size(349, 25);
-            this.label128.TabIndex = _maxNumberOfBlinks;
+            this.label128.TabIndex = 15;
             this.label128.Text = "This will input any box that has a value.";
             // 
             // label127
@@ -1296,7 +1296,7 @@ namespace RalneTra
             this.XraptextBox.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
             this.XraptextBox.Name = "XraptextBox";
             this.XraptextBox.Size = new System.Drawing.Size(126, 26);
-            this.XraptextBox.TabIndex = _maxNumberOfBlinks;
+            this.XraptextBox.TabIndex = 15;
             // 
             // Xraplabel
             // 

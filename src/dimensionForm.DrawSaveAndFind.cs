@@ -659,9 +659,9 @@ namespace RalneTra
                 while (linesPrinted < plines.Length)
                 {
                     e.Graphics.DrawString(plines[linesPrinted++], textBox9.Font, br, leftMargin, topMargin);
-                    // The line advance is _maxNumberOfBlinks pixels and does not depend on the
+                    // The line advance is 15 pixels and does not depend on the
                     // font height.
-                    topMargin += _maxNumberOfBlinks;
+                    topMargin += 15;
                     // Once a line reaches the bottom margin the page ends and HasMorePages
                     // requests another call. linesPrinted is reset only after the last line, so
                     // the next print starts from the top.

@@ -563,15 +563,15 @@ namespace RalneTra {
                     System.Collections.Generic.SortedList<int, double>[] columns = { cutarray0, cutarray1, cutarray02, cutarray3, cutarray4, cutarray5, cutarray6, cutarray7, cutarray8, cutarray9, cutarray10, cutarray11, cutarray12, cutarray13, cutarray14 };
                     foreach (System.Collections.Generic.SortedList<int, double> column in columns) column.Clear();
                     for(int i = 0; i < dimensionfilearray09a.Count; i++) {
-                        dfract = i / _maxNumberOfBlinks;
+                        dfract = i / columns.Length;
                         dfract = Math.Floor(dfract);
                         int fract = (int)dfract;
-                        remainder = i - (fract * _maxNumberOfBlinks);
+                        remainder = i - (fract * columns.Length);
                         double fractionalarraynumi = (Convert.ToDouble(dimensionfilearray09a[i]));
                         columns[(int)remainder][fract] = fractionalarraynumi;
                     }
 
-                    linenumber = arraycount / _maxNumberOfBlinks + 1;
+                    linenumber = arraycount / columns.Length + 1;
                     try  {
                         int strapat01temp = 1;
                         int enudpat01temp = 1;

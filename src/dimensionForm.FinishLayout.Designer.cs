@@ -34,7 +34,7 @@ namespace RalneTra
             // label164
             // 
             this.label164.AutoSize = true;
-            this.label164.Location = new System.Drawing.Point(_maxNumberOfBlinks, 98);
+            this.label164.Location = new System.Drawing.Point(15, 98);
             this.label164.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.label164.Name = "label164";
             this.label164.Size = new System.Drawing.Size(81, 20);

@@ -630,8 +630,8 @@ namespace RalneTra
                     e.Graphics.DrawString(plines[linesPrinted++],
                        textBox9.Font, printColor,
                        xLeftMargin, yTopMargin);
-                    // Each printed line moves the y position down by _maxNumberOfBlinks.
-                    yTopMargin += _maxNumberOfBlinks;
+                    // Each printed line moves the y position down by 15.
+                    yTopMargin += 15;
                     if (yTopMargin >= e.MarginBounds.Bottom)
                     {
                         // Setting HasMorePages and returning keeps linesPrinted as it is, so the

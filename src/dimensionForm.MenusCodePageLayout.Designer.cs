@@ -401,7 +401,7 @@ namespace RalneTra
             insert16button.Margin = new Padding(4, 5, 4, 5);
             insert16button.Name = "insert16button";
             insert16button.Size = new Size(112, 35);
-            insert16button.TabIndex = _maxNumberOfBlinks;
+            insert16button.TabIndex = 15;
             insert16button.Text = "MorG Code";
             insert16button.UseVisualStyleBackColor = true;
             insert16button.Click += insert16button_Click;
@@ -486,7 +486,7 @@ namespace RalneTra
             findpanel.Location = new Point(430, 406);
             findpanel.Margin = new Padding(4, 5, 4, 5);
             findpanel.Name = "findpanel";
-            findpanel.Padding = new Padding(_maxNumberOfBlinks, 0, 0, 0);
+            findpanel.Padding = new Padding(15, 0, 0, 0);
             findpanel.Size = new Size(268, 304);
             findpanel.TabIndex = 38;
             findpanel.Visible = false;
@@ -696,7 +696,7 @@ namespace RalneTra
             label70.TabIndex = 95;
             label70.Text = "Adjust speed";
             label71.AutoSize = true;
-            label71.Location = new Point(_maxNumberOfBlinks, 117);
+            label71.Location = new Point(15, 117);
             label71.Margin = new Padding(4, 0, 4, 0);
             label71.Name = "label71";
             label71.Size = new Size(41, 20);

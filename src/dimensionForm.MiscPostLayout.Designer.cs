@@ -39,7 +39,7 @@ namespace RalneTra
             this.SpindledirectiontextBox.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
             this.SpindledirectiontextBox.Name = "SpindledirectiontextBox";
             this.SpindledirectiontextBox.Size = new System.Drawing.Size(115, 26);
-            this.SpindledirectiontextBox.TabIndex = _maxNumberOfBlinks;
+            this.SpindledirectiontextBox.TabIndex = 15;
             this.SpindledirectiontextBox.Text = "M03";
             // 
             // groupBox8
@@ -176,7 +176,7 @@ namespace RalneTra
             // endm05radioButton
             // 
             this.endm05radioButton.AutoSize = true;
-            this.endm05radioButton.Location = new System.Drawing.Point(_maxNumberOfBlinks, 29);
+            this.endm05radioButton.Location = new System.Drawing.Point(15, 29);
             this.endm05radioButton.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
             this.endm05radioButton.Name = "endm05radioButton";
             this.endm05radioButton.Size = new System.Drawing.Size(174, 24);
@@ -188,7 +188,7 @@ namespace RalneTra
             // endnostopradioButton
             // 
             this.endnostopradioButton.AutoSize = true;
-            this.endnostopradioButton.Location = new System.Drawing.Point(_maxNumberOfBlinks, 151);
+            this.endnostopradioButton.Location = new System.Drawing.Point(15, 151);
             this.endnostopradioButton.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
             this.endnostopradioButton.Name = "endnostopradioButton";
             this.endnostopradioButton.Size = new System.Drawing.Size(92, 24);
@@ -200,7 +200,7 @@ namespace RalneTra
             // endm01radioButton
             // 
             this.endm01radioButton.AutoSize = true;
-            this.endm01radioButton.Location = new System.Drawing.Point(_maxNumberOfBlinks, 65);
+            this.endm01radioButton.Location = new System.Drawing.Point(15, 65);
             this.endm01radioButton.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
             this.endm01radioButton.Name = "endm01radioButton";
             this.endm01radioButton.Size = new System.Drawing.Size(176, 24);
@@ -213,7 +213,7 @@ namespace RalneTra
             // endm00radioButton
             // 
             this.endm00radioButton.AutoSize = true;
-            this.endm00radioButton.Location = new System.Drawing.Point(_maxNumberOfBlinks, 108);
+            this.endm00radioButton.Location = new System.Drawing.Point(15, 108);
             this.endm00radioButton.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
             this.endm00radioButton.Name = "endm00radioButton";
             this.endm00radioButton.Size = new System.Drawing.Size(208, 24);

@@ -17,8 +17,7 @@ namespace RalneTra
     public partial class dimensionForm : System.Windows.Forms.Form
     {
         /// <summary>
-        /// Lays out the tool change, profile and thread tabs; two positions come from
-        /// _maxNumberOfBlinks and BUFSIZE.
+        /// Lays out the tool change, profile and thread tabs.
         /// </summary>
         private void InitializeComponentPart7()
         {
@@ -129,7 +128,7 @@ namespace RalneTra
             this.groupBox16.Controls.Add(this.startM40radioButton);
             this.groupBox16.Controls.Add(this.startM41radioButton);
             this.groupBox16.Controls.Add(this.startM42radioButton);
-            this.groupBox16.Location = new System.Drawing.Point(_maxNumberOfBlinks, 468);
+            this.groupBox16.Location = new System.Drawing.Point(15, 468);
             this.groupBox16.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
             this.groupBox16.Name = "groupBox16";
             this.groupBox16.Padding = new System.Windows.Forms.Padding(4, 5, 4, 5);
@@ -1336,7 +1335,7 @@ namespace RalneTra
             // 
             // g76finishcuttextBox
             // 
-            this.g76finishcuttextBox.Location = new System.Drawing.Point(183, BUFSIZE);
+            this.g76finishcuttextBox.Location = new System.Drawing.Point(183, 512);
             this.g76finishcuttextBox.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
             this.g76finishcuttextBox.Name = "g76finishcuttextBox";
             this.g76finishcuttextBox.Size = new System.Drawing.Size(54, 26);

@@ -137,7 +137,7 @@ namespace RalneTra
 		SortedList<int, double> cutarray13 = new SortedList<int, double>();
 		SortedList<int, double> cutarray14 = new SortedList<int, double>();
 		private int linenumber = 1;
-		private uint[] selectBuf = new uint[512];
+		private uint[] selectBuf = new uint[BUFSIZE];
 		private int selectedDim = -1;
 		private int dimname = -1;
 		private bool startselectpoint = false;

@@ -929,7 +929,7 @@ namespace RalneTra {
         // label110
         // 
         label110.AutoSize = true;
-        label110.Location = new System.Drawing.Point(_maxNumberOfBlinks, 342);
+        label110.Location = new System.Drawing.Point(15, 342);
         label110.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
         label110.Name = "label110";
         label110.Size = new System.Drawing.Size(52, 20);
@@ -1419,7 +1419,7 @@ namespace RalneTra {
         // edit6radioButton
         // 
         edit6radioButton.AutoSize = true;
-        edit6radioButton.Location = new System.Drawing.Point(9, _maxNumberOfBlinks);
+        edit6radioButton.Location = new System.Drawing.Point(9, 15);
         edit6radioButton.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
         edit6radioButton.Name = "edit6radioButton";
         edit6radioButton.Size = new System.Drawing.Size(126, 24);
