@@ -826,12 +826,10 @@ namespace RalneTra
             if (result == DialogResult.OK)
             {
                 this.glcolor = dialog.Color;
-                string str = this.glcolor.R.ToString();
-                // The label lists red, blue, green in that order, and the variables hold those
-                // channels accordingly.
-                string str2 = this.glcolor.B.ToString();
-                string str3 = this.glcolor.G.ToString();
-                this.label59.Text = "Red=" + str + "  Blue=" + str2 + " Green=" + str3;
+                string red = this.glcolor.R.ToString();
+                string blue = this.glcolor.B.ToString();
+                string green = this.glcolor.G.ToString();
+                this.label59.Text = "Red=" + red + "  Blue=" + blue + " Green=" + green;
                 this.glControl1.Invalidate();
             }
         }
