@@ -696,7 +696,7 @@ namespace RalneTra
 
         }
 
-        private sealed class SessionTypeBinder : SerializationBinder
+        internal sealed class SessionTypeBinder : SerializationBinder
         {
             public override Type BindToType(string assemblyName, string typeName)
             {

@@ -68,6 +68,7 @@ namespace RalneTra
                this.Text = filename + " -  CNC CodeShooter Auto Mill";
 
                BinaryFormatter bf = new BinaryFormatter();
+               bf.Binder = new SessionTypeBinder();
                plotCircles = (List<Vector4d>)bf.Deserialize(fs);
                plotPoints = (List<Vector3d>)bf.Deserialize(fs);
                plotLines = (List<Vector4d>)bf.Deserialize(fs);

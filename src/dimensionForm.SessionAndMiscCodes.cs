@@ -51,6 +51,7 @@ namespace RalneTra
                     filelabel.Text = strsessionname;  // update file label name
 
                     BinaryFormatter bfd = new BinaryFormatter();
+                    bfd.Binder = new AngleForm.SessionTypeBinder();
 
                     string strtitle = Path.GetFileName(strsessionname);
                     Text = strtitle + " -  CNC CodeShooter Auto Mill";
