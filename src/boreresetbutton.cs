@@ -974,10 +974,10 @@ namespace RalneTra
                         }
 
                     }
-                    // Lines that do not start with N are kept only if they start with "(", are
-                    // empty, or contain one of the listed letters or ':'. Any other line is
-                    // dropped from the new program.
-                    if (fragment.IndexOf("(") == 0 || fragment.IndexOf("N") > 0 || fragment.IndexOf("O") > -1 || fragment.IndexOf(":") > -1 || fragment == "" ||
+                    // Every line that does not start with N passes the second test here, so
+                    // lines with none of the listed letters, such as "%", "T0101", "S1200" or
+                    // setup sheet text, are kept as they are.
+                    if (fragment.IndexOf("(") == 0 || fragment.IndexOf("N") != 0 || fragment.IndexOf("O") > -1 || fragment.IndexOf(":") > -1 || fragment == "" ||
                        fragment.IndexOf("M") > -1 || fragment.IndexOf("G") > -1 || fragment.IndexOf("F") > -1 || fragment.IndexOf("E") > -1 || fragment.IndexOf("I") > -1 ||
                         fragment.IndexOf("J") > -1 || fragment.IndexOf("W") > -1 || fragment.IndexOf("X") > -1 || fragment.IndexOf("Y") > -1 || fragment.IndexOf("Z") > -1)
                     {

@@ -413,6 +413,11 @@ namespace RalneTra.Tests
             Menu("renumberSelectedToolStripMenuItem");
             Assert.Equal(new[] { "N5 G00 X1.", "(CUT)", "N7 M08", "G01 Z-1. F.01", "N20 M30", "" }, Lines(text.Text));
             Assert.Equal("25", N);
+            // Lines of no N and none of the code letters Renumber looks for are kept as they are.
+            text.Text = "%\nO1234\nT0101\nN5 G00 X1.\nS1200\nTape # 12\nN9 M30\n%";
+            Type("NtextBox", "10");
+            Press("button49");
+            Assert.Equal(new[] { "%", "O1234", "T0101", "N10 G00 X1.", "S1200", "Tape # 12", "N15 M30", "%", "" }, Lines(text.Text));
             Assert.Empty(messages);
             // A start that is not a number is told of, and the program stays as it was.
             text.Text = "N5 G00 X1.\n(CUT)\nN7 M08";
