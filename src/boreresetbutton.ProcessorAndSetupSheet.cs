@@ -697,10 +697,10 @@ namespace RalneTra
                          }
                      }
 
-                     // Lines not starting with N are copied unchanged only if they are empty, are
-                     // comments, or contain one of the listed letters or a colon. Any other line
-                     // is left out of the rebuilt selection.
-                     if (bstring.IndexOf("(") == 0 || (bstring.IndexOf("N") > 0) ||
+                     // Lines not starting with N are all copied unchanged, as they pass the
+                     // second test here, so lines with none of the listed letters, such as a
+                     // tool, a speed or a U word alone, stay in the rebuilt selection.
+                     if (bstring.IndexOf("(") == 0 || (bstring.IndexOf("N") != 0) ||
                     (bstring.IndexOf("O") > -1) ||
                     (bstring.IndexOf(":") > -1) ||
                     (bstring == "") ||

@@ -413,6 +413,11 @@ namespace RalneTra.Tests
             Menu("renumberSelectedToolStripMenuItem");
             Assert.Equal(new[] { "N5 G00 X1.", "(CUT)", "N7 M08", "G01 Z-1. F.01", "N20 M30", "" }, Lines(text.Text));
             Assert.Equal("25", N);
+            // A selected line of no N and none of the code letters, as a tool, is kept.
+            text.Text = "N5 G00 X1.\nT0101";
+            text.Select(text.Text.IndexOf("T0101"), "T0101".Length);
+            Menu("renumberSelectedToolStripMenuItem");
+            Assert.Equal(new[] { "N5 G00 X1.", "T0101", "" }, Lines(text.Text));
             // Lines of no N and none of the code letters Renumber looks for are kept as they are.
             text.Text = "%\nO1234\nT0101\nN5 G00 X1.\nS1200\nTape # 12\nN9 M30\n%";
             Type("NtextBox", "10");
