@@ -616,6 +616,8 @@ namespace RalneTra
         {
             try
             {
+                // Keeps the full text so it can be shown in textBox9 if renumbering throws.
+                safestring= richTextBox1.Text;
                 int narrow;
                 narrow = int.Parse(this.NtextBox.Text);
                 string newn = "N" + narrow.ToString();
@@ -643,8 +645,6 @@ namespace RalneTra
                 string endselected="";
                 string newselected = "";
 
-                // Keeps the full text so it can be shown in textBox9 if renumbering throws.
-                safestring= richTextBox1.Text;
                 beginselected = richTextBox1.Text;
                 int startselect = richTextBox1.SelectionStart;
                 // Despite its name, selectlength is the index just past the selection end. It is

@@ -430,6 +430,13 @@ namespace RalneTra.Tests
             Press("button49");
             Assert.Equal(new[] { "N5 G00 X1.", "(CUT)", "N7 M08" }, Lines(text.Text));
             Assert.Equal(new[] { "Failed to Renumber:Input string was not in a correct format." }, messages);
+            // So is one of the selection, and the program is shown in the box kept for it.
+            messages.Clear();
+            text.Select(text.Text.IndexOf("N7"), "N7 M08".Length);
+            Menu("renumberSelectedToolStripMenuItem");
+            Assert.Equal(new[] { "N5 G00 X1.", "(CUT)", "N7 M08" }, Lines(text.Text));
+            Assert.Equal(new[] { "N5 G00 X1.", "(CUT)", "N7 M08" }, Box("textBox9"));
+            Assert.Equal(new[] { "Failed to RenumberInput string was not in a correct format." }, messages);
         }
 
         // Prints the program as the print preview does, on bitmap pages with the margins given:
