@@ -560,10 +560,16 @@ namespace RalneTra
                             savefileout.Write(richTextBox1.Text);
                             savefileout.Close();
                         }
+                        else
+                        {
+                            // A cancelled save dialog keeps the window open with its edits unsaved.
+                            e.Cancel = true;
+                            return;
+                        }
                         }
                        
-                        // This runs whether or not the save dialog was confirmed. After it, the
-                        // question is not asked again while the form closes.
+                        // This runs only after a save. After it, the question is not asked again
+                        // while the form closes.
                         programchanged = false;
                     }
                     catch (Exception ex)

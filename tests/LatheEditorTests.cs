@@ -636,6 +636,27 @@ namespace RalneTra.Tests
             messages.Clear();
             Answer(() => b.Close());
             Assert.Empty(messages);
+            // In the full version, Yes to saving at close with its save dialog cancelled keeps the
+            // window and the program open, and the next close asks again.
+            b = new boreresetbutton(false);
+            Answer(() => { b.Show(); Application.DoEvents(); });
+            Numbering(true);
+            Press("button17");
+            OnModal(f =>
+            {
+                if (f.GetType().Name != "MessageBoxForm") { Reply(f); return true; }
+                messages.Add(Get<string>(f, "msgbox_text"));
+                f.DialogResult = DialogResult.Yes;
+                return true;
+            }, () => b.Close());
+            Assert.False(b.IsDisposed);
+            Assert.Equal(new[] { "N100 M00 " }, Program);
+            Assert.Equal(new[] { "Do you want to save changes to your text?", "[Save As]" }, messages);
+            messages.Clear();
+            Answer(() => b.Close());
+            Assert.Equal(new[] { "Do you want to save changes to your text?" }, messages);
+            Assert.True(b.IsDisposed);
+            Assert.DoesNotContain(Directory.GetFiles(folder), f => !f.EndsWith(".lsr"));
         }
 
         [Fact]
