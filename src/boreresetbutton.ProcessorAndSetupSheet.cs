@@ -537,8 +537,8 @@ namespace RalneTra
                         if (strfilename != "")
                         {
                             // FileMode.Truncate needs the file to exist already. If it was
-                            // deleted, the exception is caught and reported, and the form still
-                            // closes.
+                            // deleted, the exception is caught and reported, and the form stays
+                            // open.
                             FileStream file = new System.IO.FileStream(strfilename, System.IO.FileMode.Truncate, System.IO.FileAccess.Write);
                             System.IO.StreamWriter quickWriter = new System.IO.StreamWriter(file);
                             quickWriter.Write(this.richTextBox1.Text);
@@ -575,6 +575,7 @@ namespace RalneTra
                     catch (Exception ex)
                     {
                         MessageBox.Show("Failed to Save file:" + ex.Message);
+                        e.Cancel = true;
                     }
                 }
                 else

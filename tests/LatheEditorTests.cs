@@ -642,13 +642,15 @@ namespace RalneTra.Tests
             Answer(() => { b.Show(); Application.DoEvents(); });
             Numbering(true);
             Press("button17");
-            OnModal(f =>
+            // Closes the window answering Yes to saving and any other form by Reply.
+            Action closeSaying = () => OnModal(f =>
             {
                 if (f.GetType().Name != "MessageBoxForm") { Reply(f); return true; }
                 messages.Add(Get<string>(f, "msgbox_text"));
-                f.DialogResult = DialogResult.Yes;
+                if (messages.Last().StartsWith("Do you want")) f.DialogResult = DialogResult.Yes; else f.Close();
                 return true;
             }, () => b.Close());
+            closeSaying();
             Assert.False(b.IsDisposed);
             Assert.Equal(new[] { "N100 M00 " }, Program);
             Assert.Equal(new[] { "Do you want to save changes to your text?", "[Save As]" }, messages);
@@ -657,6 +659,21 @@ namespace RalneTra.Tests
             Assert.Equal(new[] { "Do you want to save changes to your text?" }, messages);
             Assert.True(b.IsDisposed);
             Assert.DoesNotContain(Directory.GetFiles(folder), f => !f.EndsWith(".lsr"));
+            // A save at close that fails, as to a file deleted since it was saved, is told of and
+            // keeps the window open as well.
+            b = new boreresetbutton(false);
+            Answer(() => { b.Show(); Application.DoEvents(); });
+            Numbering(true);
+            Press("button17");
+            Menu("saveToolStripMenuItem", Path.Combine(folder, "part.t"));
+            Press("button26");
+            File.Delete(Find(b, "label82").Text);
+            messages.Clear();
+            closeSaying();
+            Assert.False(b.IsDisposed);
+            Assert.Equal(new[] { "N100 M00 ", "N110 G00" }, Program);
+            Assert.Equal("Do you want to save changes to your text?", messages[0]);
+            Assert.StartsWith("Failed to Save file:", Assert.Single(messages.Skip(1)));
         }
 
         [Fact]
