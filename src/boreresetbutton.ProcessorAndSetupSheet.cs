@@ -483,7 +483,9 @@ namespace RalneTra
 
         void printPreviewDialog2_Load(object sender, EventArgs e)
         {
-            printPreviewDialog2.ShowDialog();
+            // Load is raised while the dialog is being shown, when it already counts as visible,
+            // and ShowDialog on a visible form throws, so only a hidden dialog is shown here.
+            if (!printPreviewDialog2.Visible) { printPreviewDialog2.ShowDialog(); }
         }
 
         /// <summary>
