@@ -572,6 +572,8 @@ namespace RalneTra
             {
                 lines[i++] = s.TrimEnd(param2);
             }
+            // Each print starts at the first line, also after one stopped part way by its Cancel.
+            linesPrinted = 0;
         }
 
         void OnPrintPage(Object sender, System.Drawing.Printing.PrintPageEventArgs e)

@@ -495,6 +495,18 @@ namespace RalneTra.Tests
             Assert.Equal(2, pages.Count);
             SamePage(Page(margins, "O1234", "N10 G28 U0", "N20 T0101", "N30 G96 S400 M03"), pages[0]);
             SamePage(Page(margins, "N40 G00 X2.1 Z0.1", "N50 M30"), pages[1]);
+            // A print stopped after its first page, as by the Cancel of its printing dialog, leaves
+            // the next print whole.
+            PrintDocument document = Get<PrintDocument>(b, "printDocument1");
+            var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            typeof(PrintDocument).GetMethod("OnBeginPrint", flags).Invoke(document, new object[] { new PrintEventArgs() });
+            using (var page = new Bitmap(margins.Right + margins.Left, margins.Bottom + margins.Top))
+            using (Graphics g = Graphics.FromImage(page))
+                typeof(PrintDocument).GetMethod("OnPrintPage", flags).Invoke(document,
+                    new object[] { new PrintPageEventArgs(g, margins, new Rectangle(Point.Empty, page.Size), null) });
+            pages = Print(margins);
+            Assert.Equal(2, pages.Count);
+            SamePage(Page(margins, "O1234", "N10 G28 U0", "N20 T0101", "N30 G96 S400 M03"), pages[0]);
             // Selection chosen in the print dialog prints the selected text only.
             Get<PrintDialog>(b, "printDialog2").PrinterSettings.PrintRange = PrintRange.Selection;
             text.Select(text.Text.IndexOf("N20"), text.Text.IndexOf("N40") - text.Text.IndexOf("N20") - 1);
