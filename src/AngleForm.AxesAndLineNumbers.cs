@@ -995,9 +995,9 @@ namespace RalneTra
 		        }
 	            }
 
-	            // Decides whether a line without a leading N is carried over: a comment, an empty
-	            // line or a line with code letters is kept, any other line is dropped.
-	            if(!(str1.IndexOf("(")!= 0 && str1.IndexOf("N") <= 0 && str1.IndexOf("O")<= -1 && str1.IndexOf(":")<= -1 && str1 != "" && str1.IndexOf("M") <= -1 && str1.IndexOf("G")<= -1 && str1.IndexOf("F")<= -1 && str1.IndexOf("E")<= -1 && str1.IndexOf("I")<= -1 && str1.IndexOf("J")<= -1 && str1.IndexOf("W")<= -1 && str1.IndexOf("X")<= -1 && str1.IndexOf("Y")<= -1) || str1.IndexOf("Z")> -1)
+	            // Decides whether a line without a leading N is carried over: every such line is
+	            // kept, as it fails the N test here, so a "%", tool or speed line stays.
+	            if(!(str1.IndexOf("(")!= 0 && str1.IndexOf("N") == 0 && str1.IndexOf("O")<= -1 && str1.IndexOf(":")<= -1 && str1 != "" && str1.IndexOf("M") <= -1 && str1.IndexOf("G")<= -1 && str1.IndexOf("F")<= -1 && str1.IndexOf("E")<= -1 && str1.IndexOf("I")<= -1 && str1.IndexOf("J")<= -1 && str1.IndexOf("W")<= -1 && str1.IndexOf("X")<= -1 && str1.IndexOf("Y")<= -1) || str1.IndexOf("Z")> -1)
                 {
 	            if(str1.IndexOf("N")!=0)
                 {

@@ -350,6 +350,9 @@ namespace RalneTra
         {
             try
             {
+                // This copy is put back if anything in the renumbering throws, so a failed run
+                // leaves the text unchanged.
+                safestring = textBox9.Text;
                 int Nnumber = int.Parse(NtextBox.Text);
                 string Nnumberstring = "N" + Nnumber.ToString();
                 bool defaultornew = false;
@@ -373,9 +376,6 @@ namespace RalneTra
                 string antwort3 = "";
                 string antwort4 = "";
  
-                // This copy is put back if anything in the renumbering throws, so a failed run
-                // leaves the text unchanged.
-                safestring = textBox9.Text;
                 antwort2 = textBox9.Text;
  
                 //Getting the indexs of the selected text
@@ -429,10 +429,9 @@ namespace RalneTra
                             NtextBox.Text = Nnumber.ToString();
                         }
                     }
-                    // Lines that do not start with N are copied through unchanged when they are
-                    // blank, start with "(", or contain any of the listed letters, ":" or N. Other
-                    // lines are not copied into the result.
-                    if ((((line.IndexOf("(") == 0) | (line.IndexOf("N") >= 0)
+                    // Lines that do not start with N are all copied through unchanged, as they
+                    // pass the second test here, so a "%", tool or speed line stays.
+                    if ((((line.IndexOf("(") == 0) | (line.IndexOf("N") != 0)
                                 | (line.IndexOf("O") > -1) | (line.IndexOf(":") > -1)
                                 | ((line == ""))
                                 | (line.IndexOf("M") > -1) | (line.IndexOf("G") > -1)

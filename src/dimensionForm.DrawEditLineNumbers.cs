@@ -328,10 +328,9 @@ namespace RalneTra
                             NtextBox.Text = intial.ToString();
                         }
                     }
-                    // Lines not starting with N are kept when they start with "(", are empty,
-                    // contain N later in the line, or contain any of the listed address letters.
-                    // Any other line is left out of the result.
-                    if (!(line.IndexOf(@"(") != 0 && line.IndexOf(@"N") <= 0
+                    // Lines not starting with N are all kept, as they fail the N test here, so a
+                    // "%", tool or speed line stays in the result.
+                    if (!(line.IndexOf(@"(") != 0 && line.IndexOf(@"N") == 0
                         && line.IndexOf(@"O") <= -1 && line.IndexOf(@":") <= -1 && line != @""
                         && line.IndexOf(@"M") <= -1
                         && line.IndexOf(@"G") <= -1 && line.IndexOf(@"F") <= -1 && line.IndexOf(@"E") <= -1

@@ -680,15 +680,15 @@ namespace RalneTra.Tests
             Assert.Equal(numbered, Code);
             Press("button53");
             Assert.Equal(numbered, Code);
-            // Renumber from the start box; the % lines are left out.
+            // Renumber from the start box; the % lines are kept.
             Type("NtextBox", "100");
             Press("button49");
-            string renumbered = Lines("O1234", "(SHAFT)", "N100 G00 X2.1", "N105 G01 Z-1.5 F.008", "N110 X2.0", "N115 M30");
+            string renumbered = Lines("%", "O1234", "(SHAFT)", "N100 G00 X2.1", "N105 G01 Z-1.5 F.008", "N110 X2.0", "N115 M30", "%");
             Assert.Equal(renumbered, Code);
             Assert.Equal("120", Find(d, "NtextBox").Text);
             // Remove: the numbers go, the space after them stays.
             Press("button52");
-            Assert.Equal(Lines("O1234", "(SHAFT)", " G00 X2.1", " G01 Z-1.5 F.008", " X2.0", " M30"), Code);
+            Assert.Equal(Lines("%", "O1234", "(SHAFT)", " G00 X2.1", " G01 Z-1.5 F.008", " X2.0", " M30", "%"), Code);
             Assert.Empty(messages);
             // An empty start or increment box is said, and the program is kept.
             code.Text = renumbered;
@@ -700,6 +700,19 @@ namespace RalneTra.Tests
             Assert.Equal(2, messages.Count);
             Assert.StartsWith("Failed to Renumber", messages[0]);
             Assert.StartsWith("Failed to Add numbers", messages[1]);
+            // Renumber Selected keeps a selected "%" line; with an empty start box it is said and the
+            // program is kept.
+            var box = (TextBoxBase)code;
+            code.Text = "N5 G00 X1.\r\n%";
+            Type("NtextBox", "");
+            box.Select(Code.IndexOf("%"), 1);
+            Menu("renumberSelectedToolStripMenuItem");
+            Assert.Equal("N5 G00 X1.\r\n%", Code);
+            Assert.StartsWith("Failed to Renumber", messages[2]);
+            Type("NtextBox", "10");
+            box.Select(Code.IndexOf("%"), 1);
+            Menu("renumberSelectedToolStripMenuItem");
+            Assert.Equal("N5 G00 X1.\r\n%\r\n", Code);
         }
 
         [Fact]

@@ -472,17 +472,16 @@ namespace RalneTra.Tests
             Type("YraptextBox", "2.0");
             Press("zrapidbutton");
             Press("anglemakebutton");
-            // Add Line Numbers from N10 by 10, then renumber from 100 by 10: the % lines, which hold
-            // no code, are left out.
+            // Add Line Numbers from N10 by 10, then renumber from 100 by 10: the % lines stay.
             Press("button63");
             Press("button53");
             Assert.Equal(Program("%", "O1000", "(PLATE)", "N10 G00 X1.0", "N20 G00 Y2.0", "N30 M30", "%"), Code);
             Press("button66");
             Press("button49");
-            Assert.Equal(Program("O1000", "(PLATE)", "N100 G00 X1.0", "N110 G00 Y2.0", "N120 M30"), Code);
+            Assert.Equal(Program("%", "O1000", "(PLATE)", "N100 G00 X1.0", "N110 G00 Y2.0", "N120 M30", "%"), Code);
             Assert.Equal("130", Find(m, "NtextBox").Text);
             Press("spacesbutton");
-            Assert.Equal(Program("O1000", "(PLATE)", "N100G00X1.0", "N110G00Y2.0", "N120M30"), Code);
+            Assert.Equal(Program("%", "O1000", "(PLATE)", "N100G00X1.0", "N110G00Y2.0", "N120M30", "%"), Code);
             Assert.Empty(messages);
         }
 
@@ -825,17 +824,16 @@ namespace RalneTra.Tests
             Type("NtextBox", "100", "incrementtextBox", "5");
             Press("button53");
             Assert.Equal(Program("%", "O1000", "(PLATE)", "N10 G00 X1.0 Y2.0", "N15 G01 Z-0.25 F10.0", "N20 X2.0", "N25 Z0.1", "N30 M30", "%"), Code);
-            // Renumber: only N lines, from the start box; the other lines with code or comments
-            // kept as they are, lines of neither (%) left out.
+            // Renumber: only N lines, from the start box; the other lines kept as they are.
             code.Text = program;
             Press("button49");
-            Assert.Equal(Program("O1000", "(PLATE)", "G00 X1.0 Y2.0", "N100 G01 Z-0.25 F10.0", "N105 X2.0", "Z0.1", "M30"), Code);
+            Assert.Equal(Program("%", "O1000", "(PLATE)", "G00 X1.0 Y2.0", "N100 G01 Z-0.25 F10.0", "N105 X2.0", "Z0.1", "M30", "%"), Code);
             Assert.Equal("110", Find(m, "NtextBox").Text);
             // No increment: by one.
             code.Text = program;
             Type("incrementtextBox", "");
             Press("button49");
-            Assert.Equal(Program("O1000", "(PLATE)", "G00 X1.0 Y2.0", "N110 G01 Z-0.25 F10.0", "N111 X2.0", "Z0.1", "M30"), Code);
+            Assert.Equal(Program("%", "O1000", "(PLATE)", "G00 X1.0 Y2.0", "N110 G01 Z-0.25 F10.0", "N111 X2.0", "Z0.1", "M30", "%"), Code);
             // Remove: the numbers go, the space after them stays, other lines are kept.
             code.Text = program;
             Press("button52");
@@ -847,6 +845,17 @@ namespace RalneTra.Tests
             Press("button49");
             Assert.Equal(program.Replace("\r", ""), Code);
             Assert.StartsWith("Failed to Renumber", Assert.Single(messages));
+            // So does Renumber Selected, and with a start number it keeps a selected "%" line.
+            var box = (TextBoxBase)code;
+            code.Text = "N5 G00 X1.0\n%";
+            box.Select(Code.IndexOf("%"), 1);
+            Menu("renumberSelectedToolStripMenuItem");
+            Assert.Equal("N5 G00 X1.0\n%", Code);
+            Assert.Equal(2, messages.Count);
+            Type("NtextBox", "10");
+            box.Select(Code.IndexOf("%"), 1);
+            Menu("renumberSelectedToolStripMenuItem");
+            Assert.Equal("N5 G00 X1.0\n%\n", Code);
         }
     }
 }
