@@ -135,6 +135,13 @@ namespace RalneTra
 
                 if (Zdrilldepth.Text != "" && drillfeedrate.Text != "" && textBox25.Text != ""&&!startpattern)
                 {
+                    // The boxes are read before any row is written, so a bad number adds no part
+                    // of the drill.
+                    double rapidz = double.Parse(textBox25.Text);
+                    double drilldepth = double.Parse(Zdrilldepth.Text);
+                    double retract = double.Parse(textBox56.Text);
+                    double peck = double.Parse(pecktextBox2.Text);
+                    double drillfeed = double.Parse(drillfeedrate.Text);
                     try
                     {
                         string drillvalue = g74diametertextBox.Text;
@@ -154,9 +161,8 @@ namespace RalneTra
                         cutarray13.Add(linenumber - 1, 0);
                         cutarray14.Add(linenumber - 1, 0);
 
-                        // Once codeint is not a key, the indexer throws instead of returning null,
-                        // so a first use ends in the inner catch before any Add. The next three
-                        // lines are still added after that catch.
+                        // codestrings is a Hashtable, so a codeint that is not yet a key reads as
+                        // null and the text is added under it.
                         if (codestrings[codeint] != null)
                         {
                             codestrings[codeint] = drillvalue;
@@ -174,14 +180,13 @@ namespace RalneTra
                     }
 
                     // These lines sit outside the inner try, so they are added even when the tool
-                    // line failed. A bad number here throws partway through, and the lists end up
-                    // with unequal lengths.
+                    // line failed.
                     cutarray0.Add(linenumber - 1, 0);
                     cutarray1.Add(linenumber - 1, 0);
                     cutarray02.Add(linenumber - 1, 0);// feedrate
                     cutarray3.Add(linenumber - 1, 0);
                     cutarray4.Add(linenumber - 1, 0);
-                    cutarray5.Add(linenumber - 1, double.Parse(textBox25.Text));
+                    cutarray5.Add(linenumber - 1, rapidz);
                     cutarray6.Add(linenumber - 1, 0);
                     cutarray7.Add(linenumber - 1, linenumber);
                     cutarray8.Add(linenumber - 1, 0);
@@ -210,12 +215,12 @@ namespace RalneTra
                     linenumber++;
                     cutarray0.Add(linenumber - 1, 74);
                     cutarray1.Add(linenumber - 1, 0);
-                    cutarray02.Add(linenumber - 1, double.Parse(Zdrilldepth.Text));
+                    cutarray02.Add(linenumber - 1, drilldepth);
                     cutarray3.Add(linenumber - 1, 0);
-                    cutarray4.Add(linenumber - 1, double.Parse(textBox56.Text));
+                    cutarray4.Add(linenumber - 1, retract);
                     // A peck value of 0 selects G81 and any other value selects G83.
-                    cutarray5.Add(linenumber - 1, double.Parse(pecktextBox2.Text));// if 0 then G81 else G83
-                    cutarray6.Add(linenumber - 1, double.Parse(drillfeedrate.Text));//
+                    cutarray5.Add(linenumber - 1, peck);// if 0 then G81 else G83
+                    cutarray6.Add(linenumber - 1, drillfeed);//
                     cutarray7.Add(linenumber - 1, linenumber);
                     cutarray8.Add(linenumber - 1, 0);
                     cutarray9.Add(linenumber - 1, 0);
