@@ -267,6 +267,12 @@ namespace RalneTra
                 if (startpattern) { MessageBox.Show("You must finish the pattern first"); }
                 if (textBox52.Text != "" && textBox53.Text != ""  && !startpattern)
                 {
+                    // The boxes are read before any row is written, so a bad number adds neither
+                    // the tool line nor the G75 line.
+                    double groovex = double.Parse(textBox49.Text);
+                    double retract = double.Parse(textBox55.Text);
+                    double peck = double.Parse(textBox53.Text);
+                    double groovefeed = double.Parse(textBox52.Text);
                     string drillvalue = textBox54.Text;
                     cutarray0.Add(linenumber - 1, 1000);
                     cutarray1.Add(linenumber - 1, 0);
@@ -294,14 +300,13 @@ namespace RalneTra
                     angleinfolabel.Text = "Line#" + linenumber.ToString();
                     angleinfotextBox.Text = linesandangles;
                     angleinfotextBox_TextChanged(sender, e);
-                    // A parse failure here leaves the tool line added without its G75 line.
                     cutarray0.Add(linenumber - 1, 75);
                     cutarray1.Add(linenumber - 1, 0);
-                    cutarray02.Add(linenumber - 1, double.Parse(textBox49.Text));
+                    cutarray02.Add(linenumber - 1, groovex);
                     cutarray3.Add(linenumber - 1, 0);
-                    cutarray4.Add(linenumber - 1, double.Parse(textBox55.Text));
-                    cutarray5.Add(linenumber - 1, double.Parse(textBox53.Text));// in loops
-                    cutarray6.Add(linenumber - 1, double.Parse(textBox52.Text));//feedrate
+                    cutarray4.Add(linenumber - 1, retract);
+                    cutarray5.Add(linenumber - 1, peck);// in loops
+                    cutarray6.Add(linenumber - 1, groovefeed);//feedrate
                     cutarray7.Add(linenumber - 1, linenumber);
                     cutarray8.Add(linenumber - 1, 0);
                     cutarray9.Add(linenumber - 1, 0);

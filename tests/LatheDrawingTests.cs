@@ -401,12 +401,15 @@ namespace RalneTra.Tests
                 "differancetextBox", "0.002", "tpitextBox", "0.0625", "zstoptextBox", "-1.0", "maxcuttextBox", "0.01", "mincuttextBox", "0.004");
             Check("g92straightradioButton", "odthreadradioButton");
             Press("button91");
-            // A drill with its retract box left empty adds no part of the drill, and the steps
-            // added after it are kept.
+            // A drill or a groove with its retract box left empty adds no part of the cycle, and
+            // the steps added after it are kept.
             Type("g74diametertextBox", "DRILL 0.5", "textBox25", "0.1", "Zdrilldepth", "-1.0", "pecktextBox2", "0.1",
                 "textBox56", "", "drillfeedrate", "0.004");
             Press("button89");
-            Assert.StartsWith("Value is in incorrest format: Decimal value required", Assert.Single(messages));
+            Type("textBox54", "GROOVE 0.125", "textBox49", "1.2", "textBox53", "0.05", "textBox55", "", "textBox52", "0.002");
+            Press("g75button");
+            Assert.Equal(2, messages.Count);
+            Assert.All(messages, m => Assert.StartsWith("Value is in incorrest format: Decimal value required", m));
             messages.Clear();
             G74AndG75();
             InsertG76(3);
