@@ -408,13 +408,25 @@ namespace RalneTra
                     if (odthreadradioButton.Checked == true)
                     { multvalue = 10; }//OD thread
                     multvalue = multvalue + multvalue1;
+                    // The boxes are read before any column is written, so a bad number adds no
+                    // part of the thread row.
+                    double threadxstart = double.Parse(g92xstarttextBox.Text);
+                    double threadzstart = double.Parse(zstarttextBox.Text);
+                    double majordiam = double.Parse(majorodtextBox.Text);
+                    double minordiam = double.Parse(minordiamtextBox.Text);
+                    double difference = double.Parse(differancetextBox.Text);
+                    double threadpitch = double.Parse(tpitextBox.Text);
+                    double taper = g92taperradioButton.Checked ? double.Parse(g92tapertextBox.Text) : 0;
+                    double zstop = double.Parse(zstoptextBox.Text);
+                    double maxcut = double.Parse(maxcuttextBox.Text);
+                    double mincut = double.Parse(mincuttextBox.Text);
                     cutarray0.Add(linenumber - 1, 92);
-                    cutarray1.Add(linenumber - 1, double.Parse(g92xstarttextBox.Text));
-                    cutarray02.Add(linenumber - 1, double.Parse(zstarttextBox.Text));
-                    cutarray3.Add(linenumber - 1, double.Parse(majorodtextBox.Text));
-                    cutarray4.Add(linenumber - 1, double.Parse(minordiamtextBox.Text));
-                    cutarray5.Add(linenumber - 1, double.Parse(differancetextBox.Text));
-                    cutarray6.Add(linenumber - 1, double.Parse(tpitextBox.Text));
+                    cutarray1.Add(linenumber - 1, threadxstart);
+                    cutarray02.Add(linenumber - 1, threadzstart);
+                    cutarray3.Add(linenumber - 1, majordiam);
+                    cutarray4.Add(linenumber - 1, minordiam);
+                    cutarray5.Add(linenumber - 1, difference);
+                    cutarray6.Add(linenumber - 1, threadpitch);
                     cutarray7.Add(linenumber - 1, linenumber);
                     cutarray8.Add(linenumber - 1, 0);
                     cutarray9.Add(linenumber - 1, 0);
@@ -422,11 +434,11 @@ namespace RalneTra
                     {
                         // The taper value replaces the 0 added just above, and is only set for
                         // taper threads.
-                        cutarray9[linenumber - 1] = double.Parse(g92tapertextBox.Text);
+                        cutarray9[linenumber - 1] = taper;
                     }
-                    cutarray10.Add(linenumber - 1, double.Parse(zstoptextBox.Text));
-                    cutarray11.Add(linenumber - 1, double.Parse(maxcuttextBox.Text));
-                    cutarray12.Add(linenumber - 1, double.Parse(mincuttextBox.Text));
+                    cutarray10.Add(linenumber - 1, zstop);
+                    cutarray11.Add(linenumber - 1, maxcut);
+                    cutarray12.Add(linenumber - 1, mincut);
                     cutarray13.Add(linenumber - 1, multvalue);// inside or outside, tapered, straight
                     cutarray14.Add(linenumber - 1, 0);
                     linenumber++;

@@ -398,8 +398,13 @@ namespace RalneTra.Tests
             ProgramNumber();
             // G92 on the Thread page: 3/4-16 outside, first cut 0.01, each 0.002 less down to 0.004.
             Type("g92xstarttextBox", "0.85", "zstarttextBox", "0.2", "majorodtextBox", "0.75", "minordiamtextBox", "0.7",
-                "differancetextBox", "0.002", "tpitextBox", "0.0625", "zstoptextBox", "-1.0", "maxcuttextBox", "0.01", "mincuttextBox", "0.004");
+                "differancetextBox", "0.002", "tpitextBox", "0.0625", "zstoptextBox", "", "maxcuttextBox", "0.01", "mincuttextBox", "0.004");
             Check("g92straightradioButton", "odthreadradioButton");
+            // With its Z stop left empty the thread adds no part of its row.
+            Press("button91");
+            Assert.StartsWith("Value is in incorrest format", Assert.Single(messages));
+            messages.Clear();
+            Type("zstoptextBox", "-1.0");
             Press("button91");
             // A drill or a groove with its retract box left empty adds no part of the cycle, and
             // the steps added after it are kept.
