@@ -38,6 +38,15 @@ namespace RalneTra
                 }
                 if (!startpattern)// add a New Line
                 {
+                    // The boxes are read before any column is written, so a bad number adds no
+                    // part of the row.
+                    double circlestartangle = double.Parse(startangletextBox.Text);
+                    double circledegrees = double.Parse(degreestextBox.Text);
+                    double circlexcenter = double.Parse(XCenterBox.Text);
+                    double circlezcenter = double.Parse(YCenterBox.Text);
+                    double circletooldiam = double.Parse(ToolDiameterBox.Text);
+                    double circleradius = double.Parse(RadiusOfCircleBox.Text);
+                    double circlefeed = double.Parse(FeedRateCircletextBox.Text);
                     string cw = "";
                     // When neither direction button is checked, no cutarray0 entry is written, yet
                     // the other columns still get this key.
@@ -70,19 +79,16 @@ namespace RalneTra
                         cutarray10[linenumber - 1] = 2;
                     }
 
-                    // The parses run in order after some columns have already been added. A bad
-                    // value in a later box throws while earlier columns already hold this key, and
-                    // linenumber is not advanced.
-                    cutarray1.Add(linenumber - 1, double.Parse(startangletextBox.Text));
-                    cutarray02.Add(linenumber - 1, double.Parse(degreestextBox.Text));
+                    cutarray1.Add(linenumber - 1, circlestartangle);
+                    cutarray02.Add(linenumber - 1, circledegrees);
 
-                    cutarray3.Add(linenumber - 1, double.Parse(XCenterBox.Text));
-                    cutarray4.Add(linenumber - 1, double.Parse(YCenterBox.Text));
+                    cutarray3.Add(linenumber - 1, circlexcenter);
+                    cutarray4.Add(linenumber - 1, circlezcenter);
                     cutarray5.Add(linenumber - 1, 0);
-                    cutarray6.Add(linenumber - 1, double.Parse(ToolDiameterBox.Text));
+                    cutarray6.Add(linenumber - 1, circletooldiam);
                     cutarray7.Add(linenumber - 1, (linenumber));
-                    cutarray8.Add(linenumber - 1, double.Parse(RadiusOfCircleBox.Text));
-                    cutarray9.Add(linenumber - 1, double.Parse(FeedRateCircletextBox.Text));
+                    cutarray8.Add(linenumber - 1, circleradius);
+                    cutarray9.Add(linenumber - 1, circlefeed);
                     cutarray11.Add(linenumber - 1, 1);
                     cutarray12.Add(linenumber - 1, 0);
                     cutarray13.Add(linenumber - 1, 0);

@@ -327,6 +327,13 @@ namespace RalneTra.Tests
             Press("button57");
             Type("ZlocationtextBox1", "-1.5", "feedratetextBox22", "0.008");
             Press("button9");
+            // A circle with its feed rate left empty adds no part of its row either.
+            Check("G02radioButton", "outsidecircleradioButton");
+            Type("startangletextBox", "1.0", "degreestextBox", "0", "XCenterBox", "1.5", "YCenterBox", "-0.25",
+                "ToolDiameterBox", "0.03", "RadiusOfCircleBox", "0.25", "FeedRateCircletextBox", "");
+            Press("button7");
+            Assert.StartsWith("Value is in incorrest format", Assert.Single(messages));
+            messages.Clear();
             // Circle tab: from X1.0 Z0 clockwise to X1.5 Z-0.25, R0.25 cut outside with a 0.03 tool.
             Check("G02radioButton", "outsidecircleradioButton");
             Type("startangletextBox", "1.0", "degreestextBox", "0", "XCenterBox", "1.5", "YCenterBox", "-0.25",
