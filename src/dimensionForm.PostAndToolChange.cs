@@ -36,7 +36,12 @@ namespace RalneTra
                 {
                     System.Windows.Forms.MessageBox.Show("You must finish the pattern first");
                 }
-                if (!startpattern)// add a New Line
+                // Without a direction no cutarray0 entry would be written, so the row is not added.
+                if (G02radioButton.Checked == false && G03radioButton.Checked == false)
+                {
+                    System.Windows.Forms.MessageBox.Show("You must choose clockwise or counterclockwise");
+                }
+                if (!startpattern && (G02radioButton.Checked == true || G03radioButton.Checked == true))// add a New Line
                 {
                     // The boxes are read before any column is written, so a bad number adds no
                     // part of the row.
@@ -48,8 +53,6 @@ namespace RalneTra
                     double circleradius = double.Parse(RadiusOfCircleBox.Text);
                     double circlefeed = double.Parse(FeedRateCircletextBox.Text);
                     string cw = "";
-                    // When neither direction button is checked, no cutarray0 entry is written, yet
-                    // the other columns still get this key.
                     if (G02radioButton.Checked == true)
                     {
                         cutarray0.Add(linenumber - 1, 222);

@@ -327,10 +327,16 @@ namespace RalneTra.Tests
             Press("button57");
             Type("ZlocationtextBox1", "-1.5", "feedratetextBox22", "0.008");
             Press("button9");
-            // A circle with its feed rate left empty adds no part of its row either.
-            Check("G02radioButton", "outsidecircleradioButton");
+            // A circle with its feed rate left empty, or with no direction chosen, adds no part of
+            // its row either.
+            Check("outsidecircleradioButton");
             Type("startangletextBox", "1.0", "degreestextBox", "0", "XCenterBox", "1.5", "YCenterBox", "-0.25",
-                "ToolDiameterBox", "0.03", "RadiusOfCircleBox", "0.25", "FeedRateCircletextBox", "");
+                "ToolDiameterBox", "0.03", "RadiusOfCircleBox", "0.25", "FeedRateCircletextBox", "0.006");
+            Press("button7");
+            Assert.Equal(new[] { "You must choose clockwise or counterclockwise" }, messages);
+            messages.Clear();
+            Check("G02radioButton");
+            Type("FeedRateCircletextBox", "");
             Press("button7");
             Assert.StartsWith("Value is in incorrest format", Assert.Single(messages));
             messages.Clear();
