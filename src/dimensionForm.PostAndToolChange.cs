@@ -836,7 +836,23 @@ namespace RalneTra
                 }
                 if ((radioButton11.Checked == true || radioButton13.Checked == true) && (zminusradioButton.Checked == true || zplusradioButton.Checked == true) && startpattern == false)
                 {
-
+                    // The boxes are read before any row is written, so a bad number adds no part
+                    // of the tool change.
+                    // The radius is parsed and reformatted with 1 to 3 decimals, for example
+                    // "0.4" becomes "0.4" and "0.03125" becomes "0.031". If the parse fails,
+                    // toolradiustext stays empty, and the outer catch uses that to tell a
+                    // missing radius from a bad value.
+                    toolradiustext = double.Parse(TooldesciptiontextBox.Text).ToString("0.0##");
+                    int gearnumber = 0;
+                    if (gearchangetextBox.Text != "")
+                    {
+                        gearnumber = int.Parse(gearchangetextBox.Text);
+                    }
+                    double surfacefootage = double.Parse(textBox43.Text);
+                    double spindlerpmmax = double.Parse(StextBox.Text);
+                    int offsetint = int.Parse(offsettextBox.Text);
+                    int toolint = int.Parse(toolnumbertextBox.Text);
+                    double spindleon = double.Parse(spindleontextBox.Text);
 
                     try//Look for optional number Comment M (mop)
                     {
@@ -867,11 +883,6 @@ namespace RalneTra
                         }
 
                         string stringtoadd2 = mdtextBox.Text;
-                        // The radius is parsed and reformatted with 1 to 3 decimals, for example
-                        // "0.4" becomes "0.4" and "0.03125" becomes "0.031". If the parse fails,
-                        // toolradiustext stays empty, and the outer catch uses that to tell a
-                        // missing radius from a bad value.
-                        toolradiustext = double.Parse(TooldesciptiontextBox.Text).ToString("0.0##");
                         // The ")" closes a comment that is opened elsewhere, and the added line
                         // opens the radius comment. The text therefore spans two comment lines in
                         // the output.
@@ -933,26 +944,19 @@ namespace RalneTra
                     int value = 0;
                     if (radioButton11.Checked == true) { value = 96; }
                     if (radioButton13.Checked == true) { value = 97; }
-                    int gearnumber = 0;
-                    if (gearchangetextBox.Text != "")
-                    {
-                        gearnumber = int.Parse(gearchangetextBox.Text);
-                    }
-                    double surfacefootage = double.Parse(textBox43.Text);
-                    double spindlerpmmax = double.Parse(StextBox.Text);
                     // tooldiameter comes from the formatted radius text, so the stored value is
                     // rounded to at most 3 decimals.
                     tooldiameter = double.Parse(toolradiustext);
                     cutarray0.Add(linenumber - 1, 1006);//its a tool change
                     cutarray1.Add(linenumber - 1, surfacefootage);
                     cutarray02.Add(linenumber - 1, value);
-                    cutarray3.Add(linenumber - 1, double.Parse(offsettextBox.Text));
-                    cutarray4.Add(linenumber - 1, double.Parse(toolnumbertextBox.Text));
+                    cutarray3.Add(linenumber - 1, offsetint);
+                    cutarray4.Add(linenumber - 1, toolint);
                     cutarray5.Add(linenumber - 1, tooldiameter);
                     cutarray6.Add(linenumber - 1, (double)gearnumber);
                     cutarray7.Add(linenumber - 1, (linenumber));
                     cutarray8.Add(linenumber - 1, tooldiameter);
-                    cutarray9.Add(linenumber - 1, double.Parse(spindleontextBox.Text));
+                    cutarray9.Add(linenumber - 1, spindleon);
                     cutarray10.Add(linenumber - 1, spindlerpmmax);
                     cutarray11.Add(linenumber - 1, 1);
                     cutarray12.Add(linenumber - 1, codeint);
@@ -968,8 +972,8 @@ namespace RalneTra
                         cutarray13.Add(linenumber - 1, -1);
                     }
                     cutarray14.Add(linenumber - 1, 0);
-                    toolnumber = (int.Parse(toolnumbertextBox.Text)).ToString();
-                    offsetnumber = (int.Parse(offsettextBox.Text)).ToString();
+                    toolnumber = toolint.ToString();
+                    offsetnumber = offsetint.ToString();
                     toollabel.Text = "Tool number" + toolnumber + "   Offset number" + offsetnumber;
                     tooldescription = "(TOOL RADIUS=" + tooldiameter + ")";
                     tooldescriptionlabel.Text = tooldescription + "  ";

@@ -383,8 +383,13 @@ namespace RalneTra.Tests
             Press("tool1sendbutton");
             Assert.Equal(new[] { "1", "1", "0.031", "(T1  CNMG 432)", "(ROUGH OD)" },
                 new[] { "toolnumbertextBox", "offsettextBox", "TooldesciptiontextBox", "mdtextBox", "moptextBox" }.Select(n => Find(d, n).Text));
-            Type("StextBox", "2000", "textBox43", "400");
+            Type("StextBox", "2000", "textBox43", "400", "offsettextBox", "");
             Check("m3radioButton", "radioButton11", "zplusradioButton");
+            // With its offset left empty the tool change adds none of its rows.
+            Press("button13");
+            Assert.Equal(new[] { "A Value is in incorrest format" }, messages);
+            messages.Clear();
+            Type("offsettextBox", "1");
             Press("button13");
             Assert.Equal(Lines("1 Program# 1234 Program CommentsSHAFT",
                 "2 Comments= ((ROUGH OD))",
