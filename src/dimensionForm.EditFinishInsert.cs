@@ -470,6 +470,9 @@ namespace RalneTra {
                     }
                     catch {
                         MessageBox.Show("TextBox Value is in incorrest format "+ex);
+                        // No row is inserted: the insert values are stale or half filled.
+                        canceledit();
+                        return;
                     }
 
                     try  {

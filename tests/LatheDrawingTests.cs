@@ -500,6 +500,12 @@ namespace RalneTra.Tests
             Press("finishinsertbutton");
             Insert(12, "insert16button", "edit1", "M08");
             Press("finishinsertbutton");
+            // A spindle step with its speed left empty inserts no step.
+            Insert(5, "insertspindlebutton", "edit1", "");
+            Check("edit1radioButton");
+            Press("finishinsertbutton");
+            Assert.StartsWith("TextBox Value is in incorrest format", Assert.Single(messages));
+            messages.Clear();
             Assert.Equal(Lines("1 Program# 1234 Program CommentsSHAFT",
                 "2 Rapid  X2.1",
                 "3 Comments= (MIDDLE)",
