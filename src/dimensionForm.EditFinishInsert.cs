@@ -48,6 +48,8 @@ namespace RalneTra {
 
                             if (!edit1radioButton.Checked && !edit2radioButton.Checked && !edit3radioButton.Checked)  {
                                 MessageBox.Show(text: "You must choose a tool edge");
+                                canceledit();
+                                return;
                             }
                         }
 

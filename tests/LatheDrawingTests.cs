@@ -506,6 +506,12 @@ namespace RalneTra.Tests
             Press("finishinsertbutton");
             Assert.StartsWith("TextBox Value is in incorrest format", Assert.Single(messages));
             messages.Clear();
+            // Nor does a tool change with no tool edge chosen.
+            Insert(5, "insertoffsetbutton", "edit1", "T2", "edit2", "96", "edit3", "0.031", "edit5", "2000", "edit6", "2",
+                "edit7", "2", "edit10", "3", "edit11", "400");
+            Press("finishinsertbutton");
+            Assert.Equal(new[] { "You must choose a tool edge" }, messages);
+            messages.Clear();
             Assert.Equal(Lines("1 Program# 1234 Program CommentsSHAFT",
                 "2 Rapid  X2.1",
                 "3 Comments= (MIDDLE)",
