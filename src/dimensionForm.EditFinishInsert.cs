@@ -102,6 +102,8 @@ namespace RalneTra {
                             try  {
                                 if (!edit1radioButton.Checked && !edit2radioButton.Checked)  {
                                     MessageBox.Show(text: "You must select plus or minus");
+                                    canceledit();
+                                    return;
                                 }
 
                                 if (edit1radioButton.Checked || edit2radioButton.Checked)  {

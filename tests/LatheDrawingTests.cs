@@ -512,6 +512,11 @@ namespace RalneTra.Tests
             Press("finishinsertbutton");
             Assert.Equal(new[] { "You must choose a tool edge" }, messages);
             messages.Clear();
+            // Nor does an end of layer with neither OD nor ID chosen.
+            Insert(5, "button8", "edit1", "OD PROFILE");
+            Press("finishinsertbutton");
+            Assert.Equal(new[] { "You must select plus or minus" }, messages);
+            messages.Clear();
             Assert.Equal(Lines("1 Program# 1234 Program CommentsSHAFT",
                 "2 Rapid  X2.1",
                 "3 Comments= (MIDDLE)",
