@@ -311,7 +311,9 @@ namespace RalneTra
                         }
                         try
                         {
-                            if (!(this.drawpoint || this.rad2rad))
+                            // Arc type -1 means the lines do not join or lie along one line, so
+                            // there is no arc to insert.
+                            if (!(this.drawpoint || this.rad2rad) && (arcType != -1.0))
                             {
                                 int insertIndex = -1;
                                 // cutarray7 holds each entry's 1-based line number. The arc goes
