@@ -174,12 +174,11 @@ namespace RalneTra
                         {
                             this.anglecodetextBox.Text = "  1 start = 2 end  ";
                         }
-                        // This is a one-sided tolerance. The difference must be at most 0.0001,
-                        // but any negative difference also passes, so the check does not require
-                        // the end of line one to meet the start of line two exactly.
-                        if ((this.cutarray1.Values[this.selectedlinetwo] - this.cutarray3[this.selectedlineone]) <= 0.0001)
+                        // Line two must start within 0.0001 of line one's end, either way, in
+                        // both X and Y.
+                        if (Math.Abs(this.cutarray1.Values[this.selectedlinetwo] - this.cutarray3[this.selectedlineone]) <= 0.0001)
                         {
-                            if ((this.cutarray02.Values[this.selectedlinetwo] - this.cutarray4[this.selectedlineone]) <= 0.0001)
+                            if (Math.Abs(this.cutarray02.Values[this.selectedlinetwo] - this.cutarray4[this.selectedlineone]) <= 0.0001)
                             {
                                 // Line one is reversed so that both directions point away from the
                                 // shared corner. For example, an angle1 of 30 gives 210, and an

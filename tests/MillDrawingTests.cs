@@ -372,12 +372,14 @@ namespace RalneTra.Tests
             Assert.Contains("\r\n2 Counter startX=1.134 startY=-0.5 endX2.866 endY-0.5  <radius=1.0  start<=180.0  end<210.0  sweep<30.0\r\n", Steps);
             Assert.Contains("\r\n4 line startX=1.134 startY=-0.5 endX4.0 endY-0.5  line<180.0\r\n", Steps);
             Assert.Empty(messages);
-            // Radius 0.5 on two lines of a pattern that do not meet: no step is changed or added.
+            // Radius 0.5 on two lines of a pattern that do not meet, the second starting past the
+            // first's end or short of it: no step is changed or added.
             Open();
             Type("patterntextBox", "APART");
             Press("startpatternbutton");
             Line("0", "0", "4", "0");
             Line("5", "1", "5", "3");
+            Line("2", "-2", "2", "-4");
             Press("endpatternbutton");
             steps = Steps;
             Press("button133");
@@ -387,8 +389,12 @@ namespace RalneTra.Tests
             Pick(5, 2);
             Type("textBox76", "0.5");
             Press("button96");
+            Press("button108");
+            Pick(2, 0);
+            Pick(2, -3);
+            Press("button96");
             Assert.Equal(steps, Steps);
-            Assert.Equal(Enumerable.Range(1, 4).Cast<object>(), ((ComboBox)Find(m, "angleeditcomboBox")).Items.Cast<object>());
+            Assert.Equal(Enumerable.Range(1, 5).Cast<object>(), ((ComboBox)Find(m, "angleeditcomboBox")).Items.Cast<object>());
             Assert.Empty(messages);
         }
 
