@@ -415,11 +415,10 @@ namespace RalneTra
                                 // marked 1123 and stops at an entry marked 9123. When it finds a
                                 // 1123 entry, it adds one to the "endpattern" counter for that
                                 // pattern, so the pattern covers the extra entry. The decrement
-                                // comes before the read, so an entry at index 0 would be read at
-                                // key −1.
+                                // comes before the read, so the walk ends after reading index 0.
                                 int lineIndex = ((int) this.cutarray7[this.selectedlineone]) - 1;
                                 int patternNumber = 0;
-                                while (lineIndex >= 0)
+                                while (lineIndex > 0)
                                 {
                                     lineIndex--;
                                     if (this.cutarray0[lineIndex] == 9123.0)

@@ -396,6 +396,29 @@ namespace RalneTra.Tests
             Assert.Equal(steps, Steps);
             Assert.Equal(Enumerable.Range(1, 5).Cast<object>(), ((ComboBox)Find(m, "angleeditcomboBox")).Items.Cast<object>());
             Assert.Empty(messages);
+            // A line put in ahead of the pattern's start, joined to its first line, takes a radius.
+            Open();
+            Type("patterntextBox", "CORNER");
+            Press("startpatternbutton");
+            Line("0", "0", "4", "0");
+            Press("endpatternbutton");
+            Choose("draweditcomboBox", 1);
+            Type("startxtextBox", "-2", "startytextBox", "2", "endxtextBox", "0", "endytextBox", "0");
+            Press("drawfinishbutton");
+            Press("button133");
+            m.Refresh();
+            Press("button108");
+            Pick(-1, 1);
+            Pick(2, 0);
+            Type("textBox76", "0.5");
+            Press("button96");
+            Assert.Equal(Lines("1 line startX=-2.0 startY=2.0 endX-0.1464 endY0.1464  line<315.0",
+                "2 Start Pattern #  1  CORNER",
+                "3 Counter startX=-0.1464 startY=0.1464 endX0.2071 endY0.0  <radius=0.5  start<=225.0  end<270.0  sweep<45.0",
+                "4 line startX=0.2071 startY=0.0 endX4.0 endY0.0  line<0.0",
+                "5 End Pattern #  1"), Steps);
+            Assert.Equal(Enumerable.Range(1, 5).Cast<object>(), ((ComboBox)Find(m, "angleeditcomboBox")).Items.Cast<object>());
+            Assert.Empty(messages);
         }
 
         // The four sides of the 2 by 1 rectangle from X1 Y1 (A B C D counterclockwise), drawn in
