@@ -428,10 +428,9 @@ namespace RalneTra
                                     if (this.cutarray0[lineIndex] == 1123.0)
                                     {
                                         patternNumber = (int) this.cutarray12[lineIndex];
-                                        // The test reads the key for patternNumber − 1, but the
-                                        // increment is applied to the key for patternNumber. The
-                                        // cast to int requires that key to already exist.
-                                        if (this.codestrings["endpattern" + (patternNumber - 1).ToString()] != null)
+                                        // A pattern still being drawn has no "endpattern" key
+                                        // yet; ending it sets the count then.
+                                        if (this.codestrings["endpattern" + patternNumber.ToString()] != null)
                                         {
                                             this.codestrings["endpattern" + patternNumber] = ((int) this.codestrings["endpattern" + patternNumber]) + 1;
                                         }

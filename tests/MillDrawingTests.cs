@@ -419,6 +419,28 @@ namespace RalneTra.Tests
                 "5 End Pattern #  1"), Steps);
             Assert.Equal(Enumerable.Range(1, 5).Cast<object>(), ((ComboBox)Find(m, "angleeditcomboBox")).Items.Cast<object>());
             Assert.Empty(messages);
+            // In a second pattern still being drawn, a radius and then the next line.
+            Type("patterntextBox", "STEP");
+            Press("startpatternbutton");
+            Line("5", "0", "9", "0");
+            Type("endxtextBox", "9", "endytextBox", "3");
+            Press("drawbutton");
+            m.Refresh();
+            Press("button108");
+            Pick(7, 0);
+            Pick(9, 1.5);
+            Type("textBox76", "0.5");
+            Press("button96");
+            Type("endxtextBox", "5", "endytextBox", "3");
+            Press("drawbutton");
+            Press("endpatternbutton");
+            Assert.EndsWith(Lines("6 Start Pattern #  2  STEP",
+                "7 line startX=5.0 startY=0.0 endX8.5 endY0.0  line<0.0",
+                "8 Counter startX=8.5 startY=0.0 endX9.0 endY0.5  <radius=0.5  start<=270.0  end<0.0  sweep<90.0",
+                "9 line startX=9.0 startY=0.5 endX9.0 endY3.0  line<90.0",
+                "10 line startX=9.0 startY=3.0 endX5.0 endY3.0  line<180.0",
+                "11 End Pattern #  2"), Steps);
+            Assert.Empty(messages);
         }
 
         // The four sides of the 2 by 1 rectangle from X1 Y1 (A B C D counterclockwise), drawn in
