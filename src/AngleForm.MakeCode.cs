@@ -1232,8 +1232,8 @@ namespace RalneTra {
                             }
                         }
                         // Z-stepped repeat. Starting at Z start, each pass lowers Z by the
-                        // (negative) step and emits the block list, and it stops once Z reaches Z
-                        // finish.
+                        // (negative) step and emits the block list, and it stops after the pass at
+                        // Z finish.
                         if (cutarray0.Values[ii] == 888) {
                             try {
                                 int jj = 1;
@@ -1268,7 +1268,7 @@ namespace RalneTra {
                                                 // Each pass takes its own N values from
                                                 // linenumstart++, so the counter grows by one per
                                                 // line and not by the increment.
-                                                while (tempholder > xreal2) {
+                                                while (tempholder >= xreal2) {
 
                                                     dxt1 = "(PASS NUMBER " + jj + ")\r\nN" + (linenumstart++) + " G01 Z" +
                                                         tempholder.ToString("0.0###") +
@@ -1286,10 +1286,11 @@ namespace RalneTra {
                                                     // Once the next step would reach or pass the finish,
                                                     // Z is clamped to the finish. For example, start 0,
                                                     // step -0.3 and finish -1.0 gives 0, -0.3, -0.6, and
-                                                    // then -0.9 is clamped to -1.0.
+                                                    // then -0.9 is clamped to -1.0. The step after the
+                                                    // pass at the finish is not clamped, so the loop ends.
                                                     tempholder += yreal1;
 
-                                                    if (tempholder + yreal1 <= xreal2) {
+                                                    if ((tempholder + yreal1 <= xreal2) && (tempholder > xreal2 + yreal1)) {
                                                         tempholder = xreal2;
                                                     }
                                                     dxt = dxt1 + line;
@@ -1311,7 +1312,7 @@ namespace RalneTra {
                                     if (xreal2 < xreal1) {
                                         if (yreal1 < 0) {
                                             if (tempholder >= xreal2) {
-                                                while (tempholder > xreal2) {
+                                                while (tempholder >= xreal2) {
 
                                                     dxt1 = "(PASS NUMBER " + jj + ")\r\nG01 Z" +
                                                         tempholder.ToString("0.0###") +
@@ -1328,7 +1329,7 @@ namespace RalneTra {
 
                                                     tempholder += yreal1;
 
-                                                    if (tempholder + yreal1 <= xreal2) {
+                                                    if ((tempholder + yreal1 <= xreal2) && (tempholder > xreal2 + yreal1)) {
                                                         tempholder = xreal2;
                                                     }
                                                     dxt = dxt1 + line;

@@ -834,6 +834,28 @@ namespace RalneTra.Tests
             // The tool is unloaded by the run: a second run asks for it again.
             CutPattern("0.05", "-0.25", "radioButton4", "radioButton10", "plusButton9");
             Assert.Equal(new[] { "You must input Tool Info first. \r\n Programming tab -> ToolInfo tab" }, messages);
+            // A Z-stepped repeat put in on the Edit tab, from Z0 down to Z-1.0 by 0.3: the last pass
+            // is at the finish.
+            Open();
+            Processor();
+            ProgramNumber();
+            Type("XraptextBox", "1.0");
+            Press("xrapid");
+            Choose("angleeditcomboBox", 2);
+            Press("insertbutton");
+            Press("insert18button");
+            Type("edit1", "0", "edit2", "-1.0", "edit3", "-0.3", "edit4", "5");
+            Press("finishinsertbutton");
+            Press("anglemakebutton");
+            Assert.Equal(Program("%", "O1000", "(PLATE)", "(PASS NUMBER 1)", "G01 Z0.0 F5.0", "", "(PASS NUMBER 2)", "G01 Z-0.3 F5.0", "",
+                "(PASS NUMBER 3)", "G01 Z-0.6 F5.0", "", "(PASS NUMBER 4)", "G01 Z-1.0 F5.0", "", "G00 X1.0", "M30", "%"), Code);
+            // Line numbers on all blocks: the same passes, numbered.
+            Press("resetgcodebutton");
+            Press("button63");
+            Check("radioButton18");
+            Press("anglemakebutton");
+            Assert.Equal(new[] { "(PASS NUMBER 1)", "N10 G01 Z0.0 F5.0", "N11 ", "(PASS NUMBER 2)", "N12 G01 Z-0.3 F5.0", "N13 ", "(PASS NUMBER 3)",
+                "N14 G01 Z-0.6 F5.0", "N15 ", "(PASS NUMBER 4)", "N16 G01 Z-1.0 F5.0", "N17 " }, Block("(PASS NUMBER 1)", "N17"));
         }
 
         [Fact]
