@@ -1251,9 +1251,9 @@ namespace RalneTra {
                                 string lastline = "";
                                 string newstring2 = "";
 
-                                string tstring = "";
-                                // The block list is split from an empty string, so each pass emits
-                                // a single empty line after its Z move.
+                                // The block list is the pattern text kept under the codestrings
+                                // key in column 12, one block a line, emitted after each Z move.
+                                string tstring = (string)codestrings[(int)cutarray12.Values[ii]];
                                 newstring = tstring.Split(new Char[] { '\n' });
 
                                 int numds = newstring.Length;
@@ -1279,7 +1279,7 @@ namespace RalneTra {
                                                     jj += 1;
 
                                                     for (int hh = 0; hh < newstring.Length; hh++) {
-                                                        lastline = newstring[hh].Trim(new Char[] { '\n' });
+                                                        lastline = newstring[hh].Trim(new Char[] { '\r', '\n' });
                                                         line += "N" + (linenumstart++) + " " + lastline + "\r\n";
                                                     }
 
@@ -1323,7 +1323,7 @@ namespace RalneTra {
                                                     jj += 1;
 
                                                     for (int hh = 0; hh < newstring.Length; hh++) {
-                                                        lastline = newstring[hh].Trim(new Char[] { '\n' });
+                                                        lastline = newstring[hh].Trim(new Char[] { '\r', '\n' });
                                                         line += lastline + "\r\n";
                                                     }
 

@@ -835,7 +835,7 @@ namespace RalneTra.Tests
             CutPattern("0.05", "-0.25", "radioButton4", "radioButton10", "plusButton9");
             Assert.Equal(new[] { "You must input Tool Info first. \r\n Programming tab -> ToolInfo tab" }, messages);
             // A Z-stepped repeat put in on the Edit tab, from Z0 down to Z-1.0 by 0.3: the last pass
-            // is at the finish.
+            // is at the finish, and each pass runs the pattern's blocks after its Z move.
             Open();
             Processor();
             ProgramNumber();
@@ -844,18 +844,22 @@ namespace RalneTra.Tests
             Choose("angleeditcomboBox", 2);
             Press("insertbutton");
             Press("insert18button");
-            Type("edit1", "0", "edit2", "-1.0", "edit3", "-0.3", "edit4", "5");
+            Type("edit1", "0", "edit2", "-1.0", "edit3", "-0.3", "edit4", "5", "editpatterntextBox", "G01 X1.0\r\nG01 Y1.0");
             Press("finishinsertbutton");
             Press("anglemakebutton");
-            Assert.Equal(Program("%", "O1000", "(PLATE)", "(PASS NUMBER 1)", "G01 Z0.0 F5.0", "", "(PASS NUMBER 2)", "G01 Z-0.3 F5.0", "",
-                "(PASS NUMBER 3)", "G01 Z-0.6 F5.0", "", "(PASS NUMBER 4)", "G01 Z-1.0 F5.0", "", "G00 X1.0", "M30", "%"), Code);
+            var passes = new List<string>();
+            foreach (string depth in new[] { "0.0", "-0.3", "-0.6", "-1.0" })
+                passes.AddRange(new[] { "(PASS NUMBER " + (passes.Count / 4 + 1) + ")", "G01 Z" + depth + " F5.0", "G01 X1.0", "G01 Y1.0" });
+            Assert.Equal(Program(new[] { "%", "O1000", "(PLATE)" }.Concat(passes).Concat(new[] { "G00 X1.0", "M30", "%" }).ToArray()), Code);
+            Assert.DoesNotContain("\r\r", Find(m, "textBox9").Text);
             // Line numbers on all blocks: the same passes, numbered.
             Press("resetgcodebutton");
             Press("button63");
             Check("radioButton18");
             Press("anglemakebutton");
-            Assert.Equal(new[] { "(PASS NUMBER 1)", "N10 G01 Z0.0 F5.0", "N11 ", "(PASS NUMBER 2)", "N12 G01 Z-0.3 F5.0", "N13 ", "(PASS NUMBER 3)",
-                "N14 G01 Z-0.6 F5.0", "N15 ", "(PASS NUMBER 4)", "N16 G01 Z-1.0 F5.0", "N17 " }, Block("(PASS NUMBER 1)", "N17"));
+            Assert.Equal(new[] { "(PASS NUMBER 1)", "N10 G01 Z0.0 F5.0", "N11 G01 X1.0", "N12 G01 Y1.0", "(PASS NUMBER 2)", "N13 G01 Z-0.3 F5.0",
+                "N14 G01 X1.0", "N15 G01 Y1.0", "(PASS NUMBER 3)", "N16 G01 Z-0.6 F5.0", "N17 G01 X1.0", "N18 G01 Y1.0", "(PASS NUMBER 4)",
+                "N19 G01 Z-1.0 F5.0", "N20 G01 X1.0", "N21 G01 Y1.0" }, Block("(PASS NUMBER 1)", "N21"));
         }
 
         [Fact]
