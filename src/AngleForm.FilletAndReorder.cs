@@ -299,12 +299,13 @@ namespace RalneTra
                                 // comes before the read, the first entry checked is that number
                                 // minus 2. The first entry of type 1123 found holds the pattern
                                 // number in cutarray12, and that pattern's endpattern count goes
-                                // up by one. Setting movealong to -1 ends the walk.
+                                // up by one. Setting movealong to -1 ends the walk, as does
+                                // reading index 0.
                                 int movealong = (int)cutarray7[selectedlineone] - 1;
                                 textBox31.Text += "i=" + movealong;
                                 int radendpatternint = 0;
                                 int carryon = 0;
-                                while (movealong >= 0)
+                                while (movealong > 0)
                                 {
                                     movealong--;
                                     if (cutarray0[movealong] == 1123)

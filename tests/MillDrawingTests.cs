@@ -441,6 +441,24 @@ namespace RalneTra.Tests
                 "10 line startX=9.0 startY=3.0 endX5.0 endY3.0  line<180.0",
                 "11 End Pattern #  2"), Steps);
             Assert.Empty(messages);
+            // Do Fillet on the code page, on a line put in ahead of a pattern's start and the
+            // pattern's first line: no error is shown.
+            Open();
+            Type("patterntextBox", "CORNER");
+            Press("startpatternbutton");
+            Line("0", "0", "4", "0");
+            Press("endpatternbutton");
+            Choose("draweditcomboBox", 1);
+            Type("startxtextBox", "0", "startytextBox", "-2", "endxtextBox", "0", "endytextBox", "0");
+            Press("drawfinishbutton");
+            Press("button133");
+            m.Refresh();
+            Press("button108");
+            Pick(0, -1);
+            Pick(2, 0);
+            Type("textBox76", "0.5");
+            Press("button109");
+            Assert.Empty(messages);
         }
 
         // The four sides of the 2 by 1 rectangle from X1 Y1 (A B C D counterclockwise), drawn in
