@@ -233,8 +233,6 @@ namespace RalneTra
                     StreamWriter Write = new StreamWriter(file);
                     Write.Write(serialstuff);
                     Write.Close();
-                    // The settings file has just been written, so the changed flag is cleared.
-                    programchanged = false;
                     #region comboboxstuff
                     //load the combobox for psr files
                     comboBox1.Items.Clear();

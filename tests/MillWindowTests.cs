@@ -172,6 +172,11 @@ namespace RalneTra.Tests
             Press("button113", file);
             Assert.Equal(typed, boxes.Select(n => Find(m, n).Text));
             Assert.Empty(messages);
+            // Saving the settings again leaves the program made above unsaved: closing still asks.
+            Press("button114", file);
+            Answer(() => m.Close());
+            m = null;
+            Assert.Equal(new[] { "Do you want to save changes to your session?", "Do you want to save changes to your Program?" }, messages);
         }
 
         [Fact]
