@@ -797,14 +797,34 @@ namespace RalneTra
 				}
 				if (toolloaded)
 				{
-					// cutarray8 gets a 0 placeholder first and is then overwritten by index for
-					// the peck cycles. This way every cycle has a peck entry at this line.
+					// Every box is read before any part of the row is written, so a value that
+					// does not parse leaves no partial row behind. The peck is read only for the
+					// peck cycles, G73 and G83, and the row amounts only for a row of holes.
+					double xLocation = double.Parse(textBox4.Text);
+					double yLocation = double.Parse(textBox17.Text);
+					double drillDepth = double.Parse(Zdrilldepth.Text);
+					double feedRate = double.Parse(drillfeedrate.Text);
+					double rapidTo = double.Parse(rapidtotextBox5.Text);
+					double zRapid = double.Parse(drillzraptextBox.Text);
+					if (G73radioButton2.Checked || G83radioButton.Checked)
+					{
+						peck = double.Parse(pecktextBox2.Text);
+					}
+					double xAmount = 0;
+					double yAmount = 0;
+					double holeCount = 0;
+					if (xrowradioButton.Checked)
+					{
+						xAmount = double.Parse(amounttextBox.Text);
+						yAmount = double.Parse(yamounttextBox.Text);
+						holeCount = double.Parse(holestextBox.Text);
+					}
+					// Every cycle has a peck entry at this line, 0 for the cycles that do not
+					// peck.
 					cutarray8.Add(linenumber - 1, peck);
 					if (G73radioButton2.Checked)
 					{
 						cutarray0.Add(linenumber - 1, 273);
-						peck = double.Parse(pecktextBox2.Text);
-						cutarray8[linenumber - 1] = peck;
 					}
 					if (G81radioButton.Checked)
 					{
@@ -813,19 +833,11 @@ namespace RalneTra
 					if (G83radioButton.Checked)
 					{
 						cutarray0.Add(linenumber - 1, 283);
-						peck = double.Parse(pecktextBox2.Text);
-						cutarray8[linenumber - 1] = peck;
 					}
 					if (tapradioButton.Checked)
 					{
 						cutarray0.Add(linenumber - 1, 284);
 					}
-					double xLocation = double.Parse(textBox4.Text);
-					double yLocation = double.Parse(textBox17.Text);
-					double drillDepth = double.Parse(Zdrilldepth.Text);
-					double feedRate = double.Parse(drillfeedrate.Text);
-					double rapidTo = double.Parse(rapidtotextBox5.Text);
-					double zRapid = double.Parse(drillzraptextBox.Text);
 					cutarray1.Add(linenumber - 1, xLocation);
 					cutarray02.Add(linenumber - 1, yLocation);
 					cutarray3.Add(linenumber - 1, drillDepth);
@@ -842,10 +854,7 @@ namespace RalneTra
 					}
 					if (xrowradioButton.Checked)
 					{
-						double xAmount = double.Parse(amounttextBox.Text);
-						double yAmount = double.Parse(yamounttextBox.Text);
-						double holeCount = double.Parse(holestextBox.Text);
-						holeText = double.Parse(holestextBox.Text).ToString();
+						holeText = holeCount.ToString();
 						cutarray9.Add(linenumber - 1, xAmount);
 						cutarray10.Add(linenumber - 1, yAmount);
 						cutarray11.Add(linenumber - 1, holeCount);

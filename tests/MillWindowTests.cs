@@ -121,21 +121,21 @@ namespace RalneTra.Tests
             ToolChange();
         }
 
-        // One hole drilled with a G83 peck cycle at X1 Y2 to Z-0.5, R0.1, from Z1.0.
-        void DrillOne()
+        // One hole drilled with a G83 peck cycle at X1 Y2 to Z-0.5 (or the depth given), R0.1, from Z1.0.
+        void DrillOne(string depth = "-0.5")
         {
             Check("G83radioButton", "singleradioButton");
-            Type("textBox4", "1.0", "textBox17", "2.0", "Zdrilldepth", "-0.5", "drillfeedrate", "4", "rapidtotextBox5", "0.1",
+            Type("textBox4", "1.0", "textBox17", "2.0", "Zdrilldepth", depth, "drillfeedrate", "4", "rapidtotextBox5", "0.1",
                 "drillzraptextBox", "1.0", "pecktextBox2", "0.1");
             Press("button11");
         }
 
-        // A row of three G81 holes from X1 Y2, 0.5 apart in X and 0.25 in Y.
-        void DrillRow()
+        // A row of three (or the count given) G81 holes from X1 Y2, 0.5 apart in X and 0.25 in Y.
+        void DrillRow(string holes = "3")
         {
             Check("G81radioButton", "xrowradioButton");
             Type("textBox4", "1.0", "textBox17", "2.0", "Zdrilldepth", "-0.5", "drillfeedrate", "4", "rapidtotextBox5", "0.1",
-                "drillzraptextBox", "1.0", "amounttextBox", "0.5", "yamounttextBox", "0.25", "holestextBox", "3");
+                "drillzraptextBox", "1.0", "amounttextBox", "0.5", "yamounttextBox", "0.25", "holestextBox", holes);
             Press("button11");
         }
 
@@ -404,6 +404,11 @@ namespace RalneTra.Tests
         public void DrillCycles()
         {
             Start();
+            // A hole or a row with a box left empty is refused and writes no part of its row, so
+            // it goes in once the box is filled.
+            DrillOne(depth: "");
+            Assert.StartsWith("Value is in incorrest format", Assert.Single(messages));
+            messages.Clear();
             DrillOne();
             // Drilling uses up the tool: the next holes want a tool change first.
             Assert.Equal("No Tool", Find(m, "label292").Text);
@@ -411,6 +416,9 @@ namespace RalneTra.Tests
             Assert.Equal(new[] { "You must input Tool Info first. \r\n Programming tab -> ToolInfo tab" }, messages);
             messages.Clear();
             ToolChange();
+            DrillRow(holes: "");
+            Assert.StartsWith("Value is in incorrest format", Assert.Single(messages));
+            messages.Clear();
             DrillRow();
             Assert.EndsWith(Lines("3 Hole Pattern #1 G83 X Start1 Y Start2 Z Depth-0.5  ", "4 Tool#3 Offset#13 (1/2 END MILL)  TOOL DIAM=0.5 Z to=0.0",
                 "5 Hole Pattern #3 G81 X Start1 Y Start2 Z Depth-0.5 X Amount0.5 Y Amount0.25"), Steps);
