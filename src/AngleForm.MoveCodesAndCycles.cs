@@ -667,6 +667,13 @@ namespace RalneTra
 					double centerX = double.Parse(bcxtextBox.Text);
 					double centerY = double.Parse(bcytextBox.Text);
 					double extraValue = double.Parse(textBox68.Text);
+					// The last angle is read with the other boxes, before any part of the row is
+					// written, and only with unequal spacing, which shows its box.
+					double lastAngle = 0;
+					if (unequalspacingradioButton.Checked)
+					{
+						lastAngle = double.Parse(LAngletextBox.Text);
+					}
 					double startRadians = 0;
 					double stepRadians = 0;
 					// With equal spacing, the step is 360 divided by the hole count. For example,
@@ -720,7 +727,6 @@ namespace RalneTra
 					cutarray11.Add(linenumber - 1, centerY);
 					if (unequalspacingradioButton.Checked)
 					{
-						double lastAngle = double.Parse(LAngletextBox.Text);
 						cutarray12.Add(linenumber - 1, lastAngle);
 					}
 					if (equalspacingradioButton.Checked)
@@ -739,7 +745,6 @@ namespace RalneTra
 					// holes sit at start, +30, +60 and +90. A single hole divides by zero.
 					if (unequalspacingradioButton.Checked)
 					{
-						double lastAngle = double.Parse(LAngletextBox.Text);
 						stepAngle = lastAngle / (holeCount - 1);
 					}
 					if (equalspacingradioButton.Checked)

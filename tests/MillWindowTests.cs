@@ -140,11 +140,11 @@ namespace RalneTra.Tests
         }
 
         // Four holes on a 2.0 circle round X3 Y3 from 45 degrees (equal), or three holes over 90
-        // degrees from 0 round X0 Y0 (unequal); tapped or drilled.
-        void DrillBoltCircle(bool equal, string cycle)
+        // degrees (or the last angle given) from 0 round X0 Y0 (unequal); tapped or drilled.
+        void DrillBoltCircle(bool equal, string cycle, string last = "90")
         {
             Check(cycle, equal ? "equalspacingradioButton" : "unequalspacingradioButton");
-            Type("NHolestextBox", equal ? "4" : "3", "SAngletextBox", equal ? "45" : "0", "LAngletextBox", "90", "BCDiametertextBox", "2.0",
+            Type("NHolestextBox", equal ? "4" : "3", "SAngletextBox", equal ? "45" : "0", "LAngletextBox", last, "BCDiametertextBox", "2.0",
                 "feedratetextBox2", "5", "rapidtoZtextBox", "1.0", "drilltoZtextBox", "-0.75", "bcxtextBox", equal ? "3" : "0",
                 "bcytextBox", equal ? "3" : "0", "textBox68", "0.1", "pecktextBox", "0.05");
             Press("button8");
@@ -437,6 +437,11 @@ namespace RalneTra.Tests
             DrillBoltCircle(true, "tapradioButton1");
             Assert.Equal("No Tool", Find(m, "label312").Text);
             ToolChange();
+            // Unequal spacing with the last angle left empty is refused and writes no part of its
+            // row, so the circle goes in once the angle is given.
+            DrillBoltCircle(false, "G83radioButton3", last: "");
+            Assert.StartsWith("Drill Value is in incorrest format", Assert.Single(messages));
+            messages.Clear();
             DrillBoltCircle(false, "G83radioButton3");
             Assert.EndsWith(Lines("3 Equal Bolt Circle Diam=2 # of Holes4 X center3 Y center3", "4 Tool#3 Offset#13 (1/2 END MILL)  TOOL DIAM=0.5 Z to=0.0",
                 "5 Unequal Bolt Circle Diam=2 # of Holes3 Start<0 end<90 X center0 Y center0"), Steps);
