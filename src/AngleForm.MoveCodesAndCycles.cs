@@ -1049,6 +1049,9 @@ namespace RalneTra
 				}
 				if (codestrings["programnumber"] == null)
 				{
+					// The number is read before any part of the row is written, so one that does
+					// not parse leaves no partial row.
+					string programnumber = double.Parse(starttextBox.Text).ToString();
 					cutarray0.Add(linenumber - 1, 9999);
 					cutarray1.Add(linenumber - 1, 0);
 					cutarray02.Add(linenumber - 1, 0);
@@ -1071,12 +1074,12 @@ namespace RalneTra
 					// writes the same values again.
 					if (codestrings["programnumber"] == null)
 					{
-						codestrings.Add("programnumber", double.Parse(starttextBox.Text).ToString());
+						codestrings.Add("programnumber", programnumber);
 						codestrings.Add("programcomment", value);
 					}
 					if (codestrings["programnumber"] != null)
 					{
-						codestrings["programnumber"] = double.Parse(starttextBox.Text).ToString();
+						codestrings["programnumber"] = programnumber;
 						codestrings["programcomment"] = value;
 					}
 					// The program label reads the stored entry, not the text box, so the form is

@@ -190,6 +190,11 @@ namespace RalneTra.Tests
             Assert.Equal(new[] { "You must enter a program number: \r\n From Progam tab" }, messages);
             Assert.Equal("", Code);
             messages.Clear();
+            // A program number left empty is refused and writes no part of its row.
+            Type("starttextBox", "");
+            Press("button4");
+            Assert.Equal(new[] { "Value is in incorrest format" }, messages);
+            messages.Clear();
             ProgramNumber();
             Assert.Equal("Program # 1234", Find(m, "programlabel").Text);
             Type("starttextBox", "5678");
