@@ -48,6 +48,11 @@ namespace RalneTra
 				{
 					if (g41xradioButton.Checked || g41yradioButton.Checked)
 					{
+						// The boxes are read before any part of the row is written, so a value
+						// that does not parse leaves no partial row.
+						double compValue = double.Parse(textBox40.Text);
+						double compFeed = double.Parse(textBox36.Text);
+						double compOffset = double.Parse(G41textBox.Text);
 						cutarray0[linenumber - 1] = 411;
 						cutarray02[linenumber - 1] = 0;
 						cutarray3[linenumber - 1] = 0;
@@ -57,23 +62,23 @@ namespace RalneTra
 							// buttons write the row at linenumber - 1 through the indexer, which
 							// adds it to every cutarray written here.
 							cutarray1[linenumber - 1] = 1;
-							cutarray02[linenumber - 1] = double.Parse(textBox40.Text);
+							cutarray02[linenumber - 1] = compValue;
 						}
 						if (g41yradioButton.Checked)
 						{
 							cutarray1[linenumber - 1] = 2;
-							cutarray3[linenumber - 1] = double.Parse(textBox40.Text);
+							cutarray3[linenumber - 1] = compValue;
 						}
 						cutarray4[linenumber - 1] = 0;
 						cutarray5[linenumber - 1] = 0;
-						cutarray6[linenumber - 1] = double.Parse(textBox36.Text);
+						cutarray6[linenumber - 1] = compFeed;
 						cutarray7[linenumber - 1] = linenumber;
 						cutarray8[linenumber - 1] = 0;
 						cutarray9[linenumber - 1] = 0;
 						cutarray10[linenumber - 1] = 0;
 						cutarray11[linenumber - 1] = 0;
 						cutarray12[linenumber - 1] = 0;
-						cutarray13[linenumber - 1] = double.Parse(G41textBox.Text);
+						cutarray13[linenumber - 1] = compOffset;
 						cutarray14[linenumber - 1] = 0;
 						cutarray15[linenumber - 1] = 0;
 						// The table row is written before linenumber is incremented, so every row
@@ -108,29 +113,34 @@ namespace RalneTra
 				{
 					if (g42xradioButton.Checked || g42yradioButton.Checked)
 					{
+						// The boxes are read before any part of the row is written, so a value
+						// that does not parse leaves no partial row.
+						double compValue = double.Parse(textBox41.Text);
+						double compFeed = double.Parse(textBox37.Text);
+						double compOffset = double.Parse(G42textBox.Text);
 						cutarray0[linenumber - 1] = 421;
 						cutarray02[linenumber - 1] = 0;
 						cutarray3[linenumber - 1] = 0;
 						if (g42xradioButton.Checked)
 						{
 							cutarray1[linenumber - 1] = 1;
-							cutarray02[linenumber - 1] = double.Parse(textBox41.Text);
+							cutarray02[linenumber - 1] = compValue;
 						}
 						if (g42yradioButton.Checked)
 						{
 							cutarray1[linenumber - 1] = 2;
-							cutarray3[linenumber - 1] = double.Parse(textBox41.Text);
+							cutarray3[linenumber - 1] = compValue;
 						}
 						cutarray4[linenumber - 1] = 0;
 						cutarray5[linenumber - 1] = 0;
-						cutarray6[linenumber - 1] = double.Parse(textBox37.Text);
+						cutarray6[linenumber - 1] = compFeed;
 						cutarray7[linenumber - 1] = linenumber;
 						cutarray8[linenumber - 1] = 0;
 						cutarray9[linenumber - 1] = 0;
 						cutarray10[linenumber - 1] = 0;
 						cutarray11[linenumber - 1] = 0;
 						cutarray12[linenumber - 1] = 0;
-						cutarray13[linenumber - 1] = double.Parse(G42textBox.Text);
+						cutarray13[linenumber - 1] = compOffset;
 						cutarray14[linenumber - 1] = 0;
 						cutarray15[linenumber - 1] = 0;
 						linenumber++;

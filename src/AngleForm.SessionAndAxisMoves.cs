@@ -746,25 +746,29 @@ namespace RalneTra
            {
                if (g40xradioButton.Checked || g40yradioButton.Checked)
                {
+                   // The boxes are read before any part of the row is written, so a value that
+                   // does not parse leaves no partial row.
+                   double compvalue = double.Parse(textBox38.Text);
+                   double compfeed = double.Parse(textBox39.Text);
                    cutarray0[linenumber - 1] = 401;
                    cutarray02[linenumber - 1] = 0;
                    cutarray3[linenumber - 1] = 0;
                    if (g40xradioButton.Checked)
                    {
                        cutarray1[linenumber - 1] = 1;
-                       cutarray02[linenumber - 1] = double.Parse(textBox38.Text);
+                       cutarray02[linenumber - 1] = compvalue;
 
                    }
                    if (g40yradioButton.Checked)
                    {
                        cutarray1[linenumber - 1] = 2;
-                       cutarray3[linenumber - 1] = double.Parse(textBox38.Text);
+                       cutarray3[linenumber - 1] = compvalue;
 
                    }
 
                    cutarray4[linenumber - 1] = 0;
                    cutarray5[linenumber - 1] = 0;
-                   cutarray6[linenumber - 1] = double.Parse(textBox39.Text);
+                   cutarray6[linenumber - 1] = compfeed;
                    cutarray7[linenumber - 1] = (int)linenumber;
                    cutarray8[linenumber - 1] = 0;
                    cutarray9[linenumber - 1] = 0;

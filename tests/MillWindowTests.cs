@@ -338,6 +338,13 @@ namespace RalneTra.Tests
             Press("button34");
             Assert.EndsWith(Lines("3 CutterComp Left X1.25 Offset21  Feedrate=9.0", "4 CutterComp Right Y0.5 Offset22  Feedrate=7.0",
                 "5 CutterComp Cancel X2.0  Feedrate=9.0"), Steps);
+            // Each with its value left empty is refused and writes no part of its row.
+            Type("textBox40", "", "textBox41", "", "textBox38", "");
+            Press("button35");
+            Press("button36");
+            Press("button34");
+            Assert.Equal(Enumerable.Repeat("A Decimal value is required:  Value is in incorrest format", 3), messages);
+            messages.Clear();
             // Steps added after them go on in step.
             Type("XraptextBox", "3");
             Press("xrapid");
