@@ -668,6 +668,13 @@ namespace RalneTra
 				}
 				if (toolloaded)
 				{
+					// Without a cycle, part of the row would go unwritten and the later steps would
+					// read their neighbours' values.
+					if (!G73radioButton.Checked && !G81radioButton2.Checked && !G83radioButton3.Checked && !tapradioButton1.Checked)
+					{
+						MessageBox.Show("You must choose a drill cycle.");
+						return;
+					}
 					double holeCount = double.Parse(NHolestextBox.Text);
 					double startAngle = double.Parse(SAngletextBox.Text);
 					double boltCircleDiameter = double.Parse(BCDiametertextBox.Text);
@@ -812,6 +819,14 @@ namespace RalneTra
 				}
 				if (toolloaded)
 				{
+					// Without a cycle, or without a single hole or a row, part of the row would
+					// go unwritten and the later steps would read their neighbours' values.
+					if ((!G73radioButton2.Checked && !G81radioButton.Checked && !G83radioButton.Checked && !tapradioButton.Checked)
+						|| (!singleradioButton.Checked && !xrowradioButton.Checked))
+					{
+						MessageBox.Show("You must choose a drill cycle and Single Hole or Hole Pattern.");
+						return;
+					}
 					// Every box is read before any part of the row is written, so a value that
 					// does not parse leaves no partial row behind. The peck is read only for the
 					// peck cycles, G73 and G83, and the row amounts only for a row of holes.
@@ -860,8 +875,7 @@ namespace RalneTra
 					cutarray5.Add(linenumber - 1, rapidTo);
 					cutarray6.Add(linenumber - 1, 0);
 					cutarray7.Add(linenumber - 1, linenumber);
-					// Single-hole mode marks cutarray12 with 1 and the X row with 100. If neither
-					// is checked, cutarray12 gets no entry for this line.
+					// Single-hole mode marks cutarray12 with 1 and the X row with 100.
 					if (singleradioButton.Checked)
 					{
 						cutarray12.Add(linenumber - 1, 1);

@@ -416,6 +416,13 @@ namespace RalneTra.Tests
         public void DrillCycles()
         {
             Start();
+            // A hole with no cycle chosen is refused.
+            Check("singleradioButton");
+            Type("textBox4", "1.0", "textBox17", "2.0", "Zdrilldepth", "-0.5", "drillfeedrate", "4", "rapidtotextBox5", "0.1",
+                "drillzraptextBox", "1.0");
+            Press("button11");
+            Assert.Equal(new[] { "You must choose a drill cycle and Single Hole or Hole Pattern." }, messages);
+            messages.Clear();
             // A hole or a row with a box left empty is refused and writes no part of its row, so
             // it goes in once the box is filled.
             DrillOne(depth: "");
@@ -446,6 +453,12 @@ namespace RalneTra.Tests
         public void BoltCircle()
         {
             Start();
+            // A bolt circle with no cycle chosen is refused.
+            Type("NHolestextBox", "4", "SAngletextBox", "45", "BCDiametertextBox", "2.0", "feedratetextBox2", "5", "rapidtoZtextBox", "1.0",
+                "drilltoZtextBox", "-0.75", "bcxtextBox", "3", "bcytextBox", "3", "textBox68", "0.1");
+            Press("button8");
+            Assert.Equal(new[] { "You must choose a drill cycle." }, messages);
+            messages.Clear();
             DrillBoltCircle(true, "tapradioButton1");
             Assert.Equal("No Tool", Find(m, "label312").Text);
             ToolChange();
