@@ -905,11 +905,10 @@ namespace RalneTra
                     pnumber = pnumber + n3.ToString();
                     qnumber = qnumber + n4.ToString();
                     // The D word is the depth in ten-thousandths, written as an integer. Example:
-                    // 0.05 gives D500. Convert.ToInt16 rounds to the nearest even value on ties
-                    // and throws OverflowException above 32767, which means any depth over 3.2767.
-                    // That exception is caught below.
+                    // 0.05 gives D500, a metric 3.5 gives D35000. Convert.ToInt32 rounds to the
+                    // nearest even value on ties.
                     double ds = double.Parse(facedepthtextBox.Text) * 10000;
-                    depth = System.Convert.ToInt16(ds);
+                    depth = System.Convert.ToInt32(ds);
                     string depthin = " D" + depth.ToString();
                     stockforw = " U" + double.Parse(faceutextBox.Text).ToString("0.0###");
                     stock = " W" + double.Parse(facewtextBox.Text).ToString("0.0###");
@@ -941,7 +940,7 @@ namespace RalneTra
                     pnumber = pnumber + n3.ToString();
                     qnumber = qnumber + n4.ToString();
                     double dp = double.Parse(facedepthtextBox.Text) * 10000;
-                    depth = System.Convert.ToInt16(dp);
+                    depth = System.Convert.ToInt32(dp);
                     string depthin = " D" + depth.ToString();
                     stockforw = " U" + double.Parse(faceutextBox.Text).ToString("0.0###");
                     stock = " W" + double.Parse(facewtextBox.Text).ToString("0.0###");
@@ -1085,7 +1084,7 @@ namespace RalneTra
                     pnumber = pnumber + (nnumber + 3 * increment).ToString();
                     qnumber = qnumber + (nnumber + (increment) * (boremove + 2)).ToString();
                     double dp = double.Parse(boredepthtextBox.Text) * 10000;
-                    depth = System.Convert.ToInt16(dp);
+                    depth = System.Convert.ToInt32(dp);
                     string depthin = " D" + depth.ToString();
                     stockforw = " U" + double.Parse(borestockxtextBox.Text).ToString("0.0###");
                     stock = " W" + double.Parse(borestockztextBox.Text).ToString("0.0###");
@@ -1111,7 +1110,7 @@ namespace RalneTra
                     double db = double.Parse(boredepthtextBox.Text) * 10000;
                     // Computed and parsed, but not part of the preview text. The parse still has
                     // to succeed, or the whole preview fails.
-                    depth = System.Convert.ToInt16(db);
+                    depth = System.Convert.ToInt32(db);
                     string depthin = " D" + depth.ToString();
                     stockforw = " U" + double.Parse(borestockxtextBox.Text).ToString("0.0###");
                     stock = " W" + double.Parse(borestockztextBox.Text).ToString("0.0###");

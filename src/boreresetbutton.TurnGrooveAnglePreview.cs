@@ -167,7 +167,7 @@ namespace RalneTra
                     Q = Q + (Nint + increment * (turnmove + 2)).ToString();
                     turnPandQ = P + Q;
                     double Dd = double.Parse(turndepthtextBox.Text) * 10000;
-                    pdint = System.Convert.ToInt16(Dd);
+                    pdint = System.Convert.ToInt32(Dd);
                     string D = " D" + pdint.ToString();
                     U = " U" + double.Parse(turnstockxtextBox.Text).ToString("0.0###");
                     W = " W" + double.Parse(turnstockztextBox.Text).ToString("0.0###");
@@ -181,7 +181,7 @@ namespace RalneTra
                 if ((turntwolineG71 == false) && (turnG70) && turnPandQ != "")
                 {
                     double Dd = double.Parse(turndepthtextBox.Text) * 10000;
-                    pdint = System.Convert.ToInt16(Dd);
+                    pdint = System.Convert.ToInt32(Dd);
                     string D = " D" + pdint.ToString();
                     U = " U" + double.Parse(turnstockxtextBox.Text).ToString("0.0###");
                     W = " W" + double.Parse(turnstockztextBox.Text).ToString("0.0###");

@@ -286,6 +286,14 @@ namespace RalneTra.Tests
             Assert.Equal(face, Box("facepreviewtextBox"));
             Assert.Equal(face, Program);
             Assert.Equal("60", N);
+            // A metric cut of 3.5 is D35000, in the rough and in the finish cycle.
+            Type("facedepthtextBox", "3.5");
+            Press("button10");
+            Assert.Equal("N80 G72 P90 Q100 W0.005 U0.01 F0.01 D35000 R0.02", Box("facepreviewtextBox")[2]);
+            Press("FaceG70button");
+            Press("button10");
+            Assert.Equal("N130 G70 P140 Q150 F0.01 D35000 R0.02", Box("facepreviewtextBox")[2]);
+            Assert.Equal("160", N);
             Assert.Empty(messages);
         }
 
@@ -313,6 +321,15 @@ namespace RalneTra.Tests
             Press("turnsendbutton");
             Assert.Equal(rough.Concat(new[] { "N60 G00 Z0.1", "N70 G00 X2.1", "N80 G70  P40 Q50" }), Program);
             Assert.Equal("90", N);
+            // A metric cut of 3.5 is D35000, and the finish cycle after it is previewed too.
+            Type("turndepthtextBox", "3.5");
+            Press("turnonelineG71button");
+            Press("turnpreviewbutton");
+            Assert.Equal("N110 G71 P120 Q130 W0.005 U0.02 D35000 R0.02 F0.01", Box("turnpreviewtextBox")[2]);
+            Press("turnG70button");
+            Press("turnpreviewbutton");
+            Assert.Equal(new[] { "N140 G00 Z0.1", "N150 G00 X2.1", "N160 G70  P120 Q130" }, Box("turnpreviewtextBox"));
+            Assert.Equal("170", N);
             Assert.Empty(messages);
         }
 
@@ -336,6 +353,14 @@ namespace RalneTra.Tests
             Assert.Equal(bore, Box("borepreviewtextBox"));
             Assert.Equal(bore, Program);
             Assert.Equal("60", N);
+            // A metric cut of 3.5 is D35000, and the finish cycle after it is previewed too.
+            Type("boredepthtextBox", "3.5");
+            Press("borepreviewbutton");
+            Assert.Equal("N80 G71 P90 Q100 W0.005 U-0.02 F0.008 D35000 R0.02", Box("borepreviewtextBox")[2]);
+            Press("boreG70button");
+            Press("borepreviewbutton");
+            Assert.Equal(new[] { "N110 G00 Z0.1", "N120 G00 X0.5", "N130 G70 P90 Q100" }, Box("borepreviewtextBox"));
+            Assert.Equal("140", N);
             Assert.Empty(messages);
         }
 
