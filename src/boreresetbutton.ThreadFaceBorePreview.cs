@@ -1051,6 +1051,8 @@ namespace RalneTra
                 if (boretwolineG71 == true && boreG70 == false && boremove < 3) { MessageBox.Show("You must enter two moves"); boremove = 0; }
                 if (boretwolineG71 == false && boreG70 == false && boremove < 2) { MessageBox.Show("You must enter at least two moves"); boremove = 0; }
                 if (boretwolineG71 == false && boreG70 == true && boremove < 2) { MessageBox.Show("You must input at least two moves"); boremove = 0; }
+                // A finish cycle needs a rough P/Q saved earlier; a G70 preview clears it.
+                if (boretwolineG71 == false && boreG70 == true && boremove > 1 && borePandQ == "") { MessageBox.Show("You must preview a rough cycle first"); boremove = 0; }
 
 
                 if (boretwolineG71 == true && boreG70 == false && boremove > 1)

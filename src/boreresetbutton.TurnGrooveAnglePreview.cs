@@ -140,6 +140,11 @@ namespace RalneTra
                     turnmove = 0;
 
                 }
+                if ((turntwolineG71 == false) && (turnG70) && (turnmove > 1) && turnPandQ == "")
+                {
+                    MessageBox.Show("You must preview a rough cycle first");
+                    turnmove = 0;
+                }
 
                 if ((turntwolineG71 == true) && (turnG70 == false) && (turnmove > 2))
                 {

@@ -331,6 +331,13 @@ namespace RalneTra.Tests
             Assert.Equal(new[] { "N140 G00 Z0.1", "N150 G00 X2.1", "N160 G70  P120 Q130" }, Box("turnpreviewtextBox"));
             Assert.Equal("170", N);
             Assert.Empty(messages);
+            // Finish again with no rough P/Q saved: told so, and the next rough preview numbers its moves as ever.
+            Press("turnpreviewbutton");
+            Assert.Equal(new[] { "You must preview a rough cycle first" }, messages);
+            Press("turnonelineG71button");
+            Press("turnpreviewbutton");
+            Assert.Equal(new[] { "N170 G00 Z0.1", "N180 G00 X2.1", "N190 G71 P200 Q210 W0.005 U0.02 D35000 R0.02 F0.01", "N200 G00 X1.0", "N210 G01 Z-2.0" },
+                Box("turnpreviewtextBox"));
         }
 
         // Bores X1.0 to Z-1.0 from X0.5.
@@ -362,6 +369,13 @@ namespace RalneTra.Tests
             Assert.Equal(new[] { "N110 G00 Z0.1", "N120 G00 X0.5", "N130 G70 P90 Q100" }, Box("borepreviewtextBox"));
             Assert.Equal("140", N);
             Assert.Empty(messages);
+            // Finish again with no rough P/Q saved: told so, and the next rough preview numbers its moves as ever.
+            Press("borepreviewbutton");
+            Assert.Equal(new[] { "You must preview a rough cycle first" }, messages);
+            Press("boreG71onelinebutton");
+            Press("borepreviewbutton");
+            Assert.Equal(new[] { "N140 G00 Z0.1", "N150 G00 X0.5", "N160 G71 P170 Q180 W0.005 U-0.02 F0.008 D35000 R0.02", "N170 G00 X1.0", "N180 G01 Z-1.0" },
+                Box("borepreviewtextBox"));
         }
 
         // A 0.25 wide OD groove from 2.0 down to 1.8, its edge 0.5 from the face, with corner radii.
