@@ -447,8 +447,11 @@ namespace RalneTra
                                     // maxcut 0.02, diff 0.005, mincut 0.005 gives cuts of 0.02,
                                     // 0.015, 0.01, 0.005, 0.005 and so on. Once depth is at or
                                     // below mincut, the first branch no longer recomputes it, so
-                                    // depth never grows back.
+                                    // depth never grows back. A mincut of zero lets the cuts come
+                                    // down to nothing; a cut that rounds to nothing at the four
+                                    // places of the X words is not taken, and the last cut repeats.
                                     int c = 1;
+                                    double cut = depth;
                                     if (depth > mincut)
                                     {
                                         depth = maxcut - diff * (count - 1);
@@ -456,6 +459,8 @@ namespace RalneTra
                                     }
                                     if (depth <= mincut)
                                         depth = mincut;
+                                    if (Math.Round(depth, 4) <= 0)
+                                        depth = cut;
                                     a2 = a2 + depth;
                                     int f = count;
                                     // Last-pass rule: aend steps down by depth and is clamped to
@@ -530,6 +535,7 @@ namespace RalneTra
                                 for (count = 1; aend < threaddepth; count++)
                                 {
                                     int c = 1;
+                                    double cut = depth;
                                     if (depth > mincut)
                                     {
                                         depth = maxcut - diff * (count - 1);
@@ -537,6 +543,8 @@ namespace RalneTra
                                     }
                                     if (depth <= mincut)
                                         depth = mincut;
+                                    if (Math.Round(depth, 4) <= 0)
+                                        depth = cut;
                                     a2 = a2 + depth;
                                     int f = count;
                                     if (aend <= threaddepth)
@@ -602,6 +610,7 @@ namespace RalneTra
                                 for (count = 1; aend > b; count++)
                                 {
                                     int c = 1;
+                                    double cut = depth;
                                     if (depth > mincut)
                                     {
                                         depth = maxcut - diff * (count - 1);
@@ -609,6 +618,8 @@ namespace RalneTra
                                     }
                                     if (depth <= mincut)
                                         depth = mincut;
+                                    if (Math.Round(depth, 4) <= 0)
+                                        depth = cut;
                                     a2 = a2 + depth;
                                     int f = count;
                                     if (aend >= b)
@@ -666,6 +677,7 @@ namespace RalneTra
                                 for (count = 1; aend < threaddepth; count++)
                                 {
                                     int c = 1;
+                                    double cut = depth;
                                     if (depth > mincut)
                                     {
                                         depth = maxcut - diff * (count - 1);
@@ -673,6 +685,8 @@ namespace RalneTra
                                     }
                                     if (depth <= mincut)
                                         depth = mincut;
+                                    if (Math.Round(depth, 4) <= 0)
+                                        depth = cut;
                                     a2 = a2 + depth;
                                     int f = count;
                                     if (aend <= threaddepth)

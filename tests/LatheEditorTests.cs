@@ -264,6 +264,33 @@ namespace RalneTra.Tests
             Assert.Equal(thread.Concat(new[] { "" }), Program);
             Assert.Equal("140", N);
             Assert.Empty(messages);
+            // A minimum cut of 0: the cuts come down by 0.005 to nothing, then the last cut, 0.005,
+            // repeats to the minor (outside) or major (inside) diameter, straight and tapered. A
+            // preview that never ends is stopped after 20 seconds.
+            Numbering(false);
+            Type("minordiamtextBox", "0.9", "mincuttextBox", "0", "g92tapertextBox", "0.75");
+            var passes = new List<string>();
+            foreach (string[] kind in new[] { new[] { "g92straightradioButton", "odthreadradioButton", "1.1" },
+                new[] { "g92straightradioButton", "idthreadradioButton", "0.8" },
+                new[] { "g92taperradioButton", "odthreadradioButton", "1.1" }, new[] { "g92taperradioButton", "idthreadradioButton", "0.8" } })
+            {
+                Check(kind[0], kind[1]);
+                Type("g92xstarttextBox", kind[2]);
+                System.Threading.Thread ui = System.Threading.Thread.CurrentThread;
+                var done = new System.Threading.ManualResetEvent(false);
+                new System.Threading.Thread(() => { if (!done.WaitOne(20000)) ui.Abort(); }).Start();
+                try { Press("Preview"); }
+                catch (System.Threading.ThreadAbortException) { System.Threading.Thread.ResetAbort(); }
+                finally { done.Set(); }
+                // Mono can leave the abort pending when the preview's own catch has taken it.
+                if ((ui.ThreadState & System.Threading.ThreadState.AbortRequested) != 0) System.Threading.Thread.ResetAbort();
+                passes.Add(string.Join("|", Box("g92textBox")));
+            }
+            string od = "| X0.96| X0.945| X0.935| X0.93| X0.925| X0.92| X0.915| X0.91| X0.905| X0.9";
+            string id = "| X0.94| X0.955| X0.965| X0.97| X0.975| X0.98| X0.985| X0.99| X0.995| X1.0|";
+            Assert.Equal(new[] { "| G00 X1.1 Z0.2| G92  Z-1.0 F.0625 X0.98" + od, "| G00 X0.8 Z0.2| G92  Z-1.0 F.0625 X0.92" + id,
+                "| G00 X1.1 Z0.2| G92  Z-1.0 I-.0375 F.0625 X0.98" + od, "| G00 X0.8 Z0.2| G92  Z-1.0 I.0375 F.0625 X0.92" + id.Replace(" X", "X") }, passes);
+            Assert.Empty(messages);
         }
 
         // A face from X2.1 down to X0 at Z-0.2, 0.05 a pass.
