@@ -1123,7 +1123,7 @@ namespace RalneTra
                             // rewritten as padded thousandths, the same way as the depth, and the
                             // pitch gets up to six decimals.
                             totalH = (Convert.ToInt16(threadheight * 1000)).ToString("0##0");
-                            string majorD = (Convert.ToInt16(majordiametera * 1000)).ToString("0##0");
+                            string majorD = (Convert.ToInt32(majordiametera * 1000)).ToString("0##0");
 
 
                             // The first line of the two-line form packs the finish cuts, the

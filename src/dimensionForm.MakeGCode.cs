@@ -154,12 +154,11 @@ namespace RalneTra
                                 if (!this.twolinecannedbool)
                                 {
                                     // The cut depth is scaled to a whole-number D word in
-                                    // ten-thousandths. Example: 0.05 gives D500. Convert.ToInt16
-                                    // rounds to the nearest value, with halves going to the even
-                                    // neighbour. A depth above 3.2767 exceeds Int16 and throws
-                                    // OverflowException.
+                                    // ten-thousandths. Example: 0.05 gives D500, a metric 3.5 gives
+                                    // D35000. Convert.ToInt32 rounds to the nearest value, with
+                                    // halves going to the even neighbour.
                                     double scaleddepth = cutdepth * 10000.0;
-                                    int dvalue = Convert.ToInt16(scaleddepth);
+                                    int dvalue = Convert.ToInt32(scaleddepth);
                                     string dword = " D" + dvalue.ToString();
                                     // One-line form. G71 sits at N+inc, and the contour starts two
                                     // increments after N. Example: N100 with increment 10 and 4
@@ -375,9 +374,11 @@ namespace RalneTra
                                                 while (passx > minordiameter)
                                                 {
                                                     int reducecount = 1;
+                                                    double lastdepth = passdepth;
                                                     // Pass depth = first depth minus the "reduce cuts
                                                     // by" value reducecutsby times (pass-1), never below the
-                                                    // minimum depth mincutdepth.
+                                                    // minimum depth mincutdepth. A depth that rounds to nothing,
+                                                    // as with a minimum of 0, repeats the last cut.
                                                     if (passdepth > mincutdepth)
                                                     {
                                                         passdepth = firstcutdepth - (reducecutsby * (passnumber - 1));
@@ -386,6 +387,10 @@ namespace RalneTra
                                                     if (passdepth <= mincutdepth)
                                                     {
                                                         passdepth = mincutdepth;
+                                                    }
+                                                    if (Math.Round(passdepth, 4) <= 0)
+                                                    {
+                                                        passdepth = lastdepth;
                                                     }
                                                     totaldepth += passdepth;
                                                     lastpass = passnumber;
@@ -456,6 +461,7 @@ namespace RalneTra
                                                 while (passx < majordiameter)
                                                 {
                                                     int reducecount = 1;
+                                                    double lastdepth = passdepth;
                                                     if (passdepth > mincutdepth)
                                                     {
                                                         passdepth = firstcutdepth - (reducecutsby * (passnumber - 1));
@@ -464,6 +470,10 @@ namespace RalneTra
                                                     if (passdepth <= mincutdepth)
                                                     {
                                                         passdepth = mincutdepth;
+                                                    }
+                                                    if (Math.Round(passdepth, 4) <= 0)
+                                                    {
+                                                        passdepth = lastdepth;
                                                     }
                                                     totaldepth += passdepth;
                                                     lastpass = passnumber;
@@ -520,6 +530,7 @@ namespace RalneTra
                                                 while (passx > minordiameter)
                                                 {
                                                     int reducecount = 1;
+                                                    double lastdepth = passdepth;
                                                     if (passdepth > mincutdepth)
                                                     {
                                                         passdepth = firstcutdepth - (reducecutsby * (passnumber - 1));
@@ -528,6 +539,10 @@ namespace RalneTra
                                                     if (passdepth <= mincutdepth)
                                                     {
                                                         passdepth = mincutdepth;
+                                                    }
+                                                    if (Math.Round(passdepth, 4) <= 0)
+                                                    {
+                                                        passdepth = lastdepth;
                                                     }
                                                     totaldepth += passdepth;
                                                     lastpass = passnumber;
@@ -584,6 +599,7 @@ namespace RalneTra
                                                 while (passx < majordiameter)
                                                 {
                                                     int reducecount = 1;
+                                                    double lastdepth = passdepth;
                                                     if (passdepth > mincutdepth)
                                                     {
                                                         passdepth = firstcutdepth - (reducecutsby * (passnumber - 1));
@@ -592,6 +608,10 @@ namespace RalneTra
                                                     if (passdepth <= mincutdepth)
                                                     {
                                                         passdepth = mincutdepth;
+                                                    }
+                                                    if (Math.Round(passdepth, 4) <= 0)
+                                                    {
+                                                        passdepth = lastdepth;
                                                     }
                                                     totaldepth += passdepth;
                                                     lastpass = passnumber;
@@ -766,10 +786,9 @@ namespace RalneTra
                                 if (!this.twolinecannedbool)
                                 {
                                     // The depth is scaled to ten-thousandths for D, with the same
-                                    // rounding and Int16 limit as the G71 case. Example: 0.03
-                                    // gives D300.
+                                    // rounding as the G71 case. Example: 0.03 gives D300.
                                     double scaleddepth = cutdepth * 10000.0;
-                                    int dvalue = Convert.ToInt16(scaleddepth);
+                                    int dvalue = Convert.ToInt32(scaleddepth);
                                     string dword = " D" + dvalue.ToString();
                                     string onelinepline = " P" + ((this.increment + this.increment) + startn).ToString();
                                     string onelineqline = " Q" + ((contourlines * this.increment) + startn).ToString();
@@ -851,7 +870,7 @@ namespace RalneTra
                                 if (!this.twolinecannedbool)
                                 {
                                     double scaleddepth = cutdepth * 10000.0;
-                                    int dvalue = Convert.ToInt16(scaleddepth);
+                                    int dvalue = Convert.ToInt32(scaleddepth);
                                     string dword = " D" + dvalue.ToString();
                                     string onelinepline = " P" + ((this.increment + this.increment) + startn).ToString();
                                     string onelineqline = " Q" + ((contourlines * this.increment) + startn).ToString();

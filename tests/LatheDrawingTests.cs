@@ -117,10 +117,10 @@ namespace RalneTra.Tests
         }
 
         // Turns layer 1 on the Cut Profile page: G71 (radioButton3) or G70 (radioButton9).
-        void TurnLayer(string cycle)
+        void TurnLayer(string cycle, string depth = "0.05")
         {
             Choose("selectpatterncomboBox", "1 ** OD PROFILE");
-            Type("anglefeedtextBox", "0.008", "leavestocktextBox", "0.01", "textBox26", "0.005", "textBox27", "0.05",
+            Type("anglefeedtextBox", "0.008", "leavestocktextBox", "0.01", "textBox26", "0.005", "textBox27", depth,
                 "textBox24", "0.02", "textBox22", "2.2", "textBox23", "0.1");
             Check(cycle);
             Press("button14");
@@ -454,6 +454,26 @@ namespace RalneTra.Tests
                 + end + Lines("(GROOVE 0.125)", "N13 G75 X1.2 I0.05 F0.002")
                 + end + Lines("M30", "%", ""), Code);
             Assert.Empty(messages);
+            // A minimum cut of 0: the cuts come down by 0.002 to nothing, then the last cut, 0.002,
+            // repeats to the minor diameter. A Make G Code that never ends is stopped after 20 seconds.
+            Open();
+            Processor();
+            ProgramNumber();
+            Type("g92xstarttextBox", "0.85", "zstarttextBox", "0.2", "majorodtextBox", "0.75", "minordiamtextBox", "0.7",
+                "differancetextBox", "0.002", "tpitextBox", "0.0625", "zstoptextBox", "-1.0", "maxcuttextBox", "0.01", "mincuttextBox", "0");
+            Check("g92straightradioButton", "odthreadradioButton");
+            Press("button91");
+            System.Threading.Thread ui = System.Threading.Thread.CurrentThread;
+            var done = new System.Threading.ManualResetEvent(false);
+            new System.Threading.Thread(() => { if (!done.WaitOne(20000)) ui.Abort(); }).Start();
+            try { Press("anglemakebutton"); }
+            catch (System.Threading.ThreadAbortException) { System.Threading.Thread.ResetAbort(); }
+            finally { done.Set(); }
+            // Mono can leave the abort pending when Make G Code's own catch has taken it.
+            if ((ui.ThreadState & System.Threading.ThreadState.AbortRequested) != 0) System.Threading.Thread.ResetAbort();
+            Assert.Contains(Lines(" G92  Z-1.0 F.0625 X0.74", " X0.73", " X0.722", " X0.716", " X0.712", " X0.71", " X0.708",
+                " X0.706", " X0.704", " X0.702", " X0.7"), Code);
+            Assert.Empty(messages);
         }
 
         [Fact]
@@ -479,6 +499,11 @@ namespace RalneTra.Tests
                 .Concat(new[] { "N19 G00 Z0.1", "N20 G00 X2.2", "N22 G70 P23 Q26 F0.008" })
                 .Concat(contour.Select((l, i) => "N" + (23 + i) + " " + l)).Concat(end).Concat(new[] { "M30" }),
                 Block("(TURN OD)", "M30"));
+            Assert.Empty(messages);
+            // A metric cut of 3.5 is D35000.
+            TurnLayer("radioButton3", "3.5");
+            Press("anglemakebutton");
+            Assert.Contains("N47 G71 P48 Q51 U0.01 W0.005 D35000 R0.02 F0.008", Code);
             Assert.Empty(messages);
         }
 

@@ -619,6 +619,11 @@ namespace RalneTra.Tests
                 "N160 G00 Z0.1", "N170 G00 X0.5", "N180 G71 U0.04 R0.02", "N190 G71 P200 Q210 W0.005 U-0.02 F0.008", "N200 G00 X1.0", "N210 G01 Z-1.0" }, Program);
             Assert.Equal("220", N);
             Assert.Empty(messages);
+            // A metric major diameter of 36 is written as 36000.
+            Type("majortextBox", "36");
+            Press("button3");
+            Assert.Equal(" G76 X0.6688 Z-1.0 R0.0 P0041 Q36000 F0.0625", Find(b, "threadtextBox").Text);
+            Assert.Empty(messages);
         }
 
         [Fact]
