@@ -722,18 +722,25 @@ namespace RalneTra.Tests
             // coolant and G codes it leaves.
             ((TrackBar)Find(m, "trackBar1")).Value = 5;
             var seen = new List<string>();
+            // Each step of the animation is looked at as it is taken, so a busy machine that runs
+            // two steps in one DoEvents misses none.
+            EventHandler step = (sender, e) =>
+            {
+                string line = Find(m, "textBox10").Text.Trim();
+                if (line != "" && !seen.Contains(line))
+                {
+                    seen.Add(line);
+                    seen.Add(string.Join("|", new[] { "textBox6", "textBox7", "textBox14", "textBox8", "rpmtextBox", "textBox5", "textBox12",
+                        "spindlelabel", "coolantlabel", "textBox52" }.Select(n => Find(m, n).Text.Trim())));
+                }
+            };
+            Get<Timer>(m, "timer01").Tick += step;
             Action<double, Func<bool>> run = (seconds, done) => Answer(() =>
             {
                 for (DateTime until = DateTime.Now.AddSeconds(seconds); !done() && DateTime.Now < until; )
                 {
                     Application.DoEvents();
-                    string line = Find(m, "textBox10").Text.Trim();
-                    if (line != "" && !seen.Contains(line))
-                    {
-                        seen.Add(line);
-                        seen.Add(string.Join("|", new[] { "textBox6", "textBox7", "textBox14", "textBox8", "rpmtextBox", "textBox5", "textBox12",
-                            "spindlelabel", "coolantlabel", "textBox52" }.Select(n => Find(m, n).Text.Trim())));
-                    }
+                    step(null, EventArgs.Empty);
                 }
             });
             Press("angleshowcutbutton");
@@ -762,6 +769,7 @@ namespace RalneTra.Tests
             Open();
             Find(m, "textBox9").Text = Lines("%", "O1001", "G00 X1.0 Y2.0", "G74 X2.0 Y2.0 Z-0.5 R0.1 F5.0", "G80", "M30", "%");
             ((TrackBar)Find(m, "trackBar1")).Value = 5;
+            Get<Timer>(m, "timer01").Tick += step;
             seen.Clear();
             Press("angleshowcutbutton");
             run(5, () => seen.Contains("M30"));
