@@ -248,7 +248,7 @@ namespace RalneTra
                                         endAngle -= 360.0;
                                     }
                                     startAngle = Math.Abs(angle1 + 90.0);
-                                    sweepAngle = startAngle - endAngle;
+                                    sweepAngle = endAngle - startAngle;
                                     if (sweepAngle > 0.0)
                                     {
                                         sweepAngle = -1.0 * (360.0 - Math.Abs(startAngle - endAngle));

@@ -441,6 +441,28 @@ namespace RalneTra.Tests
                 "10 line startX=9.0 startY=3.0 endX5.0 endY3.0  line<180.0",
                 "11 End Pattern #  2"), Steps);
             Assert.Empty(messages);
+            // Radius 0.5 where a pattern turns right, down from X4 Y0: a clockwise arc with a
+            // quarter-turn sweep, and turned the other way round it sweeps the other three quarters.
+            Open();
+            Type("patterntextBox", "RIGHT");
+            Press("startpatternbutton");
+            Line("0", "0", "4", "0");
+            Type("endxtextBox", "4", "endytextBox", "-3");
+            Press("drawbutton");
+            Press("endpatternbutton");
+            Press("button133");
+            m.Refresh();
+            Press("button108");
+            Pick(2, 0);
+            Pick(4, -1.5);
+            Type("textBox76", "0.5");
+            Press("button96");
+            Assert.Contains("\r\n3 Clock startX=3.5 startY=0.0 CX3.5 CY-0.5  <radius=0.5  <arc=90.0  end<360.0  sweep<-90.0\r\n", Steps);
+            m.Refresh();
+            Pick(3.5 + 0.5 * Math.Cos(Math.PI / 4), -0.5 + 0.5 * Math.Sin(Math.PI / 4));
+            Menu("reverseArcToolStripMenuItem");
+            Assert.Contains("\r\n3 Counter startX=3.5 startY=0.0 endX4.0 endY-0.5  <radius=0.5  start<=90.0  end<360.0  sweep<270.0\r\n", Steps);
+            Assert.Empty(messages);
             // Do Fillet on the code page, on a line put in ahead of a pattern's start and the
             // pattern's first line: no error is shown.
             Open();
