@@ -232,9 +232,9 @@ namespace RalneTra
                                 {
                                     this.anglecodetextBox.Text += "  G01_2 angl11=" + reverseAngle1.ToString("0.0####") + "  angl2=" + angle2.ToString("0.0##");
                                     arcType = 3.0;
-                                    endAngle = 360.0 - (angle2 - 90.0);
+                                    endAngle = angle2 - 90.0;
                                     startAngle = reverseAngle1 + 90.0;
-                                    sweepAngle = 360.0 - Math.Abs(endAngle - startAngle);
+                                    sweepAngle = endAngle - startAngle;
                                 }
                                 // This condition overlaps the second case above. When
                                 // reverseAngle1 is greater than angle2 + 180, arcType ends as 2,

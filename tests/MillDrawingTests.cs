@@ -463,6 +463,24 @@ namespace RalneTra.Tests
             Menu("reverseArcToolStripMenuItem");
             Assert.Contains("\r\n3 Counter startX=3.5 startY=0.0 endX4.0 endY-0.5  <radius=0.5  start<=90.0  end<360.0  sweep<270.0\r\n", Steps);
             Assert.Empty(messages);
+            // Radius 0.5 where a pattern going down turns left, to the south-east: a counterclockwise
+            // arc from 180 to 225 degrees, an eighth of a turn.
+            Open();
+            Type("patterntextBox", "LEFT");
+            Press("startpatternbutton");
+            Line("0", "3", "0", "0");
+            Type("endxtextBox", "3", "endytextBox", "-3");
+            Press("drawbutton");
+            Press("endpatternbutton");
+            Press("button133");
+            m.Refresh();
+            Press("button108");
+            Pick(0, 1.5);
+            Pick(1.5, -1.5);
+            Type("textBox76", "0.5");
+            Press("button96");
+            Assert.Contains("\r\n3 Counter startX=0.0 startY=0.2071 endX0.1464 endY-0.1464  <radius=0.5  start<=180.0  end<225.0  sweep<45.0\r\n", Steps);
+            Assert.Empty(messages);
             // Do Fillet on the code page, on a line put in ahead of a pattern's start and the
             // pattern's first line: no error is shown.
             Open();
