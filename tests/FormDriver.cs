@@ -70,6 +70,20 @@ namespace RalneTra.Tests
             return true;
         }
 
+        /// <summary>Runs press on this thread and stops it after 20 seconds, so a handler that never
+        /// ends fails its test instead of hanging the run.</summary>
+        public static void Stopped(Action press)
+        {
+            System.Threading.Thread ui = System.Threading.Thread.CurrentThread;
+            var done = new System.Threading.ManualResetEvent(false);
+            new System.Threading.Thread(() => { if (!done.WaitOne(20000)) ui.Abort(); }).Start();
+            try { press(); }
+            catch (System.Threading.ThreadAbortException) { System.Threading.Thread.ResetAbort(); }
+            finally { done.Set(); }
+            // Mono can leave the abort pending when the handler's own catch has taken it.
+            if ((ui.ThreadState & System.Threading.ThreadState.AbortRequested) != 0) System.Threading.Thread.ResetAbort();
+        }
+
         public static void Click(Form f, string name)
         {
             ((Button)Find(f, name)).PerformClick();

@@ -463,14 +463,7 @@ namespace RalneTra.Tests
                 "differancetextBox", "0.002", "tpitextBox", "0.0625", "zstoptextBox", "-1.0", "maxcuttextBox", "0.01", "mincuttextBox", "0");
             Check("g92straightradioButton", "odthreadradioButton");
             Press("button91");
-            System.Threading.Thread ui = System.Threading.Thread.CurrentThread;
-            var done = new System.Threading.ManualResetEvent(false);
-            new System.Threading.Thread(() => { if (!done.WaitOne(20000)) ui.Abort(); }).Start();
-            try { Press("anglemakebutton"); }
-            catch (System.Threading.ThreadAbortException) { System.Threading.Thread.ResetAbort(); }
-            finally { done.Set(); }
-            // Mono can leave the abort pending when Make G Code's own catch has taken it.
-            if ((ui.ThreadState & System.Threading.ThreadState.AbortRequested) != 0) System.Threading.Thread.ResetAbort();
+            Stopped(() => Press("anglemakebutton"));
             Assert.Contains(Lines(" G92  Z-1.0 F.0625 X0.74", " X0.73", " X0.722", " X0.716", " X0.712", " X0.71", " X0.708",
                 " X0.706", " X0.704", " X0.702", " X0.7"), Code);
             Assert.Empty(messages);

@@ -276,14 +276,7 @@ namespace RalneTra.Tests
             {
                 Check(kind[0], kind[1]);
                 Type("g92xstarttextBox", kind[2]);
-                System.Threading.Thread ui = System.Threading.Thread.CurrentThread;
-                var done = new System.Threading.ManualResetEvent(false);
-                new System.Threading.Thread(() => { if (!done.WaitOne(20000)) ui.Abort(); }).Start();
-                try { Press("Preview"); }
-                catch (System.Threading.ThreadAbortException) { System.Threading.Thread.ResetAbort(); }
-                finally { done.Set(); }
-                // Mono can leave the abort pending when the preview's own catch has taken it.
-                if ((ui.ThreadState & System.Threading.ThreadState.AbortRequested) != 0) System.Threading.Thread.ResetAbort();
+                Stopped(() => Press("Preview"));
                 passes.Add(string.Join("|", Box("g92textBox")));
             }
             string od = "| X0.96| X0.945| X0.935| X0.93| X0.925| X0.92| X0.915| X0.91| X0.905| X0.9";

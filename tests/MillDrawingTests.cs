@@ -441,44 +441,37 @@ namespace RalneTra.Tests
                 "10 line startX=9.0 startY=3.0 endX5.0 endY3.0  line<180.0",
                 "11 End Pattern #  2"), Steps);
             Assert.Empty(messages);
-            // Radius 0.5 where a pattern turns right, down from X4 Y0: a clockwise arc with a
-            // quarter-turn sweep, and turned the other way round it sweeps the other three quarters.
-            Open();
-            Type("patterntextBox", "RIGHT");
-            Press("startpatternbutton");
-            Line("0", "0", "4", "0");
-            Type("endxtextBox", "4", "endytextBox", "-3");
-            Press("drawbutton");
-            Press("endpatternbutton");
-            Press("button133");
-            m.Refresh();
-            Press("button108");
-            Pick(2, 0);
-            Pick(4, -1.5);
-            Type("textBox76", "0.5");
-            Press("button96");
+            // A pattern of two lines, (x0, y0) to (x1, y1) to (x2, y2), with radius 0.5 put where
+            // they meet, each line picked at its middle.
+            Action<double, double, double, double, double, double> radius = (x0, y0, x1, y1, x2, y2) =>
+            {
+                Open();
+                Type("patterntextBox", "TWO LINES");
+                Press("startpatternbutton");
+                Line(x0.ToString(), y0.ToString(), x1.ToString(), y1.ToString());
+                Type("endxtextBox", x2.ToString(), "endytextBox", y2.ToString());
+                Press("drawbutton");
+                Press("endpatternbutton");
+                Press("button133");
+                m.Refresh();
+                Press("button108");
+                Pick((x0 + x1) / 2, (y0 + y1) / 2);
+                Pick((x1 + x2) / 2, (y1 + y2) / 2);
+                Type("textBox76", "0.5");
+                Press("button96");
+            };
+            // Where a pattern turns right, down from X4 Y0: a clockwise arc with a quarter-turn
+            // sweep, and turned the other way round it sweeps the other three quarters.
+            radius(0, 0, 4, 0, 4, -3);
             Assert.Contains("\r\n3 Clock startX=3.5 startY=0.0 CX3.5 CY-0.5  <radius=0.5  <arc=90.0  end<360.0  sweep<-90.0\r\n", Steps);
             m.Refresh();
             Pick(3.5 + 0.5 * Math.Cos(Math.PI / 4), -0.5 + 0.5 * Math.Sin(Math.PI / 4));
             Menu("reverseArcToolStripMenuItem");
             Assert.Contains("\r\n3 Counter startX=3.5 startY=0.0 endX4.0 endY-0.5  <radius=0.5  start<=90.0  end<360.0  sweep<270.0\r\n", Steps);
             Assert.Empty(messages);
-            // Radius 0.5 where a pattern going down turns left, to the south-east: a counterclockwise
-            // arc from 180 to 225 degrees, an eighth of a turn.
-            Open();
-            Type("patterntextBox", "LEFT");
-            Press("startpatternbutton");
-            Line("0", "3", "0", "0");
-            Type("endxtextBox", "3", "endytextBox", "-3");
-            Press("drawbutton");
-            Press("endpatternbutton");
-            Press("button133");
-            m.Refresh();
-            Press("button108");
-            Pick(0, 1.5);
-            Pick(1.5, -1.5);
-            Type("textBox76", "0.5");
-            Press("button96");
+            // Where a pattern going down turns left, to the south-east: a counterclockwise arc from
+            // 180 to 225 degrees, an eighth of a turn.
+            radius(0, 3, 0, 0, 3, -3);
             Assert.Contains("\r\n3 Counter startX=0.0 startY=0.2071 endX0.1464 endY-0.1464  <radius=0.5  start<=180.0  end<225.0  sweep<45.0\r\n", Steps);
             Assert.Empty(messages);
             // Do Fillet on the code page, on a line put in ahead of a pattern's start and the
