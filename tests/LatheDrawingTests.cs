@@ -631,20 +631,27 @@ namespace RalneTra.Tests
             Press("anglemakebutton");
             // Fast, and run until the end codes: each line shown with the X, Z and feed it leaves.
             ((TrackBar)Find(d, "trackBar1")).Value = 1;
-            Press("angleshowcutbutton");
             var seen = new List<string>();
+            // Each step of the animation is looked at as it is taken, so a busy machine that runs
+            // two steps in one DoEvents misses none.
+            EventHandler step = (sender, e) =>
+            {
+                string line = Find(d, "textBox10").Text.Trim();
+                if (line != "" && !seen.Contains(line))
+                {
+                    seen.Add(line);
+                    seen.Add(Find(d, "textBox6").Text + " " + Find(d, "textBox4").Text + " " + Find(d, "textBox8").Text);
+                }
+            };
+            Get<Timer>(d, "timer01").Tick += step;
+            Press("angleshowcutbutton");
+            step(null, EventArgs.Empty);
             DateTime until = DateTime.Now.AddSeconds(5);
             Answer(() =>
             {
                 while (!seen.Contains("M30") && DateTime.Now < until)
                 {
                     Application.DoEvents();
-                    string line = Find(d, "textBox10").Text.Trim();
-                    if (line != "" && !seen.Contains(line))
-                    {
-                        seen.Add(line);
-                        seen.Add(Find(d, "textBox6").Text + " " + Find(d, "textBox4").Text + " " + Find(d, "textBox8").Text);
-                    }
                 }
             });
             Press("button50");
