@@ -414,10 +414,14 @@ namespace RalneTra.Tests
             Open();
             Processor();
             ProgramNumber();
-            // G92 on the Thread page: 3/4-16 outside, first cut 0.01, each 0.002 less down to 0.004.
-            Type("g92xstarttextBox", "0.85", "zstarttextBox", "0.2", "majorodtextBox", "0.75", "minordiamtextBox", "0.7",
-                "differancetextBox", "0.002", "tpitextBox", "0.0625", "zstoptextBox", "", "maxcuttextBox", "0.01", "mincuttextBox", "0.004");
-            Check("g92straightradioButton", "odthreadradioButton");
+            // G92 on the Thread page: 3/4-16 outside, first cut 0.01, each 0.002 less down to the minimum.
+            Action<string, string> g92 = (zstop, mincut) =>
+            {
+                Type("g92xstarttextBox", "0.85", "zstarttextBox", "0.2", "majorodtextBox", "0.75", "minordiamtextBox", "0.7",
+                    "differancetextBox", "0.002", "tpitextBox", "0.0625", "zstoptextBox", zstop, "maxcuttextBox", "0.01", "mincuttextBox", mincut);
+                Check("g92straightradioButton", "odthreadradioButton");
+            };
+            g92("", "0.004");
             // With its Z stop left empty the thread adds no part of its row.
             Press("button91");
             Assert.StartsWith("Value is in incorrest format", Assert.Single(messages));
@@ -459,9 +463,7 @@ namespace RalneTra.Tests
             Open();
             Processor();
             ProgramNumber();
-            Type("g92xstarttextBox", "0.85", "zstarttextBox", "0.2", "majorodtextBox", "0.75", "minordiamtextBox", "0.7",
-                "differancetextBox", "0.002", "tpitextBox", "0.0625", "zstoptextBox", "-1.0", "maxcuttextBox", "0.01", "mincuttextBox", "0");
-            Check("g92straightradioButton", "odthreadradioButton");
+            g92("-1.0", "0");
             Press("button91");
             Stopped(() => Press("anglemakebutton"));
             Assert.Contains(Lines(" G92  Z-1.0 F.0625 X0.74", " X0.73", " X0.722", " X0.716", " X0.712", " X0.71", " X0.708",

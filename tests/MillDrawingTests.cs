@@ -396,22 +396,28 @@ namespace RalneTra.Tests
             Assert.Equal(steps, Steps);
             Assert.Equal(Enumerable.Range(1, 5).Cast<object>(), ((ComboBox)Find(m, "angleeditcomboBox")).Items.Cast<object>());
             Assert.Empty(messages);
-            // A line put in ahead of the pattern's start, joined to its first line, takes a radius.
-            Open();
-            Type("patterntextBox", "CORNER");
-            Press("startpatternbutton");
-            Line("0", "0", "4", "0");
-            Press("endpatternbutton");
-            Choose("draweditcomboBox", 1);
-            Type("startxtextBox", "-2", "startytextBox", "2", "endxtextBox", "0", "endytextBox", "0");
-            Press("drawfinishbutton");
-            Press("button133");
-            m.Refresh();
-            Press("button108");
-            Pick(-1, 1);
-            Pick(2, 0);
-            Type("textBox76", "0.5");
-            Press("button96");
+            // A pattern's line X0 Y0 to X4 Y0 with a line from (x, y) to X0 Y0 put in ahead of its
+            // start, both picked at their middles and given radius 0.5 by the button named.
+            Action<string, string, string> ahead = (x, y, button) =>
+            {
+                Open();
+                Type("patterntextBox", "CORNER");
+                Press("startpatternbutton");
+                Line("0", "0", "4", "0");
+                Press("endpatternbutton");
+                Choose("draweditcomboBox", 1);
+                Type("startxtextBox", x, "startytextBox", y, "endxtextBox", "0", "endytextBox", "0");
+                Press("drawfinishbutton");
+                Press("button133");
+                m.Refresh();
+                Press("button108");
+                Pick(double.Parse(x) / 2, double.Parse(y) / 2);
+                Pick(2, 0);
+                Type("textBox76", "0.5");
+                Press(button);
+            };
+            // Such a line, joined to the pattern's first line, takes a radius.
+            ahead("-2", "2", "button96");
             Assert.Equal(Lines("1 line startX=-2.0 startY=2.0 endX-0.1464 endY0.1464  line<315.0",
                 "2 Start Pattern #  1  CORNER",
                 "3 Counter startX=-0.1464 startY=0.1464 endX0.2071 endY0.0  <radius=0.5  start<=225.0  end<270.0  sweep<45.0",
@@ -476,21 +482,7 @@ namespace RalneTra.Tests
             Assert.Empty(messages);
             // Do Fillet on the code page, on a line put in ahead of a pattern's start and the
             // pattern's first line: no error is shown.
-            Open();
-            Type("patterntextBox", "CORNER");
-            Press("startpatternbutton");
-            Line("0", "0", "4", "0");
-            Press("endpatternbutton");
-            Choose("draweditcomboBox", 1);
-            Type("startxtextBox", "0", "startytextBox", "-2", "endxtextBox", "0", "endytextBox", "0");
-            Press("drawfinishbutton");
-            Press("button133");
-            m.Refresh();
-            Press("button108");
-            Pick(0, -1);
-            Pick(2, 0);
-            Type("textBox76", "0.5");
-            Press("button109");
+            ahead("0", "-2", "button109");
             Assert.Empty(messages);
         }
 
