@@ -468,7 +468,7 @@ namespace RalneTra
                     newgroove = toolradius + topradius;
                     pdiameter = partdiameter - newgroove;
                     tempradius = grooveid - bottomradius - toolradius - 0.002;
-                    pdiameter = -1 * partdiameter + newgroove;
+                    pdiameter = partdiameter + newgroove;
                     G1ClearX = "X" + (-1 * (grooveid - bottomradius - toolradius)).ToString("0.0##");
                     string G2G3Startingcorner = " G03 R" + (bottomradius - toolradius).ToString("0.0##") + " X" + (grooveid - 0.002).ToString("0.0###") + " Z"
                         + (-1 * (edgetoface + toolwidth + (bottomradius - toolradius))).ToString("0.0###");
@@ -484,7 +484,7 @@ namespace RalneTra
 
                     PintermediateDiameter = -1 * edgetoface - groovewidth - newgroove;
 
-                    t3 = "G03 R" + newgroove.ToString("0.0###") + " Z" + (edgetoface + groovewidth).ToString("0.0###") + " X" + (partdiameter - newgroove).ToString("0.0###") + grooveud;
+                    t3 = "G03 R" + newgroove.ToString("0.0###") + " Z" + (-1 * (edgetoface + groovewidth)).ToString("0.0###") + " X" + (partdiameter + newgroove).ToString("0.0###") + grooveud;
 
 
                     t5 = "G01 X" + tempradius.ToString("0.0###");

@@ -421,6 +421,11 @@ namespace RalneTra.Tests
             // The first line takes N with no space between, the next ones N + 2 steps on.
             Assert.Equal(new[] { "N100" + groove[0] }.Concat(groove.Skip(1).Select((line, i) => "N" + (120 + 10 * i) + " " + line)), Program);
             Assert.Equal("250", N);
+            // An ID groove from a 1.0 bore out to 1.2: its corner arcs cut out into the part, at minus Z.
+            Type("partdiametertextBox", "1.0", "groovediametertextBox", "1.2");
+            Press("groovepreviewbutton");
+            Assert.Equal("G02 R0.015 Z-0.618 X1.015", Find(b, "groove3textBox").Text);
+            Assert.Equal("G03 R0.015 Z-0.75 X1.015 F0.002", Find(b, "groove8textBox").Text);
             Assert.Empty(messages);
         }
 
