@@ -28,9 +28,9 @@ namespace RalneTra {
                     try  {
                         if (insertcode == 1006)  {
                             if (edit1radioButton.Checked || edit2radioButton.Checked || edit3radioButton.Checked)  {
-                                if (edit1radioButton.Checked) insert13 = 1;
-                                if (edit2radioButton.Checked) insert13 = 2;
-                                if (edit3radioButton.Checked) insert13 = 3;
+                                if (edit1radioButton.Checked) insert13 = -1;
+                                if (edit2radioButton.Checked) insert13 = 0;
+                                if (edit3radioButton.Checked) insert13 = 1;
                                 int thiscodeint = codeint;
                                 insert0 = 1006;
                                 insert1 = double.Parse(edit11.Text);
@@ -38,9 +38,11 @@ namespace RalneTra {
                                 insert3 = double.Parse(edit7.Text);
                                 insert4 = double.Parse(edit6.Text);
                                 insert5 = double.Parse(edit3.Text);
+                                insert6 = 0;
+                                if (edit4.Text != "") insert6 = double.Parse(edit4.Text);
                                 insert8 = double.Parse(edit3.Text);
                                 insert9 = double.Parse(edit10.Text);
-                                insert10 = double.Parse(edit11.Text);
+                                insert10 = double.Parse(edit5.Text);
                                 insert12 = thiscodeint;
                                 codestrings[thiscodeint] = "(" + edit1.Text + ")";
                                 codeint++;

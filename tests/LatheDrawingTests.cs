@@ -595,6 +595,17 @@ namespace RalneTra.Tests
             Choose("angleeditcomboBox", 22);
             Press("deletebutton");
             Assert.Equal(new object[] { "1 * OD PROFILE", "3 * BORE" }, ((ComboBox)Find(d, "selectpatterncomboBox")).Items.Cast<object>());
+            // A tool change inserted with the Minus edge, gear M42 and a 2000 max speed keeps all three.
+            Insert(1, "insertoffsetbutton", "edit1", "T2", "edit2", "96", "edit3", "0.031", "edit4", "42", "edit5", "2000", "edit6", "2",
+                "edit7", "2", "edit10", "3", "edit11", "400");
+            Check("edit1radioButton");
+            Press("finishinsertbutton");
+            Press("resetgcodebutton");
+            Press("anglemakebutton");
+            Assert.Contains(" G50 S2000 M42\r\n", Code);
+            Choose("angleeditcomboBox", 1);
+            Press("angleeditbutton");
+            Assert.True(((RadioButton)Find(d, "edit1radioButton")).Checked);
             Assert.Empty(messages);
         }
 
