@@ -260,7 +260,7 @@ namespace RalneTra {
                                 line1startx = float.Parse(edit5.Text);
                                 double feedrateFeed = float.Parse(edit6.Text);
                                 insert0 = 111;
-                                insert5 = line1startx;
+                                insert8 = line1startx;
                                 insert6 = feedrateFeed;
                                 if (edit1radioButton.Checked) insert12 = 6;
                                 if (edit2radioButton.Checked) insert12 = 7;

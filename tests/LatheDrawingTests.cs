@@ -600,9 +600,15 @@ namespace RalneTra.Tests
                 "edit7", "2", "edit10", "3", "edit11", "400");
             Check("edit1radioButton");
             Press("finishinsertbutton");
+            // A feed inserted to Z-1.0 with the 4th axis to 90 keeps both.
+            Insert(2, "insert1button");
+            Check("edit1radioButton");
+            Type("edit4", "-1.0", "edit5", "90", "edit6", "0.01");
+            Press("finishinsertbutton");
             Press("resetgcodebutton");
             Press("anglemakebutton");
             Assert.Contains(" G50 S2000 M42\r\n", Code);
+            Assert.Contains("\nG01 Z-1.0 A90.0 F.01\r\n", Code);
             Choose("angleeditcomboBox", 1);
             Press("angleeditbutton");
             Assert.True(((RadioButton)Find(d, "edit1radioButton")).Checked);
