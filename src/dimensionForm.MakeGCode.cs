@@ -274,7 +274,7 @@ namespace RalneTra
                                 // plain decimals, while D uses the four-digit thousandths string.
                                 if (!this.twolinecannedbool)
                                 {
-                                    this.textBox9.Text = this.textBox9.Text + nextnword + " G76 X" + threadendx.ToString("0.0###") + " Z" + threadendz.ToString("0.0###") + " " + this.IorR + tapertext + " K" + heighttext + " D" + mincuttext + " A" + angletext + infeedword + " " + this.EorF + pitch.ToString("0.0###") + "\r\n";
+                                    this.textBox9.Text = this.textBox9.Text + nextnword + " G76 X" + threadendx.ToString("0.0###") + " Z" + threadendz.ToString("0.0###") + " " + this.IorR + tapertext + " K" + heighttext + " D" + firstcuttext + " A" + angletext + infeedword + " " + this.EorF + pitch.ToString("0.0###") + "\r\n";
                                     this.NtextBox.Text = ((this.increment + this.increment) + startn).ToString();
                                 }
                                 if (this.twolinecannedbool)

@@ -453,7 +453,7 @@ namespace RalneTra.Tests
             string end = Lines("M09", "M05", "G00 G28 U0", "G28 W0", "M01");
             Assert.Equal(Lines("%", "O1234", "(SHAFT)",
                 " G00 X0.85 Z0.2", " G92  Z-1.0 F.0625 X0.74", " X0.73", " X0.722", " X0.716", " X0.712", " X0.708", " X0.704", " X0.7")
-                + end + Lines("N10 G00 X0.85 Z0.2 M08", "N11 G76 X0.7 Z-1.0 R0.0 K0.0406 D0002 A60 F0.0625")
+                + end + Lines("N10 G00 X0.85 Z0.2 M08", "N11 G76 X0.7 Z-1.0 R0.0 K0.0406 D0010 A60 F0.0625")
                 + end + Lines("(DRILL 0.5)", "G00 Z0.1", "G00 X0.0", "N12 G74 Z-1.0 I0.1 F0.004")
                 + end + Lines("(GROOVE 0.125)", "N13 G75 X1.2 I0.05 F0.002")
                 + end + Lines("M30", "%", ""), Code);
@@ -976,7 +976,7 @@ namespace RalneTra.Tests
             InsertG76(2);
             Press("anglemakebutton");
             Assert.Equal(Lines("$", "O1234", "%", "O1234", "(SHAFT)", "N10 G00 X0.85 Z0.2 M08",
-                "N11 G76 X0.7 Z-1.0 I0.0 K0.0406 D0002 A60 E0.0625", "M09", "M05", "G00 G28 U0", "G28 W0", "M01",
+                "N11 G76 X0.7 Z-1.0 I0.0 K0.0406 D0010 A60 E0.0625", "M09", "M05", "G00 G28 U0", "G28 W0", "M01",
                 "G00 G30 U0 G30 W0", "M02", "%", ""), Code);
             // Open machine file puts the file back in the boxes.
             Type(boxes.SelectMany(n => new[] { n, "" }).ToArray());
