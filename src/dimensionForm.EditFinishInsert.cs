@@ -148,9 +148,9 @@ namespace RalneTra {
 
 
                                     if (codestrings["plusorminus" + thispatternnum] == null)  {
-                                        if (edit1radioButton.Checked) codestrings.Add("plusorminus" + patternint, 2);
-                                        if (edit2radioButton.Checked) codestrings.Add("plusorminus" + patternint,  - 2);
-                                        codestrings.Add("endpattern" + patternint, insertnum);
+                                        if (edit1radioButton.Checked) codestrings.Add("plusorminus" + thispatternnum, 2);
+                                        if (edit2radioButton.Checked) codestrings.Add("plusorminus" + thispatternnum,  - 2);
+                                        codestrings.Add("endpattern" + thispatternnum, insertnum);
                                     }
 
 

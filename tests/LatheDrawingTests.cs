@@ -613,6 +613,25 @@ namespace RalneTra.Tests
             Press("angleeditbutton");
             Assert.True(((RadioButton)Find(d, "edit1radioButton")).Checked);
             Assert.Empty(messages);
+            // With FACE's end deleted, an end inserted in the layer BORE, started after it, is BORE's.
+            Open();
+            foreach (string layer in new[] { "FACE", "BORE" })
+            {
+                Type("patterntextBox", layer);
+                Press("startpatternbutton");
+                Check("lineradioButton");
+                Type("startxtextBox", "0", "startytextBox", "0", "endxtextBox", "1.0", "endytextBox", "0");
+                Press("drawbutton");
+                Check("plusradioButton");
+                if (layer == "FACE") Press("endpatternbutton");
+            }
+            Choose("angleeditcomboBox", 3);
+            Press("deletebutton");
+            Insert(4, "button8", "edit1", "BORE");
+            Check("edit1radioButton");
+            Press("finishinsertbutton");
+            Assert.EndsWith(Lines("3 Start Pattern #  2  BORE", "4 End Pattern #  2  BORE OD", "5 line startX=0.0 startZ=0.0 endX1.0 endZ0.0  <1=90.0"), Steps);
+            Assert.Empty(messages);
         }
 
         [Fact]
