@@ -357,8 +357,10 @@ namespace RalneTra
                             lold = startangle;
                         }
                         // The insert fields carry the new arc record into the write loop below.
-                        // insert5, insert6 and insert14 are not set in this method and hold
-                        // whatever they held before.
+                        // insert5, insert6 and insert14 keep the arc's own values.
+                        insert5 = cutarray5[linecirclecircleint];
+                        insert6 = cutarray6[linecirclecircleint];
+                        insert14 = cutarray14[linecirclecircleint];
                         insert0 = arc2;
                         insert1 = intersection1x;
                         insert2 = intersection1y;

@@ -360,6 +360,7 @@ namespace RalneTra.Tests
             Type("endxtextBox", "0", "endytextBox", "-0.5");
             Press("drawbutton");
             Press("endpatternbutton");
+            double[] kept = new[] { "cutarray5", "cutarray6", "cutarray14" }.Select(c => Get<SortedList<int, double>>(m, c)[1]).ToArray();
             Press("button133");
             m.Refresh();
             Press("button121");
@@ -371,6 +372,8 @@ namespace RalneTra.Tests
             Press("button121");
             Assert.Contains("\r\n2 Counter startX=1.134 startY=-0.5 endX2.866 endY-0.5  <radius=1.0  start<=180.0  end<210.0  sweep<30.0\r\n", Steps);
             Assert.Contains("\r\n4 line startX=1.134 startY=-0.5 endX4.0 endY-0.5  line<180.0\r\n", Steps);
+            // The arc keeps its own values in the columns the trim does not work out.
+            Assert.Equal(kept, new[] { "cutarray5", "cutarray6", "cutarray14" }.Select(c => Get<SortedList<int, double>>(m, c)[1]));
             Assert.Empty(messages);
             // Radius 0.5 on two lines of a pattern that do not meet, the second starting past the
             // first's end or short of it: no step is changed or added.
