@@ -804,9 +804,10 @@ namespace RalneTra
 
         void maxrpmtextBox_TextChanged(object sender, EventArgs e)
         {
-            // Throws if the text is empty or not a number, for example while the box is being
-            // cleared. The value is stored back as text.
-            maxrpm = double.Parse(maxrpmtextBox.Text).ToString();
+            // The value is stored back as text. While the box is empty or holds no number, for
+            // example while it is being cleared, the last value is kept.
+            try { maxrpm = double.Parse(maxrpmtextBox.Text).ToString(); }
+            catch (FormatException) { }
         }
 
         void startM38radioButton_CheckedChanged(object sender, EventArgs e)

@@ -213,6 +213,8 @@ namespace RalneTra.Tests
             Assert.Equal(" G50M41", Find(b, "clampspindletextBox").Text);
             Press("button13");
             Assert.Equal("T0500", Find(b, "canceltextBox").Text);
+            // The max speed box can be cleared to type a new speed.
+            Type("maxrpmtextBox", "", "maxrpmtextBox", "3000");
             // A tool number of fewer than four digits is told of.
             Type("tool4textBox", "04");
             Press("tool4sendbutton");
