@@ -521,12 +521,21 @@ namespace RalneTra
 
             // This branch handles the case where the centre-to-blend distance is the longest side.
             // angle2, at the centre of arc2, is found first so that Asin works against the longest
-            // side. If neither condition holds, all three angles stay 0.
+            // side. If no branch below holds, all three angles stay 0.
             if (centreradius > longline & centreradius > endradius)
             {
                 angle2 = (longline * longline + endradius * endradius - centreradius * centreradius) / (2.0 * longline * endradius);
                 angle2 = Math.Acos(angle2) * 180.0 / Math.PI;
                 angle1 = Math.Asin(endradius * Math.Sin(angle2 * Math.PI / 180.0) / centreradius) * 180.0 / Math.PI;
+                halfagain = 180.0 - Math.Abs(angle1) - Math.Abs(angle2);
+            }
+            // When the offset from arc2 is the longest side, as with a large blend radius, angle1
+            // is opposite it and is found first by the law of cosines, for the same reason.
+            if (endradius > longline & endradius > centreradius)
+            {
+                angle1 = (centreradius * centreradius + longline * longline - endradius * endradius) / (2.0 * centreradius * longline);
+                angle1 = Math.Acos(angle1) * 180.0 / Math.PI;
+                angle2 = Math.Asin(centreradius * Math.Sin(angle1 * Math.PI / 180.0) / endradius) * 180.0 / Math.PI;
                 halfagain = 180.0 - Math.Abs(angle1) - Math.Abs(angle2);
             }
             // This repeats the first branch with identical inputs, so it gives the same angles as

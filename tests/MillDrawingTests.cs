@@ -483,6 +483,32 @@ namespace RalneTra.Tests
             radius(0, 3, 0, 0, 3, -3);
             Assert.Contains("\r\n3 Counter startX=0.0 startY=0.2071 endX0.1464 endY-0.1464  <radius=0.5  start<=180.0  end<225.0  sweep<45.0\r\n", Steps);
             Assert.Empty(messages);
+            // Radius 2 inside a circle of radius 5 round X0 Y0 and outside one of radius 2 round X2.95 Y0,
+            // picked where they nearly touch, below the centre line: its centre is 3 from the first
+            // centre and 4 from the second, and it meets each circle on the line to its centre.
+            Open();
+            Type("patterntextBox", "BLEND");
+            Press("startpatternbutton");
+            Check("radioButton30");
+            Choose("arccomboBox", "CounterClockwise");
+            foreach (string[] circle in new[] { new[] { "0", "5" }, new[] { "2.95", "2" } })
+            {
+                Type("startytextBox", "180", "endxtextBox", circle[0], "endytextBox", "0", "textBox15", circle[1], "textBox16", "360");
+                Press("drawbutton");
+            }
+            Press("endpatternbutton");
+            Press("button133");
+            Press("button95");
+            Type("textBox73", "4.97", "textBox74", "-0.05", "textBox75", "0");
+            Press("button96");
+            Press("button124");
+            Type("textBox76", "2");
+            m.Refresh();
+            Pick(4.97, -0.05);
+            Press("button96");
+            Assert.Equal(new[] { "4.97 -0.05", "0.481 -4.977", "1.619 -1.493", "0.289 -2.986" },
+                Get<List<OpenTK.Vector3d>>(m, "plotPoints").Select(p => p.X.ToString("0.0##") + " " + p.Y.ToString("0.0##")));
+            Assert.Empty(messages);
             // Do Fillet on the code page, on a line put in ahead of a pattern's start and the
             // pattern's first line: no error is shown.
             ahead("0", "-2", "button109");
