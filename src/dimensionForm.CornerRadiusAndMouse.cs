@@ -65,6 +65,14 @@ private void button96_Click(object sender, EventArgs e)
 		selectedlinetwo = dummy1;
 		selectedlineone = dummy2;
 	}
+	// Where line one starts at line two's end, the two change places, so line one ends at the
+	// corner and line two starts there, as the first block below works them out.
+	if (cutarray1[selectedlineone] == cutarray3[selectedlinetwo] && cutarray02[selectedlineone] == cutarray4[selectedlinetwo])
+	{
+		int dummy1 = selectedlineone;
+		selectedlineone = selectedlinetwo;
+		selectedlinetwo = dummy1;
+	}
 
 		double o;
 		double p;

@@ -261,6 +261,29 @@ namespace RalneTra.Tests
             Press("button96");
             Assert.Equal(steps, Steps);
             Assert.Equal(Enumerable.Range(1, 7).Cast<object>(), ((ComboBox)Find(d, "angleeditcomboBox")).Items.Cast<object>());
+            // The same corner drawn the other way round, the face after the diameter: each line
+            // keeps its far end and the radius is the same.
+            Open();
+            Type("patterntextBox", "OD");
+            Press("startpatternbutton");
+            Check("lineradioButton");
+            Type("startxtextBox", "2.0", "startytextBox", "-1.0", "endxtextBox", "2.0", "endytextBox", "-2.0");
+            Press("drawbutton");
+            Type("startxtextBox", "1.2", "startytextBox", "-1.0", "endxtextBox", "2.0", "endytextBox", "-1.0");
+            Press("drawbutton");
+            Check("plusradioButton");
+            Press("endpatternbutton");
+            d.Refresh();
+            Press("button108");
+            Pick(-1.5, 2.0);
+            Pick(-1.0, 1.6);
+            Type("textBox76", "0.2");
+            Press("button96");
+            Assert.Equal(Lines("1 Start Pattern #  1  OD",
+                "2 line startX=2.0 startZ=-1.2 endX2.0 endZ-2.0  <1=180.0",
+                "3 Counter startX=1.6 startZ=-1.0 endX2.0 endZ-1.2  <radius=0.2  <start=0.0  end<=90.0",
+                "4 line startX=1.2 startZ=-1.0 endX1.6 endZ-1.0  <1=90.0",
+                "5 End Pattern #  1  OD OD"), Steps);
             Assert.Empty(messages);
         }
 
