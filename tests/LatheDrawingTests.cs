@@ -261,6 +261,7 @@ namespace RalneTra.Tests
             Press("button96");
             Assert.Equal(steps, Steps);
             Assert.Equal(Enumerable.Range(1, 7).Cast<object>(), ((ComboBox)Find(d, "angleeditcomboBox")).Items.Cast<object>());
+            Assert.Empty(messages);
             // The same corner drawn the other way round, the face after the diameter: each line
             // keeps its far end and the radius is the same.
             Open();
