@@ -65,8 +65,9 @@ private void button96_Click(object sender, EventArgs e)
 		selectedlinetwo = dummy1;
 		selectedlineone = dummy2;
 	}
-	// Where line one starts at line two's end, the two change places, so line one ends at the
-	// corner and line two starts there, as the first block below works them out.
+	// Where line one starts at line two's end, the two change places again, line one becoming
+	// the later key, so line one ends at the corner and line two starts there, as the first
+	// block below works them out.
 	if (cutarray1[selectedlineone] == cutarray3[selectedlinetwo] && cutarray02[selectedlineone] == cutarray4[selectedlinetwo])
 	{
 		int dummy1 = selectedlineone;
